@@ -1,0 +1,19 @@
+namespace Brimeto.Brasatec.Interfaces.RadioConfigurationBeta
+{
+    /// <summary>
+    /// Forward error correction switch for a radio protocol configuration, exposed as a single on
+    /// or off flag.
+    /// </summary>
+    public interface IRadioConfigurationForwardErrorCorrection : IRadioConfigurationBeta
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets a value indicating whether on.
+        /// </summary>
+        /// <value><c>true</c> if on; otherwise, <c>false</c>.</value>
+        bool ErrorCorrectionOn { get; set; }
+
+        #endregion
+    }
+}

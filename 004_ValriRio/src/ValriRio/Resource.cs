@@ -1,0 +1,24 @@
+using System;
+
+namespace ValriRio
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
+	public class Resource
+	{
+		static Resource()
+		{
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+
+		public class String
+		{
+			// aapt resource value: 0x7f020000
+			public static int library_name = 2130837504;
+
+			static String()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
+{
+    using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
+
+    /// <inheritdoc />
+    public class CorrectionDataSourceRtxViaSatelliteSettings : ICorrectionDataSourceRtxViaSatelliteSettings
+    {
+        /// <inheritdoc />
+        public CorrectionDataSourceType Type => CorrectionDataSourceType.RtxViaSatelliteL7;
+    }
+}

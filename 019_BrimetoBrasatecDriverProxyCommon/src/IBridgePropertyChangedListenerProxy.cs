@@ -1,0 +1,104 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper {
+using System;
+using System.Runtime.InteropServices;
+
+public partial class IBridgePropertyChangedListenerProxy : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  private GCHandle swigGCHandle;
+
+  public IBridgePropertyChangedListenerProxy(nint cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(IBridgePropertyChangedListenerProxy obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~IBridgePropertyChangedListenerProxy() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BrimetoBrasatecCommonPINVOKE.delete_IBridgePropertyChangedListenerProxy(swigCPtr);
+          // The map entry is removed after the native delete, so a callback arriving meanwhile can
+          // still find its target.
+          SwigDirectorDisconnect();
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public override bool Equals(object obj) {
+    bool equal = false;
+    if (obj is IBridgePropertyChangedListenerProxy)
+      equal = (((IBridgePropertyChangedListenerProxy)obj).swigCPtr.Handle == this.swigCPtr.Handle);
+    return equal;
+  }
+
+  public override int GetHashCode() {
+    return (int)swigCPtr.Handle.ToInt64();
+  }
+
+  public delegate void SwigDelegateIBridgePropertyChangedListenerProxy_0(nint intPtr, nint bridgePropertyEvent);
+
+  public virtual void onBridgePropertyChanged(BridgePropertyEventProxy bridgePropertyEvent) {
+    BrimetoBrasatecCommonPINVOKE.IBridgePropertyChangedListenerProxy_onBridgePropertyChanged(swigCPtr, BridgePropertyEventProxy.getCPtr(bridgePropertyEvent));
+    if (BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Held in a static field so the delegate passed to native code is never garbage collected while
+  /// native code may call it.
+  /// </summary>
+  private static SwigDelegateIBridgePropertyChangedListenerProxy_0 SwigDirectorConnect_onBridgePropertyChanged_event = new SwigDelegateIBridgePropertyChangedListenerProxy_0(SwigDirectorOnBridgePropertyChanged);
+
+  /// <summary>
+  /// Native code calls this with its own pointer; the map turns that pointer back into the managed
+  /// listener. An unknown pointer throws KeyNotFoundException.
+  /// </summary>
+  private static void SwigDirectorOnBridgePropertyChanged(nint intPtr, nint bridgePropertyEvent) {
+    lock(swigGCHandleMap) {
+      System.Runtime.InteropServices.GCHandle __swiggchandle = swigGCHandleMap[intPtr];
+      ((IBridgePropertyChangedListenerProxy)__swiggchandle.Target).onBridgePropertyChanged(new BridgePropertyEventProxy(bridgePropertyEvent, false));
+    }
+  }
+
+  private static System.Type[] swigMethodTypes = new Type[] { typeof(BridgePropertyEventProxy) };
+  private static System.Collections.Generic.Dictionary<nint, System.Runtime.InteropServices.GCHandle> swigGCHandleMap = new System.Collections.Generic.Dictionary<nint, System.Runtime.InteropServices.GCHandle>();
+  /// <summary>
+  /// Creating a listener from managed code makes a native object that this wrapper owns, then hooks
+  /// up callbacks.
+  /// </summary>
+  public IBridgePropertyChangedListenerProxy() : this(BrimetoBrasatecCommonPINVOKE.new_IBridgePropertyChangedListenerProxy(), true) {
+    if (BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+  }
+
+  private void SwigDirectorConnect() {
+    // A weak handle lets the listener be collected; the map alone does not keep it alive.
+    swigGCHandle = System.Runtime.InteropServices.GCHandle.Alloc(this, System.Runtime.InteropServices.GCHandleType.Weak);
+    // The listener is registered only if a derived class overrides onBridgePropertyChanged.
+    if (SwigDerivedClassHasMethod("onBridgePropertyChanged", swigMethodTypes)) {
+      lock(swigGCHandleMap) {
+        swigGCHandleMap.Add(swigCPtr.Handle, swigGCHandle);
+      }
+    }
+    BrimetoBrasatecCommonPINVOKE.IBridgePropertyChangedListenerProxy_director_connect(swigCPtr, SwigDirectorConnect_onBridgePropertyChanged_event);
+  }
+
+  private void SwigDirectorDisconnect() {
+    lock(swigGCHandleMap) {
+      swigGCHandleMap.Remove(swigCPtr.Handle);
+    }
+  }
+}
+
+}

@@ -1,0 +1,14 @@
+using Brimeto.Brasatec.App;
+using Brimeto.Brasatec.Portable.Trace;
+
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
+{
+    /// <summary>
+    /// The numbers must match the native values; do not renumber.
+    /// </summary>
+    public enum RadioModeProxy
+    {
+        RM_Single = 0,
+        RM_Base = 1
+    }
+}

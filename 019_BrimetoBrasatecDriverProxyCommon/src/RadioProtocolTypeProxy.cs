@@ -1,0 +1,20 @@
+using Brimeto.Brasatec.App;
+using Brimeto.Brasatec.Portable.Trace;
+
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
+{
+    /// <summary>
+    /// Values are cast directly from native ints, so each number must match the native side; do not
+    /// renumber.
+    /// </summary>
+    public enum RadioProtocolTypeProxy
+    {
+        RP_TrimTalk450S = 0,
+        RP_TrimMark3 = 1,
+        RP_TrimMark2 = 2,
+        RP_TT450S_HW = 3,
+        RP_Transparent = 4,
+        RP_TransparentFST = 5,
+        RP_Satel = 6
+    }
+}
