@@ -418,7 +418,7 @@ namespace map
             // gives a translucent fill over whatever lies beneath.
             color.A = (byte) (100);   
             paintfill.Color = color;
-            paint.SetStyle(Android.Graphics.Paint.Style.Fill);
+            paintfill.SetStyle(Android.Graphics.Paint.Style.Fill);
             c.DrawPath(path, paintfill);
 
         }
@@ -746,7 +746,7 @@ namespace map
 
             if (iSymbolNum == 7)
             {
-                Point[] cross = new Point[14];
+                Point[] cross = new Point[13];
                 cross[0].X = -10; cross[0].Y = -3;
                 cross[1].X = -3; cross[1].Y = -3;
                 cross[2].X = -3; cross[2].Y = -10;
@@ -757,10 +757,9 @@ namespace map
                 cross[7].X = 3; cross[7].Y = 3;
                 cross[8].X = 3; cross[8].Y = 10;
                 cross[9].X = -3; cross[9].Y = 10;
-                cross[10].X = -3; cross[10].Y = 10;
-                cross[11].X = -3; cross[11].Y = 3;
-                cross[12].X = -10; cross[12].Y = 3;
-                cross[13].X = -10; cross[13].Y = -3;
+                cross[10].X = -3; cross[10].Y = 3;
+                cross[11].X = -10; cross[11].Y = 3;
+                cross[12].X = -10; cross[12].Y = -3;
 
                 ScalePointarray(cross, dScaleByDensity);
                 ptArrayMove(cross, p);

@@ -7,8 +7,6 @@ using Android.Graphics;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Android.App;
 using Point = System.Drawing.Point;
 using PointF = System.Drawing.PointF;
@@ -986,7 +984,7 @@ namespace map
                         ScalePointarray(ptArrow2);
                     }
                     ptArrayMove(ptArrow2, p);
-                    CanvasFillPolly(gBuffer, ptArrow, Color.Black, false, 1);
+                    CanvasFillPolly(gBuffer, ptArrow2, Color.Black, false, 1);
                 }
                 else if (iSymbolNum == 2)
                 {

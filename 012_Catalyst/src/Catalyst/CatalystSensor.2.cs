@@ -10,7 +10,7 @@ using Brimeto.Brasatec.DriverCommon;
 
 namespace Catalyst
 {
-	internal partial class CatalystSensor : SensorBase, k.ISensor2
+	internal partial class CatalystSensor : SensorBase, ISensor2
 	{
 		public MeasurementLevel CurrentSurvey { get; }
 

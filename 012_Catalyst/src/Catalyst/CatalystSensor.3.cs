@@ -9,7 +9,7 @@ using PositionRate = Brimeto.Brasatec.Interfaces.Gnss.PositionRate;
 
 namespace Catalyst
 {
-    internal partial class CatalystSensor : SensorBase, k.ISensor2
+    internal partial class CatalystSensor : SensorBase, ISensor2
     {
         /// <summary>
         /// Runs the disconnect steps first and then raises the licence error, so handlers see the

@@ -165,8 +165,8 @@ namespace Catalyst
         {
             return new[]
             {
-                Brimeto.Brasatec.Connection.ConnectionParameterType.AndroidService,
-                Brimeto.Brasatec.Connection.ConnectionParameterType.Diagnostic
+                Brimeto.Brasatec.Connection.ConnectionParameterType.AndroidServiceSettings,
+                Brimeto.Brasatec.Connection.ConnectionParameterType.DiagnosticSettings
             };
         }
 
@@ -393,7 +393,7 @@ namespace Catalyst
         {
             // Bluetooth is the only connection type listed, though Connect itself needs an Android
             // service parameter.
-            return new ConnectionType[] { ConnectionType.BlueTooth };
+            return new ConnectionType[] { ConnectionType.Bluetooth };
         }
 
         /// <inheritdoc/>
@@ -401,11 +401,11 @@ namespace Catalyst
         {
             // Only the two types from ListSupportedConnectionParameterTypes can be created; any
             // other type throws ArgumentException.
-            if (connectionParameterType == ConnectionParameterType.AndroidService)
+            if (connectionParameterType == ConnectionParameterType.AndroidServiceSettings)
             {
                 return new ConnectionParameterAndroidServiceSettings();
             }
-            else if (connectionParameterType == ConnectionParameterType.Diagnostic)
+            else if (connectionParameterType == ConnectionParameterType.DiagnosticSettings)
             {
                 return new ConnectionParameterDiagnosticSettings();
             }

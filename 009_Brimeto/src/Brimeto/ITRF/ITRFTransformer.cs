@@ -17,6 +17,9 @@ namespace Brimeto.ITRF
     /// </summary>
     private System.Runtime.InteropServices.HandleRef cPtrTimeDependentTransformer;
 
+    //! @brief Period in years over which callers take a frame change as a velocity.
+    public const double mepoc_period_years = 1.0;
+
     //!
     //! @brief Constructor - create a wrapped C++ instance of this class.
     //!

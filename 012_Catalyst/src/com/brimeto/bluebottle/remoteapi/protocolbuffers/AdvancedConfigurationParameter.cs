@@ -564,6 +564,99 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
 		_unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
 	  }
 
+	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	  public void MergeFrom(pb::CodedInputStream input) {
+		uint tag;
+		while ((tag = input.ReadTag()) != 0) {
+		if ((tag & 7) == 4) {
+		  // Abort on any end group tag.
+		  return;
+		}
+		switch(tag) {
+			default:
+			  _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+			  break;
+			case 10: {
+			  if (logcatOptions_ == null) {
+				LogcatOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LogcatOptions();
+			  }
+			  input.ReadMessage(LogcatOptions);
+			  break;
+			}
+			case 18: {
+			  if (lbandLogOptions_ == null) {
+				LbandLogOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandLogOptions();
+			  }
+			  input.ReadMessage(LbandLogOptions);
+			  break;
+			}
+			case 26: {
+			  if (channelOptions_ == null) {
+				ChannelOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.ChannelOptions();
+			  }
+			  input.ReadMessage(ChannelOptions);
+			  break;
+			}
+			case 32: {
+			  DisableInternetCheck = input.ReadBool();
+			  break;
+			}
+			case 40: {
+			  DisablePosSelector = input.ReadBool();
+			  break;
+			}
+			case 50: {
+			  CataystLogDirectory = input.ReadString();
+			  break;
+			}
+			case 56: {
+			  AntennaId = input.ReadInt32();
+			  break;
+			}
+			case 64: {
+			  EnableNotificationDetails = input.ReadBool();
+			  break;
+			}
+			case 72: {
+			  DisableL2 = input.ReadBool();
+			  break;
+			}
+			case 80: {
+			  EverestModeDisabled = input.ReadBool();
+			  break;
+			}
+			case 88: {
+			  EnableCpuinfoLogging = input.ReadBool();
+			  break;
+			}
+			case 96: {
+			  DisableLoadSheddingGalileo = input.ReadBool();
+			  break;
+			}
+			case 104: {
+			  DisableLoadSheddingL2C = input.ReadBool();
+			  break;
+			}
+			case 112: {
+			  DisableLoadSheddingNoise = input.ReadBool();
+			  break;
+			}
+			case 120: {
+			  DisableLoadSheddingGLONASS = input.ReadBool();
+			  break;
+			}
+			case 128: {
+			  DisableLoadSheddingBeidou = input.ReadBool();
+			  break;
+			}
+			case 136: {
+			  DisableLoadSheddingQzss = input.ReadBool();
+			  break;
+			}
+		  }
+		}
+	  }
+
 	  [global::System.Serializable]
 	  private sealed class ParserFactory {
 		public static readonly ParserFactory Instance = new ParserFactory();

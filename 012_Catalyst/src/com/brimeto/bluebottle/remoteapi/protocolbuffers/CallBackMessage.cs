@@ -84,11 +84,11 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
         /// </summary>
         public const int CallBackMethodIDFieldNumber = 1;
         /// <summary>
-        /// Starts at OnSensorPropertiesReceivedCallBack, the value treated as the default. That
+        /// Starts at CallbackBluebottleSensorProperties, the value treated as the default. That
         /// value is never written to the wire, and a reader that finds no field 1 gets the same
         /// value back.
         /// </summary>
-        private com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID callBackMethodID_ = com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.OnSensorPropertiesReceivedCallBack;
+        private com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID callBackMethodID_ = com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.CallbackBluebottleSensorProperties;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID CallBackMethodID {
             get { return callBackMethodID_; }
@@ -327,7 +327,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
             int hash = 1;
             // The default enum is skipped here, just as WriteTo skips it, so an unset ID and an
             // explicit default hash alike.
-            if (CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.OnSensorPropertiesReceivedCallBack) hash ^= CallBackMethodID.GetHashCode();
+            if (CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.CallbackBluebottleSensorProperties) hash ^= CallBackMethodID.GetHashCode();
             if (onSensorPropertiesReceived_ != null) hash ^= OnSensorPropertiesReceived.GetHashCode();
             if (onUsbBufferOverFlow_ != null) hash ^= OnUsbBufferOverFlow.GetHashCode();
             if (onUsbTransferFailure_ != null) hash ^= OnUsbTransferFailure.GetHashCode();
@@ -360,8 +360,8 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void WriteTo(Google.Protobuf.CodedOutputStream output) {
             // The default ID is not serialized. An event sent with
-            // OnSensorPropertiesReceivedCallBack adds no bytes for field 1.
-            if (CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.OnSensorPropertiesReceivedCallBack) {
+            // CallbackBluebottleSensorProperties adds no bytes for field 1.
+            if (CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.CallbackBluebottleSensorProperties) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int)CallBackMethodID);
             }
@@ -449,7 +449,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
             // Must mirror WriteTo exactly: same conditions, same tag lengths. A mismatch makes the
             // declared length disagree with the bytes actually written.
             int size = 0;
-            if (CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.OnSensorPropertiesReceivedCallBack) {
+            if (CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.CallbackBluebottleSensorProperties) {
                 // 1 byte for tag 8, plus the varint size of the enum value.
                 size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)CallBackMethodID);
             }
@@ -519,8 +519,8 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
                 return;
             }
             // A default ID in the other message is taken as unset and never overwrites this one.
-            // So a merge cannot reset the ID back to OnSensorPropertiesReceivedCallBack.
-            if (other.CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.OnSensorPropertiesReceivedCallBack) {
+            // So a merge cannot reset the ID back to CallbackBluebottleSensorProperties.
+            if (other.CallBackMethodID != com.brimeto.bluebottle.remoteapi.protocolbuffers.CallBackMethodID.CallbackBluebottleSensorProperties) {
                 CallBackMethodID = other.CallBackMethodID;
             }
             // A sub-message present in both is merged field by field, not replaced. An absent one

@@ -261,6 +261,46 @@ public sealed class ChannelOptions : pb::IMessage<ChannelOptions> {
     // Assign the result because the merged set may be a different instance.
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            NumberOfGpsChannels = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            NumberOfGalileoChannels = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            NumberOfBeidouChannels = input.ReadInt32();
+            break;
+          }
+          case 32: {
+            NumberOfGlonassChannels = input.ReadInt32();
+            break;
+          }
+          case 40: {
+            NumberOfChannels = input.ReadInt32();
+            break;
+          }
+          case 48: {
+            NumberOfQzssChannels = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
 }
 
 }

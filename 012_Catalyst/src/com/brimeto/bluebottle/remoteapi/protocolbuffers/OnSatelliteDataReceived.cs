@@ -179,6 +179,34 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                satelliteData_.AddEntriesFrom(input, _repeated_satelliteData_codec);
+                break;
+              }
+              case 16: {
+                IsIonoValid = input.ReadBool();
+                break;
+              }
+              case 24: {
+                IsUTCValid = input.ReadBool();
+                break;
+              }
+            }
+          }
+        }
       }
 
 }

@@ -71,7 +71,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
 
     /// <summary>Field number for the "LbandPowerConfig" field.</summary>
     public const int LbandPowerConfigFieldNumber = 7;
-    private com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig lbandPowerConfig_ = global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.Off;
+    private com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig lbandPowerConfig_ = global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.MssOnLband;
     [global::System.ObsoleteAttribute]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig LbandPowerConfig {
@@ -114,7 +114,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
       if (SamplingRate != 0) hash ^= SamplingRate.GetHashCode();
       if (IsRawDataLoggingEnabled != false) hash ^= IsRawDataLoggingEnabled.GetHashCode();
       if (IsP32LoggingEnabled != false) hash ^= IsP32LoggingEnabled.GetHashCode();
-      if (LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.Off) hash ^= LbandPowerConfig.GetHashCode();
+      if (LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.MssOnLband) hash ^= LbandPowerConfig.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -151,7 +151,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
         output.WriteRawTag(48);
         output.WriteBool(IsP32LoggingEnabled);
       }
-      if (LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.Off) {
+      if (LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.MssOnLband) {
         output.WriteRawTag(56);
         output.WriteEnum((int) LbandPowerConfig);
       }
@@ -181,7 +181,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
       if (IsP32LoggingEnabled != false) {
         size += 1 + 1;
       }
-      if (LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.Off) {
+      if (LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.MssOnLband) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LbandPowerConfig);
       }
       if (_unknownFields != null) {
@@ -213,7 +213,7 @@ namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
       if (other.IsP32LoggingEnabled != false) {
         IsP32LoggingEnabled = other.IsP32LoggingEnabled;
       }
-      if (other.LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.Off) {
+      if (other.LbandPowerConfig != global::com.brimeto.bluebottle.remoteapi.protocolbuffers.LbandPowerConfig.MssOnLband) {
         LbandPowerConfig = other.LbandPowerConfig;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

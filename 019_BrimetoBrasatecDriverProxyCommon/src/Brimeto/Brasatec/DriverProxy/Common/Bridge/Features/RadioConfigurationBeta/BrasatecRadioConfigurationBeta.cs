@@ -47,7 +47,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
             _proxySensor = proxySensor;
             // Checked at construction and again in every call, since the device can disconnect
             // between calls.
-            if (_proxySensor.ConnectionState != Connection.ConnectionState.CONNECTED)
+            if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
             {
                 throw new NotConnectedException();
             }
@@ -57,7 +57,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
         #region BrasatecRadioConfigurationBetaBase overrides
         public override IEnumerable<RadioProtocolType> ListSupportedRadioModes()
         {
-            if (_proxySensor.ConnectionState != Connection.ConnectionState.CONNECTED)
+            if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
             {
                 throw new NotConnectedException();
             }
@@ -71,7 +71,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
 
         public override IRadioConfigurationBeta CreateRadioConfiguration(RadioProtocolType mode)
         {
-            if (_proxySensor.ConnectionState != Connection.ConnectionState.CONNECTED)
+            if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
             {
                 throw new NotConnectedException();
             }
@@ -83,7 +83,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
 
         public override IRadioConfigurationBeta GetRadioConfiguration()
         {
-            if (_proxySensor.ConnectionState != Connection.ConnectionState.CONNECTED)
+            if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
             {
                 throw new NotConnectedException();
             }
@@ -96,7 +96,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
 
         public override void SetRadioConfiguration(IRadioConfigurationBeta radioConfiguration)
         {
-            if (_proxySensor.ConnectionState != Connection.ConnectionState.CONNECTED)
+            if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
             {
                 throw new NotConnectedException();
             }

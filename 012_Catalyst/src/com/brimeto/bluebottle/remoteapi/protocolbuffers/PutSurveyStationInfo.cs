@@ -1,0 +1,288 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
+
+  public sealed partial class PutSurveyStationInfo : pb::IMessage<PutSurveyStationInfo>
+  {
+    private static readonly pb::MessageParser<PutSurveyStationInfo> _parser = new pb::MessageParser<PutSurveyStationInfo>(() => new PutSurveyStationInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<PutSurveyStationInfo> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::com.brimeto.bluebottle.remoteapi.protocolbuffers.BluebottleServiceMethodReflection.Descriptor.MessageTypes[49]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public PutSurveyStationInfo() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public PutSurveyStationInfo(PutSurveyStationInfo other) : this() {
+      stationName_ = other.stationName_;
+      antennaHeight_ = other.antennaHeight_;
+      heightCodeAscii_ = other.heightCodeAscii_;
+      stationId_ = other.stationId_;
+      cogoCode_ = other.cogoCode_;
+      remarks_ = other.remarks_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public PutSurveyStationInfo Clone() {
+      return new PutSurveyStationInfo(this);
+    }
+
+    /// <summary>Field number for the "stationName" field.</summary>
+    public const int StationNameFieldNumber = 1;
+    private string stationName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string StationName {
+      get { return stationName_; }
+      set {
+        stationName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "antennaHeight" field.</summary>
+    public const int AntennaHeightFieldNumber = 2;
+    private string antennaHeight_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string AntennaHeight {
+      get { return antennaHeight_; }
+      set {
+        antennaHeight_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "heightCodeAscii" field.</summary>
+    public const int HeightCodeAsciiFieldNumber = 3;
+    private int heightCodeAscii_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int HeightCodeAscii {
+      get { return heightCodeAscii_; }
+      set {
+        heightCodeAscii_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "stationId" field.</summary>
+    public const int StationIdFieldNumber = 4;
+    private string stationId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string StationId {
+      get { return stationId_; }
+      set {
+        stationId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "cogoCode" field.</summary>
+    public const int CogoCodeFieldNumber = 5;
+    private string cogoCode_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string CogoCode {
+      get { return cogoCode_; }
+      set {
+        cogoCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "remarks" field.</summary>
+    public const int RemarksFieldNumber = 6;
+    private string remarks_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Remarks {
+      get { return remarks_; }
+      set {
+        remarks_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as PutSurveyStationInfo);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(PutSurveyStationInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (StationName != other.StationName) return false;
+      if (AntennaHeight != other.AntennaHeight) return false;
+      if (HeightCodeAscii != other.HeightCodeAscii) return false;
+      if (StationId != other.StationId) return false;
+      if (CogoCode != other.CogoCode) return false;
+      if (Remarks != other.Remarks) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (StationName.Length != 0) hash ^= StationName.GetHashCode();
+      if (AntennaHeight.Length != 0) hash ^= AntennaHeight.GetHashCode();
+      if (HeightCodeAscii != 0) hash ^= HeightCodeAscii.GetHashCode();
+      if (StationId.Length != 0) hash ^= StationId.GetHashCode();
+      if (CogoCode.Length != 0) hash ^= CogoCode.GetHashCode();
+      if (Remarks.Length != 0) hash ^= Remarks.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (StationName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(StationName);
+      }
+      if (AntennaHeight.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(AntennaHeight);
+      }
+      if (HeightCodeAscii != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(HeightCodeAscii);
+      }
+      if (StationId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(StationId);
+      }
+      if (CogoCode.Length != 0) {
+        output.WriteRawTag(42);
+        output.WriteString(CogoCode);
+      }
+      if (Remarks.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(Remarks);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (StationName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(StationName);
+      }
+      if (AntennaHeight.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AntennaHeight);
+      }
+      if (HeightCodeAscii != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(HeightCodeAscii);
+      }
+      if (StationId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(StationId);
+      }
+      if (CogoCode.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CogoCode);
+      }
+      if (Remarks.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Remarks);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(PutSurveyStationInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.StationName.Length != 0) {
+        StationName = other.StationName;
+      }
+      if (other.AntennaHeight.Length != 0) {
+        AntennaHeight = other.AntennaHeight;
+      }
+      if (other.HeightCodeAscii != 0) {
+        HeightCodeAscii = other.HeightCodeAscii;
+      }
+      if (other.StationId.Length != 0) {
+        StationId = other.StationId;
+      }
+      if (other.CogoCode.Length != 0) {
+        CogoCode = other.CogoCode;
+      }
+      if (other.Remarks.Length != 0) {
+        Remarks = other.Remarks;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            StationName = input.ReadString();
+            break;
+          }
+          case 18: {
+            AntennaHeight = input.ReadString();
+            break;
+          }
+          case 24: {
+            HeightCodeAscii = input.ReadInt32();
+            break;
+          }
+          case 34: {
+            StationId = input.ReadString();
+            break;
+          }
+          case 42: {
+            CogoCode = input.ReadString();
+            break;
+          }
+          case 50: {
+            Remarks = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+
+  }
+
+}
+
+#endregion Designer generated code

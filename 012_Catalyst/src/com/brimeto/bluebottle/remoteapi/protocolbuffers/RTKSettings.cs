@@ -1,0 +1,217 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace com.brimeto.bluebottle.remoteapi.protocolbuffers {
+
+  public sealed partial class RTKSettings : pb::IMessage<RTKSettings>
+  {
+    private static readonly pb::MessageParser<RTKSettings> _parser = new pb::MessageParser<RTKSettings>(() => new RTKSettings());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<RTKSettings> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::com.brimeto.bluebottle.remoteapi.protocolbuffers.BluebottleServiceMethodReflection.Descriptor.MessageTypes[16]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RTKSettings() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RTKSettings(RTKSettings other) : this() {
+      isRtkLoggingEnabled_ = other.isRtkLoggingEnabled_;
+      serverOptions_ = other.serverOptions_ != null ? other.serverOptions_.Clone() : null;
+      inputLoggingOptions_ = other.inputLoggingOptions_ != null ? other.inputLoggingOptions_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RTKSettings Clone() {
+      return new RTKSettings(this);
+    }
+
+    /// <summary>Field number for the "isRtkLoggingEnabled" field.</summary>
+    public const int IsRtkLoggingEnabledFieldNumber = 1;
+    private bool isRtkLoggingEnabled_;
+    [global::System.ObsoleteAttribute]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool IsRtkLoggingEnabled {
+      get { return isRtkLoggingEnabled_; }
+      set {
+        isRtkLoggingEnabled_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "serverOptions" field.</summary>
+    public const int ServerOptionsFieldNumber = 2;
+    private global::com.brimeto.bluebottle.remoteapi.protocolbuffers.ServerOptions serverOptions_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::com.brimeto.bluebottle.remoteapi.protocolbuffers.ServerOptions ServerOptions {
+      get { return serverOptions_; }
+      set {
+        serverOptions_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "inputLoggingOptions" field.</summary>
+    public const int InputLoggingOptionsFieldNumber = 3;
+    private global::com.brimeto.bluebottle.remoteapi.protocolbuffers.InputLoggingOptions inputLoggingOptions_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::com.brimeto.bluebottle.remoteapi.protocolbuffers.InputLoggingOptions InputLoggingOptions {
+      get { return inputLoggingOptions_; }
+      set {
+        inputLoggingOptions_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as RTKSettings);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(RTKSettings other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IsRtkLoggingEnabled != other.IsRtkLoggingEnabled) return false;
+      if (!object.Equals(ServerOptions, other.ServerOptions)) return false;
+      if (!object.Equals(InputLoggingOptions, other.InputLoggingOptions)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IsRtkLoggingEnabled != false) hash ^= IsRtkLoggingEnabled.GetHashCode();
+      if (serverOptions_ != null) hash ^= ServerOptions.GetHashCode();
+      if (inputLoggingOptions_ != null) hash ^= InputLoggingOptions.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (IsRtkLoggingEnabled != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(IsRtkLoggingEnabled);
+      }
+      if (serverOptions_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(ServerOptions);
+      }
+      if (inputLoggingOptions_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(InputLoggingOptions);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (IsRtkLoggingEnabled != false) {
+        size += 1 + 1;
+      }
+      if (serverOptions_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ServerOptions);
+      }
+      if (inputLoggingOptions_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(InputLoggingOptions);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(RTKSettings other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IsRtkLoggingEnabled != false) {
+        IsRtkLoggingEnabled = other.IsRtkLoggingEnabled;
+      }
+      if (other.serverOptions_ != null) {
+        if (serverOptions_ == null) {
+          ServerOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.ServerOptions();
+        }
+        ServerOptions.MergeFrom(other.ServerOptions);
+      }
+      if (other.inputLoggingOptions_ != null) {
+        if (inputLoggingOptions_ == null) {
+          InputLoggingOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.InputLoggingOptions();
+        }
+        InputLoggingOptions.MergeFrom(other.InputLoggingOptions);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            IsRtkLoggingEnabled = input.ReadBool();
+            break;
+          }
+          case 18: {
+            if (serverOptions_ == null) {
+              ServerOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.ServerOptions();
+            }
+            input.ReadMessage(ServerOptions);
+            break;
+          }
+          case 26: {
+            if (inputLoggingOptions_ == null) {
+              InputLoggingOptions = new global::com.brimeto.bluebottle.remoteapi.protocolbuffers.InputLoggingOptions();
+            }
+            input.ReadMessage(InputLoggingOptions);
+            break;
+          }
+        }
+      }
+    }
+
+
+  }
+
+}
+
+#endregion Designer generated code
