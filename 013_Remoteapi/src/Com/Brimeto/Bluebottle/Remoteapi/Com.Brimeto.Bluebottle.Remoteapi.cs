@@ -614,7 +614,7 @@ namespace Com.Brimeto.Bluebottle.Remoteapi {
 	/// BlueBottleServiceStub.AsInterface whose class has no mapping.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/brimeto/bluebottle/remoteapi/IBlueBottleService", DoNotGenerateAcw=true)]
-	internal class IBlueBottleServiceInvoker : global::Java.Lang.Object, IBlueBottleService {
+	internal partial class IBlueBottleServiceInvoker : global::Java.Lang.Object, IBlueBottleService {
 
 		static readonly    JniPeerMembers      _members = new XAPeerMembers ("com/brimeto/bluebottle/remoteapi/IBlueBottleService", typeof (IBlueBottleServiceInvoker));
 		static IntPtr java_class_ref {

@@ -9,8 +9,7 @@ namespace Com.Brimeto.Bluebottle.Remoteapi {
 	/// <remarks>
 	///  <para>/. Interface for calling functions on BlueBottle</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/brimeto/bluebottle/remoteapi/IBlueBottleService", "", "Com.Brimeto.Bluebottle.Remoteapi.IBlueBottleServiceInvoker")]
-	public interface IBlueBottleService : global::Android.OS.IInterface {
+	public partial interface IBlueBottleService : global::Android.OS.IInterface {
 
 		
 		/// <summary>
