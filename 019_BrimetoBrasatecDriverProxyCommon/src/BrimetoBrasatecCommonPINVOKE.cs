@@ -1,7 +1,7 @@
 namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper {
 // Generated from the calls made on this class (SWIG form): every native entry point of the
 // BrimetoBrasatecCommon module, in the native library BrimetoBrasatecCommon.
-class BrimetoBrasatecCommonPINVOKE {
+public class BrimetoBrasatecCommonPINVOKE {
 
   /// <summary>
   /// Native errors are handed to managed code through these callbacks; the wrappers check Pending
@@ -1096,6 +1096,204 @@ class BrimetoBrasatecCommonPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_new_RadioSensitivityModeVector")]
   public static extern global::System.IntPtr new_RadioSensitivityModeVector();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ConnectionParameterTypeVector")]
+  public static extern void delete_ConnectionParameterTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ConnectionParameterTypeVector_size")]
+  public static extern uint ConnectionParameterTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ConnectionParameterTypeVector_getitem")]
+  public static extern int ConnectionParameterTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ConnectionTypeVector")]
+  public static extern void delete_ConnectionTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ConnectionTypeVector_size")]
+  public static extern uint ConnectionTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ConnectionTypeVector_getitem")]
+  public static extern int ConnectionTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_DisconnectModeVector")]
+  public static extern void delete_DisconnectModeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_DisconnectModeVector_size")]
+  public static extern uint DisconnectModeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_DisconnectModeVector_getitem")]
+  public static extern int DisconnectModeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_DoubleVector")]
+  public static extern void delete_DoubleVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_DoubleVector_size")]
+  public static extern uint DoubleVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_DoubleVector_getitem")]
+  public static extern double DoubleVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_HaVaAnglesVector")]
+  public static extern void delete_HaVaAnglesVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_HaVaAnglesVector_size")]
+  public static extern uint HaVaAnglesVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_HaVaAnglesVector_getitem")]
+  public static extern global::System.IntPtr HaVaAnglesVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecInterfaceProxy")]
+  public static extern void delete_IBrasatecInterfaceProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecInterfaceProviderProxy")]
+  public static extern void delete_IBrasatecInterfaceProviderProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecInterfaceProviderProxy_getInterface")]
+  public static extern global::System.IntPtr IBrasatecInterfaceProviderProxy_getInterface(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ConnectionSettingsProxy")]
+  public static extern void delete_ConnectionSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IConnectionParameterProxy")]
+  public static extern void delete_IConnectionParameterProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_HaVaAnglesProxy")]
+  public static extern void delete_HaVaAnglesProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IApplicationLicenseProxy")]
+  public static extern void delete_IApplicationLicenseProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IPowerSourceProxy")]
+  public static extern void delete_IPowerSourceProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBatteryProxy")]
+  public static extern void delete_IBatteryProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IColorProxy")]
+  public static extern void delete_IColorProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ICalibrationResultProxy")]
+  public static extern void delete_ICalibrationResultProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_PowerSourceEventProxy")]
+  public static extern void delete_PowerSourceEventProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IStringSensorProperty_SWIGUpcast")]
+  public static extern global::System.IntPtr IStringSensorProperty_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IStringSensorProperty")]
+  public static extern void delete_IStringSensorProperty(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IStringSensorProperty_getValue")]
+  public static extern string IStringSensorProperty_getValue(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBoolSensorProperty_SWIGUpcast")]
+  public static extern global::System.IntPtr IBoolSensorProperty_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBoolSensorProperty")]
+  public static extern void delete_IBoolSensorProperty(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBoolSensorProperty_getValue")]
+  public static extern bool IBoolSensorProperty_getValue(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ITCPCommunicatorProxy")]
+  public static extern void delete_ITCPCommunicatorProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBrasatecRadioConfigurationBetaProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecRadioConfigurationBetaProxy")]
+  public static extern void delete_IBrasatecRadioConfigurationBetaProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_listSupportedRadioProtocols")]
+  public static extern global::System.IntPtr IBrasatecRadioConfigurationBetaProxy_listSupportedRadioProtocols(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_createRadioConfiguration")]
+  public static extern global::System.IntPtr IBrasatecRadioConfigurationBetaProxy_createRadioConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_getRadioConfiguration")]
+  public static extern global::System.IntPtr IBrasatecRadioConfigurationBetaProxy_getRadioConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_setRadioConfiguration")]
+  public static extern void IBrasatecRadioConfigurationBetaProxy_setRadioConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_getBrasatecRadioConfigurationBeta")]
+  public static extern global::System.IntPtr IBrasatecRadioConfigurationBetaProxy_getBrasatecRadioConfigurationBeta(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCorrectionValuesProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBrasatecCorrectionValuesProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecCorrectionValuesProxy")]
+  public static extern void delete_IBrasatecCorrectionValuesProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCorrectionValuesProxy_isSupported")]
+  public static extern bool IBrasatecCorrectionValuesProxy_isSupported(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCorrectionValuesProxy_getError")]
+  public static extern global::System.IntPtr IBrasatecCorrectionValuesProxy_getError(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCorrectionValuesProxy_getBrasatecCorrectionValues")]
+  public static extern global::System.IntPtr IBrasatecCorrectionValuesProxy_getBrasatecCorrectionValues(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IStreamingStateChangedListenerProxy")]
+  public static extern void delete_IStreamingStateChangedListenerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_new_IStreamingStateChangedListenerProxy")]
+  public static extern global::System.IntPtr new_IStreamingStateChangedListenerProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IStreamingStateChangedListenerProxy_onStreamingStateChanged")]
+  public static extern void IStreamingStateChangedListenerProxy_onStreamingStateChanged(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IStreamingStateChangedListenerProxy_director_connect")]
+  public static extern void IStreamingStateChangedListenerProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Common.Wrapper.IStreamingStateChangedListenerProxy.SwigDelegateIStreamingStateChangedListenerProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ICalibrationContainerProxy")]
+  public static extern void delete_ICalibrationContainerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ICalibrationContainerProxy_getType")]
+  public static extern int ICalibrationContainerProxy_getType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationAirLinkSpeedProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationAirLinkSpeedProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationAirLinkSpeedProxy")]
+  public static extern void delete_IRadioConfigurationAirLinkSpeedProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationBrimetoProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationBrimetoProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationBrimetoProxy")]
+  public static extern void delete_IRadioConfigurationBrimetoProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationTransparentFSTProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationTransparentFSTProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTransparentFSTProxy")]
+  public static extern void delete_IRadioConfigurationTransparentFSTProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationTrimMark2Proxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationTrimMark2Proxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTrimMark2Proxy")]
+  public static extern void delete_IRadioConfigurationTrimMark2Proxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationTrimMark3Proxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationTrimMark3Proxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTrimMark3Proxy")]
+  public static extern void delete_IRadioConfigurationTrimMark3Proxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationTrimTalk450SProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationTrimTalk450SProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTrimTalk450SProxy")]
+  public static extern void delete_IRadioConfigurationTrimTalk450SProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IRadioConfigurationTT450S_HWProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IRadioConfigurationTT450S_HWProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTT450S_HWProxy")]
+  public static extern void delete_IRadioConfigurationTT450S_HWProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
 }
 

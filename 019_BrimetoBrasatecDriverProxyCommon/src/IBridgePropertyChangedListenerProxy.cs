@@ -94,6 +94,12 @@ public partial class IBridgePropertyChangedListenerProxy : IDisposable {
     BrimetoBrasatecCommonPINVOKE.IBridgePropertyChangedListenerProxy_director_connect(swigCPtr, SwigDirectorConnect_onBridgePropertyChanged_event);
   }
 
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IBridgePropertyChangedListenerProxy));
+    return hasDerivedMethod;
+  }
+
   private void SwigDirectorDisconnect() {
     lock(swigGCHandleMap) {
       swigGCHandleMap.Remove(swigCPtr.Handle);

@@ -361,6 +361,11 @@ public class IBridgePropertyVector : global::System.IDisposable, global::System.
       return moveOkay;
     }
 
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+    }
+
     public void Dispose() {
         // Resets to the not-started state. A later MoveNext starts again from the first element if
         // the count has not changed.

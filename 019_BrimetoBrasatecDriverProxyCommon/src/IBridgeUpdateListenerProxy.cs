@@ -114,6 +114,12 @@ public partial class IBridgeUpdateListenerProxy : IDisposable {
     BrimetoBrasatecCommonPINVOKE.IBridgeUpdateListenerProxy_director_connect(swigCPtr, swigDelegate0_1, swigDelegate1_1);
   }
 
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IBridgeUpdateListenerProxy));
+    return hasDerivedMethod;
+  }
+
   private void swigReleaseRef() {
     lock (swigInstanceMapIBridgeUpdateListenerProxy_0) {
       swigInstanceMapIBridgeUpdateListenerProxy_0.Remove(swigCPtr.Handle);

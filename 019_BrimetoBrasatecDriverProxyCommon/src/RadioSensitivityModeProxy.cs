@@ -1,5 +1,3 @@
-using Brimeto.Brasatec.App;
-using Brimeto.Brasatec.Portable.Trace;
 
 namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
 {

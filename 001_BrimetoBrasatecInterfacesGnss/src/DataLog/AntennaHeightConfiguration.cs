@@ -1,4 +1,4 @@
-namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
+namespace Brimeto.Brasatec.Interfaces.Gnss.Antenna
 {
     /// <summary>
     /// Pairs a measured antenna height with the method used to measure it; both stay mutable after

@@ -1,4 +1,4 @@
-namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
+namespace Brimeto.Brasatec.Interfaces.Gnss.Antenna
 {
     public enum MeasurementMethod
     {
@@ -8,24 +8,24 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
         /// </summary>
         AntennaPhaseCenter = 0, 
 
-        MeasurementMethod0 = 1,
+        SlantedFromGroundToNotch = 1,
 
-        MeasurementMethod1 = 2,
+        SlantedFromGroundToEdgeMark = 2,
 
-        MeasurementMethod2 = 3,
+        SlantedFromGroundToSip = 3,
 
-        MeasurementMethod3 = 4,
+        SlantedFromGroundToBottom = 4,
 
-        MeasurementMethod4 = 5,
+        VerticalFromTopToNotch = 5,
 
-        MeasurementMethod5 = 6,
+        VerticalFromTopNotch = 6,
 
-        MeasurementMethod6 = 7,
+        VerticalFromTopSip = 7,
 
-        MeasurementMethod7 = 8,
+        VerticalFromTopBottom = 8,
 
-        MeasurementMethod8 = 9,
+        VerticalFromGroundToTop = 9,
 
-        MeasurementMethod9 = 10
+        VerticalFromNotchToTop = 10
     }
 }

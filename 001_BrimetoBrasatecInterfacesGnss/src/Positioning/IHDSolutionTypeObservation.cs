@@ -1,4 +1,3 @@
-using Brimeto.Brasatec.Interfaces.Core.Observations;
 
 namespace Brimeto.Brasatec.Interfaces.Gnss.Positioning
 {

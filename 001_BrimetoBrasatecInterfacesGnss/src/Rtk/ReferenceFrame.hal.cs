@@ -95,6 +95,24 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
         NAD83CSRS1997,
         NAD83CSRS2002,
         /// <summary>Canadian Spatial Reference frame v6 (CSRS v6)</summary>
-NAD83CSRS2010
+NAD83CSRS2010,
+        ETRF89,
+        ETRF2000,
+        ED50,
+        BritishNatGrid,
+        KKJ,
+        JDG2011,
+        TWD67,
+        TWD97,
+        SAD69,
+        RDNAPRijksdriehoekFrame,
+        RGF93,
+        RGF93reg1993,
+        MN05,
+        MN95,
+        ATS77,
+        WGS84,
+        Custom,
+        Unknown
     }
 }

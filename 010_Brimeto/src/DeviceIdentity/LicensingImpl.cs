@@ -26,7 +26,7 @@ namespace DeviceIdentity
         // The default license used for unlock and execution control
         public LicenseInfo DefaultLicense => GetLicense(mLicenseFile);
         // The TIM serial number
-        public SerialInfo SerialNumber => new SerialInfo(mSerialNumber, Status.Ok);
+        public SerialInfo SerialNumber => new SerialInfo(mSerialNumber, Status.SOk);
 
         public LicensingImpl(string baseFile, string serialNumber)
         {
@@ -120,7 +120,7 @@ namespace DeviceIdentity
             {
                 if (!new FileInfo(path).Exists)
                 {
-                    license = new LicenseInfo(null, Status.NoFile);
+                    license = new LicenseInfo(null, Status.ELicensefileNotfound);
                 }
                 else
                 {
@@ -136,7 +136,7 @@ namespace DeviceIdentity
             catch (Exception e)
             {
                 global::Android.Util.Log.Debug(TAG, "Error reading the file '" + path + "': " + e.Message);
-                license = new LicenseInfo(null, Status.InvalidFile);
+                license = new LicenseInfo(null, Status.ELicensefileInvalid);
             }
 
             return license;
@@ -185,18 +185,18 @@ namespace DeviceIdentity
                 var signatures = doc.Root.Descendants("signature");
                 if (signatures.Count() != 1)
                 {
-                    return new LicenseInfo("", Status.InvalidFile);
+                    return new LicenseInfo("", Status.ELicensefileInvalid);
                 }
                 var elements = doc.Root.Descendants("serialnumber");
                 if (elements.Count() != 1)
                 {
-                    return new LicenseInfo("", Status.InvalidFile);
+                    return new LicenseInfo("", Status.ELicensefileInvalid);
                 }
 
                 // Check for correct serial number
                 if (!elements.First().Value.Equals(serialNumber, StringComparison.InvariantCultureIgnoreCase))
                 {
-                    return new LicenseInfo("", Status.NotForDevice);
+                    return new LicenseInfo("", Status.ELicensefileInvalidserialnumber);
                 }
 
                 // Read license within licence string
@@ -224,14 +224,14 @@ namespace DeviceIdentity
                 rsaCsp.ImportCspBlob(GetPublicKeyBlob());
                 if (!rsaCsp.VerifyHash(result, CryptoConfig.MapNameToOID("SHA1"), Convert.FromBase64String(signatures.First().Value)))
                 {
-                    return new LicenseInfo("", Status.InvalidLicence);
+                    return new LicenseInfo("", Status.ELicensefileInvalidsignature);
                 }
 
-                return new LicenseInfo(xmlString, Status.Ok);
+                return new LicenseInfo(xmlString, Status.SOk);
             }
             catch (Exception)
             {
-                return new LicenseInfo("", Status.InvalidFile);
+                return new LicenseInfo("", Status.ELicensefileInvalid);
             }
         }
 

@@ -19,7 +19,7 @@ namespace Catalyst
     {
         static string TAG = "CatalystCallBack";
 
-        PositioningDriver posService;
+        SensorPositioning posService;
         SatellitesDriver brasatecSatellites;
         SensorPropertyProvider sensorPropertiesService;
         RtkSurveyController brasatecRtkSurvey;
@@ -35,7 +35,7 @@ namespace Catalyst
         public CatalystCallbackHandler(CatalystSensor blueBottleSensor)
         {
             this.blueBottleSensor = blueBottleSensor;
-            this.posService = (PositioningDriver)blueBottleSensor.FindInterface<IBrasatecPositioning>();
+            this.posService = (SensorPositioning)blueBottleSensor.FindInterface<IBrasatecPositioning>();
             this.brasatecSatellites = (SatellitesDriver)blueBottleSensor.FindInterface<IBrasatecSatellites>();
             this.sensorPropertiesService = (SensorPropertyProvider)blueBottleSensor.FindInterface<IBrasatecSensorProperties>();
             this.brasatecAntenna = (AntennaProvider)blueBottleSensor.FindInterface<IBrasatecAntenna>();

@@ -5,7 +5,7 @@ namespace Catalyst
     using Brimeto.Brasatec.DriverCommon;
     using Brimeto.Brasatec.Interfaces.Gnss.Satellites;
     
-    internal partial class CatalystSensor : SensorBase, ISensor2
+    internal partial class CatalystSensor : SensorBase, Brimeto.Brasatec.ISensor2
     {
         public bool DeleteFile(string filename) 
         {

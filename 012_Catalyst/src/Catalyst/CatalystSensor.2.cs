@@ -12,16 +12,6 @@ namespace Catalyst
 {
 	internal partial class CatalystSensor : SensorBase, ISensor2
 	{
-		public MeasurementLevel CurrentSurvey { get; }
-
-		public AntennaProfile State { get; }
-
-		public double Accuracy { get; }
-
-		public string DataPath { get; }
-
-		public string FirmwareVersion { get; }
-
 		private void CheckLicenseAndStart()
 		{
 			if (StopSession())
@@ -272,8 +262,8 @@ namespace Catalyst
 				SetMinElevation(configurationStore.MinElevation);
 			}
 
-			SetGalileoEnabled(configurationStore.GalileoEnabled);
-			SetQzssEnabled(configurationStore.QzssEnabled);
+			SetGalileoEnabled(configurationStore.EnableGalileo);
+			SetQzssEnabled(configurationStore.EnableQzss);
 			if (configurationStore.RtkConfiguration != null)
 			{
 				configurationStore.RtkConfiguration.IsRtkLoggingEnabled = basicConfig.IsMetisLoggingEnabled || basicConfig.IsATLLoggingEnabled;

@@ -1,7 +1,6 @@
 namespace Catalyst
 {
     using com.brimeto.bluebottle.remoteapi.protocolbuffers;
-    using k;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -139,64 +138,6 @@ namespace Catalyst
                 return;
             }
             this.currentSettings = MeasurementLevel.Medium;
-        }
-
-        /// <summary>
-        /// The wildcard pattern becomes a regular expression: "." is literal, "*" matches any run
-        /// and "?" matches one character, so "*.txt" becomes ".*[.]txt". Filenames are read lazily,
-        /// one service call per entry, as the caller enumerates.
-        /// </summary>
-        public IEnumerable<string> FindFiles(string pattern)
-        {
-            Regex regEx = new Regex(pattern.Replace(".", "[.]").Replace("*", ".*").Replace("?", "."), RegexOptions.None);
-            ServiceMethod catalystServiceMethod = new ServiceMethod();
-            OpenFolder openFolder = new OpenFolder
-            {
-                FolderName = "folder://sd/Brimeto/Tools/data/"
-            };
-            catalystServiceMethod.OpenFolder = openFolder;
-            ServiceMethodReturnVal catalystServiceMethodReturnVal = this.InvokeServiceMethod(catalystServiceMethod, ServiceMethodID.MethodOpenFolder);
-            if (catalystServiceMethodReturnVal.OpenFolderReturnVal == null)
-            {
-                this.Logger.Info("OpenFolder", "Null return value");
-                yield break;
-            }
-            int folderHandle = catalystServiceMethodReturnVal.OpenFolderReturnVal.FolderHandle;
-            // Each ReadFolder call returns at most one entry; a null reply or a file count of zero
-            // ends the listing.
-            for (; ; )
-            {
-                ServiceMethod catalystServiceMethod2 = new ServiceMethod();
-                ReadFolder readFolder = new ReadFolder
-                {
-                    Handle = folderHandle
-                };
-                catalystServiceMethod2.ReadFolder = readFolder;
-                ServiceMethodReturnVal folderRetVal = this.InvokeServiceMethod(catalystServiceMethod2, ServiceMethodID.MethodReadFolder);
-                if (folderRetVal.ReadFolderReturnVal == null)
-                {
-                    break;
-                }
-                if (folderRetVal.ReadFolderReturnVal.FileCount == 0)
-                {
-                    break;
-                }
-                string filename = folderRetVal.ReadFolderReturnVal.Filename;
-                if (regEx.IsMatch(filename))
-                {
-                    yield return filename;
-                }
-            }
-            // The folder handle is closed only after the loop ends by itself, so this runs only
-            // when the caller enumerates to the end.
-            ServiceMethod catalystServiceMethod3 = new ServiceMethod();
-            CloseFile closeFile = new CloseFile
-            {
-                Handle = folderHandle
-            };
-            catalystServiceMethod3.CloseFile = closeFile;
-            this.InvokeServiceMethod(catalystServiceMethod3, ServiceMethodID.MethodCloseFile);
-            yield break;
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Com.Brimeto.Bluebottle.Remoteapi;
 using com.brimeto.bluebottle.remoteapi.protocolbuffers;
-using k;
 using Brimeto.Licensing.V2;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
@@ -18,188 +17,82 @@ namespace Catalyst
 {
 	internal partial class CatalystSensor : SensorBase, ISensor2
 	{
-		private partial struct ConnectStateMachine : IAsyncStateMachine
+		/// <summary>
+		/// Runs when the binding answers: on success the service is kept, the callback handler is
+		/// registered, and the licence check and start run on the thread pool.
+		/// </summary>
+		internal async void OnServiceConnected(bool enabled, IBlueBottleService service)
 		{
-			void IAsyncStateMachine.MoveNext()
+			if (!enabled)
 			{
-				int state = this.State;
-				CatalystSensor owner = this.Owner;
-				try
-				{
-					// State 0 means the machine is resuming after ReleaseConnection was awaited,
-					// so the start checks below must not run a second time.
-					bool awaitRelease = state == 0;
-					if (!awaitRelease)
-					{
-						if (!this.Enabled)
-						{
-							owner.connector.SetStartResult(false);
-							owner.ConnectionState = ConnectionState.Disconnected;
-						}
-						else
-						{
-							owner.connector.SetStartResult(true);
-							owner.blueBottleService = this.Service;
-							// Callbacks are registered only when StopSession returns false; when
-							// it returns true nothing further runs and the connector is not
-							// signalled here.
-							if (!owner.StopSession())
-							{
-								// The callback handler is created before registration so
-								// RegisterCallback has a handler to hand to the service.
-								owner.callback = new CatalystCallbackHandler(owner);
-								try
-								{
-									owner.RegisterCallback();
-									awaitRelease = true;
-								}
-								catch (Exception exception)
-								{
-									// On a registration failure the service is unbound and
-									// SignalStarted is called so that callers waiting on the
-									// connector are released.
-									owner.Logger.Error("CatalystSensor", exception, "Exception while Registering BB Callback", Array.Empty<object>());
-									owner.UnbindService();
-									owner.ConnectionState = ConnectionState.Disconnected;
-									owner.connector.SignalStarted();
-								}
-							}
-						}
-					}
-					if (awaitRelease)
-					{
-						try
-						{
-							TaskAwaiter taskAwaiter;
-							if (state != 0)
-							{
-								// ReleaseConnection runs on the thread pool. If it is still
-								// running, the state is saved as 0 and MoveNext returns, to be
-								// called again when it finishes.
-								taskAwaiter = Task.Run(new Action(owner.ReleaseConnection)).GetAwaiter();
-								if (!taskAwaiter.IsCompleted)
-								{
-									state = 0;
-									this.State = 0;
-									this.awaiter = taskAwaiter;
-									this.Builder.AwaitUnsafeOnCompleted<TaskAwaiter, CatalystSensor.ConnectStateMachine>(ref taskAwaiter, ref this);
-									return;
-								}
-							}
-							else
-							{
-								taskAwaiter = this.awaiter;
-								this.awaiter = default(TaskAwaiter);
-								state = -1;
-								this.State = -1;
-							}
-							// GetResult rethrows any exception from ReleaseConnection, which sends
-							// it to the logging and unbind path below.
-							taskAwaiter.GetResult();
-						}
-						catch (Exception exception)
-						{
-							owner.Logger.Error("CatalystSensor", exception, "Exception while Checking License and Starting GNSS", Array.Empty<object>());
-							owner.UnbindService();
-							owner.ConnectionState = ConnectionState.Disconnected;
-							owner.connector.SignalStarted();
-						}
-					}
-				}
-				catch (Exception exception)
-				{
-					// -2 marks the machine as finished, whether it faulted or completed.
-					this.State = -2;
-					this.Builder.SetException(exception);
-					return;
-				}
-				this.State = -2;
-				this.Builder.SetResult();
+				this.connector.SetStartResult(false);
+				this.ConnectionState = ConnectionState.Disconnected;
+				return;
 			}
-
-			[DebuggerHidden]
-			void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+			this.connector.SetStartResult(true);
+			this.blueBottleService = service;
+			// Callbacks are registered only when StopSession returns false; when it returns true
+			// nothing further runs and the connector is not signalled here.
+			if (this.StopSession())
 			{
-				this.Builder.SetStateMachine(stateMachine);
+				return;
+			}
+			// The callback handler is created before registration so RegisterCallback has a
+			// handler to hand to the service.
+			this.callback = new CatalystCallbackHandler(this);
+			try
+			{
+				this.RegisterCallback();
+			}
+			catch (Exception exception)
+			{
+				// On a registration failure the service is unbound and SignalStarted is called so
+				// that callers waiting on the connector are released.
+				this.Logger.Error("CatalystSensor", exception, "Exception while Registering BB Callback", Array.Empty<object>());
+				this.UnbindService();
+				this.ConnectionState = ConnectionState.Disconnected;
+				this.connector.SignalStarted();
+				return;
+			}
+			try
+			{
+				// An exception from ReleaseConnection is rethrown by the await, which sends it to
+				// the logging and unbind path below.
+				await Task.Run(new Action(this.ReleaseConnection));
+			}
+			catch (Exception exception)
+			{
+				this.Logger.Error("CatalystSensor", exception, "Exception while Checking License and Starting GNSS", Array.Empty<object>());
+				this.UnbindService();
+				this.ConnectionState = ConnectionState.Disconnected;
+				this.connector.SignalStarted();
 			}
 		}
 
-		private struct RestartServiceStateMachine : IAsyncStateMachine
+		/// <summary>
+		/// Runs when the service goes away: the session fields are cleared and the session is
+		/// released on the thread pool.
+		/// </summary>
+		internal async void OnServiceDisconnected()
 		{
-			void IAsyncStateMachine.MoveNext()
+			this.ConnectionState = ConnectionState.Disconnected;
+			this.blueBottleService = null;
+			this.callback = null;
+			// The service reference and callback are dropped before ReleaseHandlers runs, so the
+			// sensor reads as disconnected while the handlers are released.
+			this.connector.IsBound = false;
+			try
 			{
-				int state = this.State;
-				CatalystSensor owner = this.Owner;
-				try
-				{
-					// The session fields are cleared only on the first pass and are not touched
-					// again on resumption.
-					if (state != 0)
-					{
-						owner.ConnectionState = ConnectionState.Disconnected;
-						owner.blueBottleService = null;
-						owner.callback = null;
-						// The service reference and callback are dropped before ReleaseHandlers
-						// runs, so the sensor reads as disconnected while the handlers are
-						// released.
-						owner.connector.IsBound = false;
-					}
-					try
-					{
-						TaskAwaiter taskAwaiter;
-						if (state != 0)
-						{
-							taskAwaiter = Task.Run(new Action(owner.ReleaseHandlers)).GetAwaiter();
-							if (!taskAwaiter.IsCompleted)
-							{
-								state = 0;
-								this.State = 0;
-								this.awaiter = taskAwaiter;
-								this.Builder.AwaitUnsafeOnCompleted<TaskAwaiter, CatalystSensor.RestartServiceStateMachine>(ref taskAwaiter, ref this);
-								return;
-							}
-						}
-						else
-						{
-							taskAwaiter = this.awaiter;
-							this.awaiter = default(TaskAwaiter);
-							state = -1;
-							this.State = -1;
-						}
-						taskAwaiter.GetResult();
-					}
-					catch (Exception exception)
-					{
-						// No rethrow follows: a failed restart is logged and unbound, and the
-						// async void method still completes normally.
-						owner.Logger.Error("CatalystSensor", exception, "Exception while restarting the service", Array.Empty<object>());
-						owner.UnbindService();
-						owner.ConnectionState = ConnectionState.Disconnected;
-					}
-				}
-				catch (Exception exception)
-				{
-					this.State = -2;
-					this.Builder.SetException(exception);
-					return;
-				}
-				this.State = -2;
-				this.Builder.SetResult();
+				await Task.Run(new Action(this.ReleaseHandlers));
 			}
-
-			[DebuggerHidden]
-			void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+			catch (Exception exception)
 			{
-				this.Builder.SetStateMachine(stateMachine);
+				// No rethrow follows: a failed restart is logged and unbound, and the async void
+				// method still completes normally.
+				this.Logger.Error("CatalystSensor", exception, "Exception while restarting the service", Array.Empty<object>());
+				this.UnbindService();
+				this.ConnectionState = ConnectionState.Disconnected;
 			}
-
-			public int State;
-
-			public AsyncVoidMethodBuilder Builder;
-
-			public CatalystSensor Owner;
-
-			private TaskAwaiter awaiter;
 		}
 
 		[Serializable]

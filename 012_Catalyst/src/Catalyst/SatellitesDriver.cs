@@ -146,12 +146,12 @@ namespace Catalyst
 
 		public override void StartSatelliteStreaming ()
 		{
-			base.CurrentStreamingState = StreamingState.STARTED;
+			base.CurrentStreamingState = StreamingState.Running;
 		}
 
 		public override void StopSatelliteStreaming ()
 		{
-			base.CurrentStreamingState = StreamingState.STOPPED;
+			base.CurrentStreamingState = StreamingState.Stopped;
 		}
 
 		public override void SetSatelliteEnabled (ISatellite satellite, bool enabled)
@@ -199,7 +199,7 @@ namespace Catalyst
 		public void UpdateSatellites (List<SatelliteData> satelliteList)
 		{
 			// Updates that arrive while streaming is stopped are dropped, not buffered.
-			if (CurrentStreamingState != StreamingState.STARTED) {
+			if (CurrentStreamingState != StreamingState.Running) {
 				return;
 			}
 			SatelliteContainer satelliteContainer = new SatelliteContainer ();

@@ -1,7 +1,7 @@
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 // Generated from the calls made on this class (SWIG form): every native entry point of the
 // BrimetoBrasatecGnss module, in the native library BrimetoBrasatecGnss.
-class BrimetoBrasatecGnssPINVOKE {
+public class BrimetoBrasatecGnssPINVOKE {
 
   /// <summary>
   /// Native errors are handed to managed code through these callbacks; the wrappers check Pending
@@ -3439,6 +3439,762 @@ class BrimetoBrasatecGnssPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TectonicPlateInfoProxy_setDistance")]
   public static extern void TectonicPlateInfoProxy_setDistance(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_DoubleVectorGNSS")]
+  public static extern void delete_DoubleVectorGNSS(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_DoubleVectorGNSS_size")]
+  public static extern uint DoubleVectorGNSS_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_DoubleVectorGNSS_getitem")]
+  public static extern double DoubleVectorGNSS_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICalibrationStepVector")]
+  public static extern void delete_ICalibrationStepVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepVector_size")]
+  public static extern uint ICalibrationStepVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepVector_getitem")]
+  public static extern global::System.IntPtr ICalibrationStepVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_InertialNavigationModeVector")]
+  public static extern void delete_InertialNavigationModeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationModeVector_size")]
+  public static extern uint InertialNavigationModeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationModeVector_getitem")]
+  public static extern int InertialNavigationModeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_MeasurementMethodVector")]
+  public static extern void delete_MeasurementMethodVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_MeasurementMethodVector_size")]
+  public static extern uint MeasurementMethodVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_MeasurementMethodVector_getitem")]
+  public static extern int MeasurementMethodVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_MotionStateVector")]
+  public static extern void delete_MotionStateVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_MotionStateVector_size")]
+  public static extern uint MotionStateVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_MotionStateVector_getitem")]
+  public static extern int MotionStateVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_PositioningRateVector")]
+  public static extern void delete_PositioningRateVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PositioningRateVector_size")]
+  public static extern uint PositioningRateVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PositioningRateVector_getitem")]
+  public static extern int PositioningRateVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_RTKFeatureTypeVector")]
+  public static extern void delete_RTKFeatureTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RTKFeatureTypeVector_size")]
+  public static extern uint RTKFeatureTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RTKFeatureTypeVector_getitem")]
+  public static extern int RTKFeatureTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_RTXDataStreamVector")]
+  public static extern void delete_RTXDataStreamVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RTXDataStreamVector_size")]
+  public static extern uint RTXDataStreamVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RTXDataStreamVector_getitem")]
+  public static extern int RTXDataStreamVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_SatelliteMaskParameterTypeVector")]
+  public static extern void delete_SatelliteMaskParameterTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteMaskParameterTypeVector_size")]
+  public static extern uint SatelliteMaskParameterTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteMaskParameterTypeVector_getitem")]
+  public static extern int SatelliteMaskParameterTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_SatelliteTypeVector")]
+  public static extern void delete_SatelliteTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteTypeVector_size")]
+  public static extern uint SatelliteTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteTypeVector_getitem")]
+  public static extern int SatelliteTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_TectonicPlateInfoVector")]
+  public static extern void delete_TectonicPlateInfoVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TectonicPlateInfoVector_size")]
+  public static extern uint TectonicPlateInfoVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TectonicPlateInfoVector_getitem")]
+  public static extern global::System.IntPtr TectonicPlateInfoVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteVector")]
+  public static extern void delete_ISatelliteVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteVector_size")]
+  public static extern uint ISatelliteVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteVector_getitem")]
+  public static extern global::System.IntPtr ISatelliteVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterVector")]
+  public static extern void delete_ISatelliteMaskParameterVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterVector_size")]
+  public static extern uint ISatelliteMaskParameterVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterVector_getitem")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_DialInStatusUpdateProxy")]
+  public static extern void delete_DialInStatusUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_DialInStatusUpdateProxy_getStatus")]
+  public static extern int DialInStatusUpdateProxy_getStatus(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ElectronicBubbleStateUpdateProxy")]
+  public static extern void delete_ElectronicBubbleStateUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ElectronicBubbleStateUpdateProxy_getElectronicBubbleState")]
+  public static extern int ElectronicBubbleStateUpdateProxy_getElectronicBubbleState(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_FileImportProgressProxy")]
+  public static extern void delete_FileImportProgressProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_FileImportProgressProxy_getProgress")]
+  public static extern int FileImportProgressProxy_getProgress(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_GNSSObservationContainerProxy")]
+  public static extern void delete_GNSSObservationContainerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_GNSSObservationContainerProxy_getObservations")]
+  public static extern global::System.IntPtr GNSSObservationContainerProxy_getObservations(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaProxy")]
+  public static extern void delete_IAntennaProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_getTrueAntennaHeight")]
+  public static extern double IAntennaProxy_getTrueAntennaHeight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_getAntennaHeightConfiguration")]
+  public static extern global::System.IntPtr IAntennaProxy_getAntennaHeightConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_setAntennaHeightConfiguration")]
+  public static extern void IAntennaProxy_setAntennaHeightConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_listSupportedMeasurementMethods")]
+  public static extern global::System.IntPtr IAntennaProxy_listSupportedMeasurementMethods(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaExternalProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IAntennaExternalProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaExternalProxy")]
+  public static extern void delete_IAntennaExternalProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaExternalProxy_getAntennaExternal")]
+  public static extern global::System.IntPtr IAntennaExternalProxy_getAntennaExternal(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IAntennaInternalProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaInternalProxy")]
+  public static extern void delete_IAntennaInternalProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getAntennaInternal")]
+  public static extern global::System.IntPtr IAntennaInternalProxy_getAntennaInternal(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAvailableMemoryProxy")]
+  public static extern void delete_IAvailableMemoryProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAvailableMemoryProxy_getBytes")]
+  public static extern long IAvailableMemoryProxy_getBytes(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBiasCalibrationProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IBiasCalibrationProxy")]
+  public static extern void delete_IBiasCalibrationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_getSteps")]
+  public static extern global::System.IntPtr IBiasCalibrationProxy_getSteps(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_runCalibrationBlocking")]
+  public static extern void IBiasCalibrationProxy_runCalibrationBlocking(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_getBiasCalibration")]
+  public static extern global::System.IntPtr IBiasCalibrationProxy_getBiasCalibration(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IMechanicalMisalignmentCalibrationResetProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IMechanicalMisalignmentCalibrationResetProxy")]
+  public static extern void delete_IMechanicalMisalignmentCalibrationResetProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_getSteps")]
+  public static extern global::System.IntPtr IMechanicalMisalignmentCalibrationResetProxy_getSteps(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_runCalibrationBlocking")]
+  public static extern void IMechanicalMisalignmentCalibrationResetProxy_runCalibrationBlocking(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset")]
+  public static extern global::System.IntPtr IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBooleanSensorProperty_SWIGUpcast")]
+  public static extern global::System.IntPtr IBooleanSensorProperty_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IBooleanSensorProperty")]
+  public static extern void delete_IBooleanSensorProperty(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBooleanSensorProperty_getValue")]
+  public static extern bool IBooleanSensorProperty_getValue(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBrasatecAntennaProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBrasatecAntennaProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IBrasatecAntennaProxy")]
+  public static extern void delete_IBrasatecAntennaProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBrasatecAntennaProxy_getAntenna")]
+  public static extern global::System.IntPtr IBrasatecAntennaProxy_getAntenna(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBrasatecAntennaProxy_listSupportedAntennaTypes")]
+  public static extern global::System.IntPtr IBrasatecAntennaProxy_listSupportedAntennaTypes(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBrasatecAntennaProxy_setAntenna")]
+  public static extern void IBrasatecAntennaProxy_setAntenna(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBrasatecAntennaProxy_getBrasatecAntenna")]
+  public static extern global::System.IntPtr IBrasatecAntennaProxy_getBrasatecAntenna(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICoordinateObservationProxy")]
+  public static extern void delete_ICoordinateObservationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICoordinateObservationProxy_getCoordinates")]
+  public static extern global::System.IntPtr ICoordinateObservationProxy_getCoordinates(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionAgeObservationProxy")]
+  public static extern void delete_ICorrectionAgeObservationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionAgeObservationProxy_getAge")]
+  public static extern double ICorrectionAgeObservationProxy_getAge(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatellitesObservationProxy")]
+  public static extern void delete_ISatellitesObservationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatellitesObservationProxy_getNumberOfSatellites")]
+  public static extern int ISatellitesObservationProxy_getNumberOfSatellites(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISolutionTypeObservationProxy")]
+  public static extern void delete_ISolutionTypeObservationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISolutionTypeObservationProxy_getSolutionType")]
+  public static extern int ISolutionTypeObservationProxy_getSolutionType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IMotionStateObservationProxy")]
+  public static extern void delete_IMotionStateObservationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMotionStateObservationProxy_getState")]
+  public static extern int IMotionStateObservationProxy_getState(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IVCVObservationProxy")]
+  public static extern void delete_IVCVObservationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getVCVxx")]
+  public static extern double IVCVObservationProxy_getVCVxx(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getVCVxy")]
+  public static extern double IVCVObservationProxy_getVCVxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getVCVxz")]
+  public static extern double IVCVObservationProxy_getVCVxz(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getVCVyy")]
+  public static extern double IVCVObservationProxy_getVCVyy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getVCVyz")]
+  public static extern double IVCVObservationProxy_getVCVyz(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getVCVzz")]
+  public static extern double IVCVObservationProxy_getVCVzz(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IVCVObservationProxy_getUnitVariance")]
+  public static extern double IVCVObservationProxy_getUnitVariance(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionDataSourceAdvancedProxy")]
+  public static extern void delete_ICorrectionDataSourceAdvancedProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceAdvancedProxy_getDataFormat")]
+  public static extern int ICorrectionDataSourceAdvancedProxy_getDataFormat(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceAdvancedProxy_setDataFormat")]
+  public static extern void ICorrectionDataSourceAdvancedProxy_setDataFormat(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceAdvancedProxy_listSupportedCorrectionDataFormats")]
+  public static extern global::System.IntPtr ICorrectionDataSourceAdvancedProxy_listSupportedCorrectionDataFormats(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionDataSourceBaseSettingsProxy")]
+  public static extern void delete_ICorrectionDataSourceBaseSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_getName")]
+  public static extern string ICorrectionDataSourceBaseSettingsProxy_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_setName")]
+  public static extern void ICorrectionDataSourceBaseSettingsProxy_setName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_getCode")]
+  public static extern string ICorrectionDataSourceBaseSettingsProxy_getCode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_setCode")]
+  public static extern void ICorrectionDataSourceBaseSettingsProxy_setCode(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_getStationIndex")]
+  public static extern int ICorrectionDataSourceBaseSettingsProxy_getStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_setStationIndex")]
+  public static extern void ICorrectionDataSourceBaseSettingsProxy_setStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_getCoordinates")]
+  public static extern global::System.IntPtr ICorrectionDataSourceBaseSettingsProxy_getCoordinates(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_setCoordinates")]
+  public static extern void ICorrectionDataSourceBaseSettingsProxy_setCoordinates(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionDataSourceBluetoothBaseSettingsProxy")]
+  public static extern void delete_ICorrectionDataSourceBluetoothBaseSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothBaseSettingsProxy_getDataFormat")]
+  public static extern int ICorrectionDataSourceBluetoothBaseSettingsProxy_getDataFormat(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothBaseSettingsProxy_setDataFormat")]
+  public static extern void ICorrectionDataSourceBluetoothBaseSettingsProxy_setDataFormat(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionDataSourceBluetoothRoverSettingsProxy")]
+  public static extern void delete_ICorrectionDataSourceBluetoothRoverSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_getDataFormat")]
+  public static extern int ICorrectionDataSourceBluetoothRoverSettingsProxy_getDataFormat(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_setDataFormat")]
+  public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_setDataFormat(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_getBluetoothAddress")]
+  public static extern string ICorrectionDataSourceBluetoothRoverSettingsProxy_getBluetoothAddress(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_setBluetoothAddress")]
+  public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_setBluetoothAddress(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex")]
+  public static extern int ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_setBaseStationIndex")]
+  public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_setBaseStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_loadBluetoothDevices")]
+  public static extern global::System.IntPtr ICorrectionDataSourceBluetoothRoverSettingsProxy_loadBluetoothDevices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_reconnectBluetoothDevice")]
+  public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_reconnectBluetoothDevice(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionDataSourceDirectIPBaseSettingsProxy")]
+  public static extern void delete_ICorrectionDataSourceDirectIPBaseSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceDirectIPBaseSettingsProxy_getServerAddress")]
+  public static extern string ICorrectionDataSourceDirectIPBaseSettingsProxy_getServerAddress(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceDirectIPBaseSettingsProxy_setServerAddress")]
+  public static extern void ICorrectionDataSourceDirectIPBaseSettingsProxy_setServerAddress(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceDirectIPBaseSettingsProxy_getServerPort")]
+  public static extern int ICorrectionDataSourceDirectIPBaseSettingsProxy_getServerPort(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceDirectIPBaseSettingsProxy_setServerPort")]
+  public static extern void ICorrectionDataSourceDirectIPBaseSettingsProxy_setServerPort(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICorrectionDataReceivedListenerProxy")]
+  public static extern void delete_ICorrectionDataReceivedListenerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_ICorrectionDataReceivedListenerProxy")]
+  public static extern global::System.IntPtr new_ICorrectionDataReceivedListenerProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataReceivedListenerProxy_onCorrectionDataReceivedUpdate")]
+  public static extern void ICorrectionDataReceivedListenerProxy_onCorrectionDataReceivedUpdate(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataReceivedListenerProxy_director_connect")]
+  public static extern void ICorrectionDataReceivedListenerProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.ICorrectionDataReceivedListenerProxy.SwigDelegateICorrectionDataReceivedListenerProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IMountPointRequestCallbackProxy")]
+  public static extern void delete_IMountPointRequestCallbackProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_IMountPointRequestCallbackProxy")]
+  public static extern global::System.IntPtr new_IMountPointRequestCallbackProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMountPointRequestCallbackProxy_selectMountPointList")]
+  public static extern string IMountPointRequestCallbackProxy_selectMountPointList(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMountPointRequestCallbackProxy_director_connect")]
+  public static extern void IMountPointRequestCallbackProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.IMountPointRequestCallbackProxy.SwigDelegateIMountPointRequestCallbackProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteUpdateListenerProxy")]
+  public static extern void delete_ISatelliteUpdateListenerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_ISatelliteUpdateListenerProxy")]
+  public static extern global::System.IntPtr new_ISatelliteUpdateListenerProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteUpdateListenerProxy_onSatelliteUpdate")]
+  public static extern void ISatelliteUpdateListenerProxy_onSatelliteUpdate(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteUpdateListenerProxy_director_connect")]
+  public static extern void ISatelliteUpdateListenerProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.ISatelliteUpdateListenerProxy.SwigDelegateISatelliteUpdateListenerProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ITiltValuesListenerProxy")]
+  public static extern void delete_ITiltValuesListenerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_ITiltValuesListenerProxy")]
+  public static extern global::System.IntPtr new_ITiltValuesListenerProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ITiltValuesListenerProxy_onTiltValuesUpdate")]
+  public static extern void ITiltValuesListenerProxy_onTiltValuesUpdate(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ITiltValuesListenerProxy_director_connect")]
+  public static extern void ITiltValuesListenerProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.ITiltValuesListenerProxy.SwigDelegateITiltValuesListenerProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGLONASSProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackGLONASSProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackGLONASSProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackGLONASSProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGLONASSProxy_getTrackGLONASS")]
+  public static extern bool ISatelliteMaskParameterTrackGLONASSProxy_getTrackGLONASS(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGLONASSProxy_setTrackGLONASS")]
+  public static extern void ISatelliteMaskParameterTrackGLONASSProxy_setTrackGLONASS(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGPSProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackGPSProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackGPSProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackGPSProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGPSProxy_getTrackGPS")]
+  public static extern bool ISatelliteMaskParameterTrackGPSProxy_getTrackGPS(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGPSProxy_setTrackGPS")]
+  public static extern void ISatelliteMaskParameterTrackGPSProxy_setTrackGPS(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGalileoProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackGalileoProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackGalileoProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackGalileoProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGalileoProxy_getTrackGalileo")]
+  public static extern bool ISatelliteMaskParameterTrackGalileoProxy_getTrackGalileo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackGalileoProxy_setTrackGalileo")]
+  public static extern void ISatelliteMaskParameterTrackGalileoProxy_setTrackGalileo(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackIRNSSProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackIRNSSProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackIRNSSProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackIRNSSProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackIRNSSProxy_getTrackIRNSS")]
+  public static extern bool ISatelliteMaskParameterTrackIRNSSProxy_getTrackIRNSS(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackIRNSSProxy_setTrackIRNSS")]
+  public static extern void ISatelliteMaskParameterTrackIRNSSProxy_setTrackIRNSS(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackL2CProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackL2CProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackL2CProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackL2CProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackL2CProxy_getTrackL2C")]
+  public static extern bool ISatelliteMaskParameterTrackL2CProxy_getTrackL2C(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackL2CProxy_setTrackL2C")]
+  public static extern void ISatelliteMaskParameterTrackL2CProxy_setTrackL2C(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackL5Proxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackL5Proxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackL5Proxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackL5Proxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackL5Proxy_getTrackL5")]
+  public static extern bool ISatelliteMaskParameterTrackL5Proxy_getTrackL5(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackL5Proxy_setTrackL5")]
+  public static extern void ISatelliteMaskParameterTrackL5Proxy_setTrackL5(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackQZSSProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackQZSSProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackQZSSProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackQZSSProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackQZSSProxy_getTrackQZSS")]
+  public static extern bool ISatelliteMaskParameterTrackQZSSProxy_getTrackQZSS(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackQZSSProxy_setTrackQZSS")]
+  public static extern void ISatelliteMaskParameterTrackQZSSProxy_setTrackQZSS(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackSBASProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr ISatelliteMaskParameterTrackSBASProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteMaskParameterTrackSBASProxy")]
+  public static extern void delete_ISatelliteMaskParameterTrackSBASProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackSBASProxy_getTrackSBAS")]
+  public static extern bool ISatelliteMaskParameterTrackSBASProxy_getTrackSBAS(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteMaskParameterTrackSBASProxy_setTrackSBAS")]
+  public static extern void ISatelliteMaskParameterTrackSBASProxy_setTrackSBAS(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteProxy")]
+  public static extern void delete_ISatelliteProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getNumber")]
+  public static extern int ISatelliteProxy_getNumber(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getSatelliteType")]
+  public static extern int ISatelliteProxy_getSatelliteType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getSatelliteTypeChar")]
+  public static extern char ISatelliteProxy_getSatelliteTypeChar(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getAzimuth")]
+  public static extern double ISatelliteProxy_getAzimuth(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getElevation")]
+  public static extern double ISatelliteProxy_getElevation(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getSNR1")]
+  public static extern double ISatelliteProxy_getSNR1(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getSNR2")]
+  public static extern double ISatelliteProxy_getSNR2(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getSNR2C")]
+  public static extern double ISatelliteProxy_getSNR2C(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getSNR5")]
+  public static extern double ISatelliteProxy_getSNR5(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getEnabled")]
+  public static extern bool ISatelliteProxy_getEnabled(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_getUsed")]
+  public static extern bool ISatelliteProxy_getUsed(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ISatelliteProxy_clone")]
+  public static extern global::System.IntPtr ISatelliteProxy_clone(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_SatelliteContainerProxy")]
+  public static extern void delete_SatelliteContainerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteContainerProxy_getSatellites")]
+  public static extern global::System.IntPtr SatelliteContainerProxy_getSatellites(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_SatelliteUpdateProxy")]
+  public static extern void delete_SatelliteUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteUpdateProxy_getSatelliteContainer")]
+  public static extern global::System.IntPtr SatelliteUpdateProxy_getSatelliteContainer(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_SatelliteMaskProxy")]
+  public static extern void delete_SatelliteMaskProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_SatelliteMaskProxy")]
+  public static extern global::System.IntPtr new_SatelliteMaskProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteMaskProxy_addParameter")]
+  public static extern void SatelliteMaskProxy_addParameter(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteMaskProxy_getParameters")]
+  public static extern global::System.IntPtr SatelliteMaskProxy_getParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IScheduledStaticSingleSurveyLogSessionProxy")]
+  public static extern void delete_IScheduledStaticSingleSurveyLogSessionProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_InertialNavigationImuDataProxy")]
+  public static extern void delete_InertialNavigationImuDataProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetYaw")]
+  public static extern double InertialNavigationImuDataProxy_GetYaw(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetPitch")]
+  public static extern double InertialNavigationImuDataProxy_GetPitch(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetRoll")]
+  public static extern double InertialNavigationImuDataProxy_GetRoll(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetTilt")]
+  public static extern double InertialNavigationImuDataProxy_GetTilt(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetTiltX")]
+  public static extern double InertialNavigationImuDataProxy_GetTiltX(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetTiltY")]
+  public static extern double InertialNavigationImuDataProxy_GetTiltY(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataProxy_GetTiltDistance")]
+  public static extern double InertialNavigationImuDataProxy_GetTiltDistance(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_InertialNavigationImuDataUpdateProxy")]
+  public static extern void delete_InertialNavigationImuDataUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuDataUpdateProxy_getInertialNavigationImuData")]
+  public static extern global::System.IntPtr InertialNavigationImuDataUpdateProxy_getInertialNavigationImuData(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_InertialNavigationImuStateUpdateProxy")]
+  public static extern void delete_InertialNavigationImuStateUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_InertialNavigationImuStateUpdateProxy_getInertialNavigationImuState")]
+  public static extern int InertialNavigationImuStateUpdateProxy_getInertialNavigationImuState(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_PositioningSettingsProxy")]
+  public static extern void delete_PositioningSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_PositioningSettingsProxy")]
+  public static extern global::System.IntPtr new_PositioningSettingsProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PositioningSettingsProxy_add")]
+  public static extern void PositioningSettingsProxy_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_PostProcessingBaseInfoProxy")]
+  public static extern void delete_PostProcessingBaseInfoProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_PostProcessingBaseInfoProxy")]
+  public static extern global::System.IntPtr new_PostProcessingBaseInfoProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PostProcessingBaseInfoProxy_getBaselineLength")]
+  public static extern double PostProcessingBaseInfoProxy_getBaselineLength(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PostProcessingBaseInfoProxy_setBaselineLength")]
+  public static extern void PostProcessingBaseInfoProxy_setBaselineLength(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PostProcessingBaseInfoProxy_getSupportedSatelliteTypes")]
+  public static extern global::System.IntPtr PostProcessingBaseInfoProxy_getSupportedSatelliteTypes(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_PostProcessingBaseInfoProxy_add")]
+  public static extern void PostProcessingBaseInfoProxy_add(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_RTKConnectionStatusUpdateProxy")]
+  public static extern void delete_RTKConnectionStatusUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RTKConnectionStatusUpdateProxy_getStatus")]
+  public static extern int RTKConnectionStatusUpdateProxy_getStatus(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_RTXInitializationStateUpdateProxy")]
+  public static extern void delete_RTXInitializationStateUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RTXInitializationStateUpdateProxy_getState")]
+  public static extern int RTXInitializationStateUpdateProxy_getState(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ReceiverFileInfoProxy")]
+  public static extern void delete_ReceiverFileInfoProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_ReceiverFileInfoProxy")]
+  public static extern global::System.IntPtr new_ReceiverFileInfoProxy(string jarg1, long jarg2, long jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoProxy_getFileName")]
+  public static extern string ReceiverFileInfoProxy_getFileName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoProxy_getCreated")]
+  public static extern long ReceiverFileInfoProxy_getCreated(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoProxy_getSize")]
+  public static extern long ReceiverFileInfoProxy_getSize(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ReceiverFileListContainerProxy")]
+  public static extern void delete_ReceiverFileListContainerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileListContainerProxy_getList")]
+  public static extern global::System.IntPtr ReceiverFileListContainerProxy_getList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileListContainerProxy_getAvailableMemory")]
+  public static extern long ReceiverFileListContainerProxy_getAvailableMemory(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ReceiverFileInfoVector")]
+  public static extern void delete_ReceiverFileInfoVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoVector_size")]
+  public static extern uint ReceiverFileInfoVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoVector_getitem")]
+  public static extern global::System.IntPtr ReceiverFileInfoVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ReferenceStationUpdateProxy")]
+  public static extern void delete_ReferenceStationUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationUpdateProxy_getReferenceStation")]
+  public static extern global::System.IntPtr ReferenceStationUpdateProxy_getReferenceStation(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_TiltValuesProxy")]
+  public static extern void delete_TiltValuesProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TiltValuesProxy_getX")]
+  public static extern double TiltValuesProxy_getX(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TiltValuesProxy_getY")]
+  public static extern double TiltValuesProxy_getY(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_TiltValuesUpdateProxy")]
+  public static extern void delete_TiltValuesUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TiltValuesUpdateProxy_getTiltValues")]
+  public static extern global::System.IntPtr TiltValuesUpdateProxy_getTiltValues(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_XFillRTXStateUpdateProxy")]
+  public static extern void delete_XFillRTXStateUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_XFillRTXStateUpdateProxy_getState")]
+  public static extern int XFillRTXStateUpdateProxy_getState(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_XFillStateUpdateProxy")]
+  public static extern void delete_XFillStateUpdateProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_XFillStateUpdateProxy_getState")]
+  public static extern int XFillStateUpdateProxy_getState(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ReferenceStationProxy")]
+  public static extern void delete_ReferenceStationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationProxy_getCoordinates")]
+  public static extern global::System.IntPtr ReferenceStationProxy_getCoordinates(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationProxy_getAdvancedBaseData")]
+  public static extern global::System.IntPtr ReferenceStationProxy_getAdvancedBaseData(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationProxy_hasAdvancedBaseData")]
+  public static extern bool ReferenceStationProxy_hasAdvancedBaseData(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationProxy_getName")]
+  public static extern string ReferenceStationProxy_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationProxy_getID")]
+  public static extern string ReferenceStationProxy_getID(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReferenceStationProxy_getAntennaHeight")]
+  public static extern double ReferenceStationProxy_getAntennaHeight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICalibrationStepProxy")]
+  public static extern void delete_ICalibrationStepProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
 }
 

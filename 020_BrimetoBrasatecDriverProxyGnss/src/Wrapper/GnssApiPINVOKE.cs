@@ -1,7 +1,7 @@
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 // Generated from the calls made on this class (SWIG form): every native entry point of the
 // GnssApi module, in the native library BrimetoBrasatecGnss.
-class GnssApiPINVOKE {
+public class GnssApiPINVOKE {
 
   /// <summary>
   /// Native errors are handed to managed code through these callbacks; the wrappers check Pending

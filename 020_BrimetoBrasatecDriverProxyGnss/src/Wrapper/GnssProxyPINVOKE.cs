@@ -1,7 +1,7 @@
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 // Generated from the calls made on this class (SWIG form): every native entry point of the
 // GnssProxy module, in the native library BrimetoBrasatecGnss.
-class GnssProxyPINVOKE {
+public class GnssProxyPINVOKE {
 
   /// <summary>
   /// Native errors are handed to managed code through these callbacks; the wrappers check Pending

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Brimeto.Licensing.Messaging.UserMessaging;
 
 namespace Brimeto.Licensing.V2
 {
@@ -71,6 +70,6 @@ namespace Brimeto.Licensing.V2
     /// Checks the calling package and its signature against this group, in the same way
     /// ILicensing.IsAppKnown checks a package name with a fingerprint.
     /// </summary>
-    bool IsAppKnown(string callingPackage, string signature);
+    bool IsAppKnown(string callingPackage);
   }
 }

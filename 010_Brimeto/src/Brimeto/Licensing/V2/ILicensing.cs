@@ -1,5 +1,3 @@
-using Brimeto.Licensing.Serialization;
-
 namespace Brimeto.Licensing.V2
 {
   /// <summary>
@@ -76,7 +74,7 @@ namespace Brimeto.Licensing.V2
     /// Logout the user
     /// </summary>
     /// <param name="user"></param>
-    void Logout(IBrimetoUser user);
+    void Logout(IBrimetoUser user, string applicationId);
 
     /// <summary>
     /// Get the JWE
@@ -103,6 +101,11 @@ namespace Brimeto.Licensing.V2
     /// <param name="packageName"></param>
     /// <param name="sha1Fingerprint"></param>
     /// <returns></returns>
-    bool IsAppKnown(string packageName, string sha1Fingerprint);
+    bool IsAppKnown(string packageName);
+
+    /// <summary>
+    /// When the licence of the user and application was last changed
+    /// </summary>
+    long GetLastModified(IBrimetoUser user, string appID);
   }
 }

@@ -32,5 +32,11 @@ namespace Brimeto.Licensing.V2
         /// Description Id of error
         /// </summary>
         public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the message, and the parameters of its translated text
+        /// </summary>
+        public string Name { get; set; }
+        public System.Collections.Generic.IList<string> TranslationParameters { get; set; }
     }
 }

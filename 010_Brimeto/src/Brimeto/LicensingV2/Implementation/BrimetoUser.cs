@@ -5,7 +5,7 @@ namespace Brimeto.LicensingV2.Implementation
     /// <summary>
     /// Implementation of the user token.
     /// </summary>
-    class BrimetoUser : ProxyObjectHolder<IBrimetoUserProxy>, Licensing.V2.IBrimetoUser
+    class BrimetoUser : ProxyObjectHolder<IBrimetoUserProxy>, Brimeto.Licensing.V2.IBrimetoUser
     {
         /// <summary>
         /// Initializes a new instance of <see cref="BrimetoUser"/>.

@@ -1,6 +1,7 @@
 using System;
 using Brimeto.Licensing.V2;
 using Brimeto.LicensingProxy.Wrapper;
+using Brimeto.Brasatec.DriverCommon;
 
 namespace Brimeto.LicensingV2.Implementation
 {
@@ -32,7 +33,7 @@ namespace Brimeto.LicensingV2.Implementation
             /// </summary>
             protected override void Fill()
             {
-                Add(Brimeto.Licensing.V2.Endpoint.Preproduction, EndpointProxy.Preproduction);
+                Add(Brimeto.Licensing.V2.Endpoint.PreProduction, EndpointProxy.Preproduction);
                 Add(Brimeto.Licensing.V2.Endpoint.Production, EndpointProxy.Production);
                 Add(Brimeto.Licensing.V2.Endpoint.Staging, EndpointProxy.Staging);
                 Add(Brimeto.Licensing.V2.Endpoint.Development, EndpointProxy.Development);
@@ -51,13 +52,13 @@ namespace Brimeto.LicensingV2.Implementation
             /// </summary>
             protected override void Fill()
             {
-                Add(Brimeto.Licensing.V2.Status.E_FAIL, StatusProxy.Status_E_FAIL);
-                Add(Brimeto.Licensing.V2.Status.E_INVALIDARG, StatusProxy.Status_E_INVALIDARG);
-                Add(Brimeto.Licensing.V2.Status.E_LICENSEFILE_INVALID, StatusProxy.Status_E_LICENSEFILE_INVALID);
-                Add(Brimeto.Licensing.V2.Status.E_LICENSEFILE_INVALIDSERIALNUMBER, StatusProxy.Status_E_LICENSEFILE_INVALIDSERIALNUMBER);
-                Add(Brimeto.Licensing.V2.Status.E_LICENSEFILE_INVALIDSIGNATURE, StatusProxy.Status_E_LICENSEFILE_INVALIDSIGNATURE);
-                Add(Brimeto.Licensing.V2.Status.E_LICENSEFILE_NOTFOUND, StatusProxy.Status_E_LICENSEFILE_NOTFOUND);
-                Add(Brimeto.Licensing.V2.Status.S_OK, StatusProxy.Status_S_OK);
+                Add(Brimeto.Licensing.V2.Status.EFail, StatusProxy.Status_E_FAIL);
+                Add(Brimeto.Licensing.V2.Status.EInvalidarg, StatusProxy.Status_E_INVALIDARG);
+                Add(Brimeto.Licensing.V2.Status.ELicensefileInvalid, StatusProxy.Status_E_LICENSEFILE_INVALID);
+                Add(Brimeto.Licensing.V2.Status.ELicensefileInvalidserialnumber, StatusProxy.Status_E_LICENSEFILE_INVALIDSERIALNUMBER);
+                Add(Brimeto.Licensing.V2.Status.ELicensefileInvalidsignature, StatusProxy.Status_E_LICENSEFILE_INVALIDSIGNATURE);
+                Add(Brimeto.Licensing.V2.Status.ELicensefileNotfound, StatusProxy.Status_E_LICENSEFILE_NOTFOUND);
+                Add(Brimeto.Licensing.V2.Status.SOk, StatusProxy.Status_S_OK);
             }
         }
 

@@ -83,7 +83,7 @@ namespace Brimeto.LicensingV2.Implementation
                 var offset = LicenseExceptionIdentifier.Length;
                 var state = e.Message.Substring(offset, e.Message.IndexOf(":", offset) - offset);
                 var message = e.Message.Substring(offset + state.Length + 1);
-                return new Brimeto.Licensing.V2.LicenseException(new Licensing.V2.LicenseError(state, message));
+                return new Brimeto.Licensing.V2.LicenseException(new Brimeto.Licensing.V2.LicenseError(state, message));
             }
 
             if (e.Message.StartsWith(NetworkOnMainThreadExceptionIdentifer))

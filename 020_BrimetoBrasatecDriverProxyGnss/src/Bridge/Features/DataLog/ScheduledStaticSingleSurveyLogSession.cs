@@ -15,7 +15,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
     class ScheduledStaticSingleSurveyLogSession : ScheduledStaticSingleSurveyLogSessionBase, IProxyObjectHolder<ISurveyLogSessionProxy>
     {
         private readonly BrasatecDataLogSurvey _brasatecDataLogSurvey;
-        private readonly ListenerBridgeContainer<LogInfoUpdateEventArgs, Wrapper.LogInfoListener> _listenerBridgeContainer;
+        private readonly ListenerBridgeContainer<LogInfoUpdateEventArgs, LogInfoListener> _listenerBridgeContainer;
 
         public ScheduledStaticSingleSurveyLogSession(ProxySensor proxySensor, BrasatecDataLogSurvey brasatecDataLogSurvey, ISurveyLogSessionProxy proxyObject)
         {
@@ -24,7 +24,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
 
             // Listener registration is forwarded to the proxy session, so subscribing to
             // LogInfoUpdate attaches a listener on the receiver side for this session only.
-            _listenerBridgeContainer = new ListenerBridgeContainer<LogInfoUpdateEventArgs, Wrapper.LogInfoListener>(proxySensor, ProxyObject.addLogInfoListener, ProxyObject.removeLogInfoListener);
+            _listenerBridgeContainer = new ListenerBridgeContainer<LogInfoUpdateEventArgs, LogInfoListener>(proxySensor, ProxyObject.addLogInfoListener, ProxyObject.removeLogInfoListener);
         }
 
         public override event EventHandler<LogInfoUpdateEventArgs> LogInfoUpdate

@@ -15,7 +15,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
     class StaticSingleSurveyLogSession : StaticSingleSurveyLogSessionBase, IProxyObjectHolder<ISurveyLogSessionProxy>
     {
         private readonly BrasatecDataLogSurvey _brasatecDataLogSurvey;
-        private readonly ListenerBridgeContainer<LogInfoUpdateEventArgs, Wrapper.LogInfoListener> _listenerBridgeContainer;
+        private readonly ListenerBridgeContainer<LogInfoUpdateEventArgs, LogInfoListener> _listenerBridgeContainer;
 
         public StaticSingleSurveyLogSession(ProxySensor proxySensor, BrasatecDataLogSurvey brasatecDataLogSurvey, ISurveyLogSessionProxy proxyObject)
         {
@@ -24,7 +24,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
 
             // Listeners attach to this proxy session, so LogInfoUpdate handlers receive updates
             // only for this session.
-            _listenerBridgeContainer = new ListenerBridgeContainer<LogInfoUpdateEventArgs, Wrapper.LogInfoListener>(proxySensor, ProxyObject.addLogInfoListener, ProxyObject.removeLogInfoListener);
+            _listenerBridgeContainer = new ListenerBridgeContainer<LogInfoUpdateEventArgs, LogInfoListener>(proxySensor, ProxyObject.addLogInfoListener, ProxyObject.removeLogInfoListener);
         }
 
         public override event EventHandler<LogInfoUpdateEventArgs> LogInfoUpdate

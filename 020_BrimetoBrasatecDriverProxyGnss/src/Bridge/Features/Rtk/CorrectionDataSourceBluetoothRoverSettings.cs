@@ -5,7 +5,6 @@ using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Gnss.Bridge;
 using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;
-using Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Mapping;
 using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk

@@ -21,7 +21,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
             Add(Interfaces.Gnss.Rtk.TectonicPlate.Amur, Wrapper.TectonicPlateProxy.TectonicPlate_Amur);
             Add(Interfaces.Gnss.Rtk.TectonicPlate.Anatolia, Wrapper.TectonicPlateProxy.TectonicPlate_Anatolia);
             Add(Interfaces.Gnss.Rtk.TectonicPlate.Antarctica, Wrapper.TectonicPlateProxy.TectonicPlate_Antarctica);
-            Add(Interfaces.Gnss.Rtk.TectonicPlate.Arabia, Wrapper.TectonicPlateProxy.TectonicPlate_Arabia);
+            Add(Interfaces.Gnss.Rtk.TectonicPlate.Arabian, Wrapper.TectonicPlateProxy.TectonicPlate_Arabia);
             Add(Interfaces.Gnss.Rtk.TectonicPlate.Australia, Wrapper.TectonicPlateProxy.TectonicPlate_Australia);
             Add(Interfaces.Gnss.Rtk.TectonicPlate.BalmoralReef, Wrapper.TectonicPlateProxy.TectonicPlate_BalmoralReef);
             Add(Interfaces.Gnss.Rtk.TectonicPlate.BandaSea, Wrapper.TectonicPlateProxy.TectonicPlate_BandaSea);

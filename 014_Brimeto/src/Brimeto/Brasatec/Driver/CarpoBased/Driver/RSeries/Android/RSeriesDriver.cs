@@ -1,8 +1,6 @@
 using Android.App;
-using Brimeto.Brasatec.Driver.CarpoBased.Driver.RSeries.Entities;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
 using Brimeto.Brasatec.DriverProxy.Gnss.Android.Bridge;
-using Brimeto.Brasatec.DriverProxy.Gnss.Android.Interfaces;
 using Brimeto.Brasatec.Interfaces;
 using System.IO;
 

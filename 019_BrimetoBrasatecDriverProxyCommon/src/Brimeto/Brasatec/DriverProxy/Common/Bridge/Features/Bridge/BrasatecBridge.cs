@@ -3,7 +3,6 @@ using System.Linq;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Bridge;
-using Brimeto.Brasatec.DriverCommon.Interfaces.Bridge.Observer;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 using Brimeto.Brasatec.Interfaces.Bridge;
 using Brimeto.Brasatec.Interfaces.Power;

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Brimeto.Brasatec.AppLoader;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.RadioConfigurationBeta;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
-using Brimeto.Brasatec.DriverProxy.Common.Wrapper.Exceptions;
 using Brimeto.Brasatec.Interfaces.RadioConfigurationBeta;
 
 namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfigurationBeta

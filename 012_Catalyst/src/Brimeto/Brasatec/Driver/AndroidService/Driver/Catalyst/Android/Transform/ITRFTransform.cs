@@ -226,7 +226,7 @@ namespace Brimeto.Brasatec.Driver.AndroidService.Driver.Catalyst.Android.Transfo
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.ETRF89, Android.Resource.String.EpsgId4258);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.ETRF2000, Android.Resource.String.EpsgId11315);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NAD83, Android.Resource.String.EpsgId6319);
-                base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NAD83_2011, Android.Resource.String.EpsgId6318);
+                base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NAD832011, Android.Resource.String.EpsgId6318);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.GDA2020, Android.Resource.String.EpsgId7844);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.GDA94, Android.Resource.String.EpsgId4283);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NZGD2000, Android.Resource.String.EpsgId4167);
@@ -269,7 +269,7 @@ namespace Brimeto.Brasatec.Driver.AndroidService.Driver.Catalyst.Android.Transfo
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.ETRF89, Android.Resource.String.EpsgId4258);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.ETRF2000, Android.Resource.String.EpsgId11308);
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NAD83, Android.Resource.String.EpsgId7704);
-                base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NAD83_2011, Android.Resource.String.EpsgId6319);
+                base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.NAD832011, Android.Resource.String.EpsgId6319);
                 // An empty string is reported as the global ID for frames with no global code in
                 // this table.
                 base.Add(Interfaces.Gnss.Rtk.ReferenceFrame.GDA2020, string.Empty);

@@ -1,0 +1,9 @@
+namespace Brimeto.Brasatec.Interfaces.Bridge
+{
+    /// <summary>
+    /// Bridge connection state.
+    /// </summary>
+    public interface IBridgeConnectedProperty : IBridgeProperty<bool>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimeto.Brasatec.Interfaces.Bridge
+{
+    /// <summary>
+    /// Bridge firmware.
+    /// </summary>
+    public interface IBridgeFirmwareProperty : IBridgeProperty<string>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimeto.Brasatec.Interfaces.Bridge
+{
+    /// <summary>
+    /// Bridge power level in %.
+    /// </summary>
+    public interface IBridgePowerLevelProperty : IBridgeProperty<int>
+    {
+    }
+}

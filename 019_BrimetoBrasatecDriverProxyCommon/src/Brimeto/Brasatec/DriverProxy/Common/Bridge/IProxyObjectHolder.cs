@@ -1,0 +1,10 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
+{
+    /// <summary>
+    /// A bridge object that wraps a native proxy, so the proxy can be handed back to native calls.
+    /// </summary>
+    public interface IProxyObjectHolder<out T>
+    {
+        T ProxyObject { get; }
+    }
+}

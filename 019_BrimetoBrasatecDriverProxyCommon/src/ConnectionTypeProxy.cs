@@ -1,0 +1,11 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
+{
+    /// <summary>
+    /// The numbers must match the native values; do not renumber.
+    /// </summary>
+    public enum ConnectionTypeProxy
+    {
+        CT_BLUETOOTH = 0,
+        CT_WIFI = 1
+    }
+}

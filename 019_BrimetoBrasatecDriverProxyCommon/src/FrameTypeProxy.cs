@@ -1,0 +1,10 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
+{
+    /// <summary>
+    /// The numbers must match the native values; do not renumber.
+    /// </summary>
+    public enum FrameTypeProxy
+    {
+
+    }
+}

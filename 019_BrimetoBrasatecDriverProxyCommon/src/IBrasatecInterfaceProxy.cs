@@ -1,0 +1,49 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class IBrasatecInterfaceProxy : global::System.IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal IBrasatecInterfaceProxy(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(IBrasatecInterfaceProxy obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~IBrasatecInterfaceProxy() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BrimetoBrasatecCommonPINVOKE.delete_IBrasatecInterfaceProxy(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public override bool Equals(object obj) {
+    bool equal = false;
+    if (obj is IBrasatecInterfaceProxy)
+      equal = (((IBrasatecInterfaceProxy)obj).swigCPtr.Handle == swigCPtr.Handle);
+    return equal;
+  }
+
+  public override int GetHashCode() {
+    return (int)swigCPtr.Handle.ToInt64();
+  }
+
+}
+
+}

@@ -1,0 +1,49 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ICalibrationResultProxy : global::System.IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal ICalibrationResultProxy(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ICalibrationResultProxy obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ICalibrationResultProxy() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BrimetoBrasatecCommonPINVOKE.delete_ICalibrationResultProxy(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public override bool Equals(object obj) {
+    bool equal = false;
+    if (obj is ICalibrationResultProxy)
+      equal = (((ICalibrationResultProxy)obj).swigCPtr.Handle == swigCPtr.Handle);
+    return equal;
+  }
+
+  public override int GetHashCode() {
+    return (int)swigCPtr.Handle.ToInt64();
+  }
+
+}
+
+}

@@ -1,0 +1,12 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
+{
+    /// <summary>
+    /// The numbers must match the native values; do not renumber.
+    /// </summary>
+    public enum SensorPropertyTypeProxy
+    {
+        PropertyReceiverId = 0,
+        PropertyNumberOfChannels = 1,
+        PropertyIsCatalystReceiver = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
+{
+    /// <summary>
+    /// The numbers must match the native values; do not renumber.
+    /// </summary>
+    public enum StreamingStateProxy
+    {
+        SS_Stopped = 0,
+        SS_Starting = 1,
+        SS_Running = 2,
+        SS_Stopping = 3
+    }
+}
