@@ -18,6 +18,20 @@ namespace Brimeto.Brasatec.DriverCommon.Connection
         }
 
         /// <summary>
+        /// Creates the base for Bluetooth settings on the given port
+        /// </summary>
+        /// <param name="port">Port to use</param>
+        protected BluetoothSettingsBase(int port)
+        {
+            this.Port = port;
+        }
+
+        /// <summary>
+        /// Gets or sets the port
+        /// </summary>
+        public int Port { get; set; }
+
+        /// <summary>
         /// Creates a bluetooth parameter object compatible with the sensor
         /// </summary>
         /// <param name="address">Address the subclass should check if this connection type accepts this address, in case it does it MUST call this methods.</param>

@@ -144,7 +144,7 @@ namespace Brimeto.Brasatec.DriverCommon.Connection
         /// <param name="tcpIpPort">TCP IP port to connect to.</param>
         /// <param name="useSSL">True if a secure connection should be created</param>
         /// <param name="sensorBase">sensor base object that uses this communication class</param>
-        public TCPCommunicator(string tcpIpAddress, int tcpIpPort, bool useSSL = false, SensorBase sensorBase = null)
+        public TCPCommunicator(SensorBase sensorBase, string tcpIpAddress, int tcpIpPort, bool useSSL = false)
         {
             _sensorBase = sensorBase;
             this.IpAddress = tcpIpAddress;

@@ -4,7 +4,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Android.Bridge
     using Common.Android.Bridge;
     using DriverCommon.Interfaces.Gnss;
     using System.Collections.Generic;
-    using IApplicationLicense = Common.Wrapper.IApplicationLicense;
+    using IApplicationLicense = Brimeto.Brasatec.IApplicationLicense;
 
     /// <summary>
     /// Base class for GNSS drivers. It creates the GNSS sensor and leaves the transformation
