@@ -184,7 +184,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Bridge
             {
                 // This is fixed for every derived driver and cannot be overridden, so
                 // interface-type dispatch always treats these drivers as bridges.
-                return InterfaceType.Bridge;
+                return Brimeto.Brasatec.Interfaces.InterfaceType.Bridge;
             }
         }
 
