@@ -3,8 +3,6 @@ using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
-using Org.W3c.Dom;
 
 namespace Com.Brimeto.Empower {
 	/// <summary>

@@ -13,3 +13,8 @@ internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0
 /// </summary>
 internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+/// <summary>
+/// Shapes 013 shares with 007; this file is the one copy built (see Brimeto.csproj).
+/// </summary>
+internal delegate bool _JniMarshal_PPILLI_Z (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2, int p3);
+internal delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);

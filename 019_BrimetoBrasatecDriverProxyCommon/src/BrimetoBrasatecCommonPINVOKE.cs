@@ -1151,17 +1151,38 @@ public class BrimetoBrasatecCommonPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecInterfaceProviderProxy_getInterface")]
   public static extern global::System.IntPtr IBrasatecInterfaceProviderProxy_getInterface(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecInterfaceProviderProxy_isInterfaceSupported")]
+  public static extern bool IBrasatecInterfaceProviderProxy_isInterfaceSupported(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ConnectionSettingsProxy")]
   public static extern void delete_ConnectionSettingsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ConnectionSettingsProxy_addConnectionParameter")]
+  public static extern void ConnectionSettingsProxy_addConnectionParameter(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IConnectionParameterProxy")]
   public static extern void delete_IConnectionParameterProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IConnectionParameterProxy_setAddress")]
+  public static extern void IConnectionParameterProxy_setAddress(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IConnectionParameterProxy_setPort")]
+  public static extern void IConnectionParameterProxy_setPort(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_HaVaAnglesProxy")]
   public static extern void delete_HaVaAnglesProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IApplicationLicenseProxy")]
   public static extern void delete_IApplicationLicenseProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_new_IApplicationLicenseProxy")]
+  public static extern global::System.IntPtr new_IApplicationLicenseProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IApplicationLicenseProxy_isSensorDriverAllowed")]
+  public static extern bool IApplicationLicenseProxy_isSensorDriverAllowed(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IApplicationLicenseProxy_director_connect")]
+  public static extern void IApplicationLicenseProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Common.Wrapper.IApplicationLicenseProxy.SwigDelegateIApplicationLicenseProxy_0 jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IPowerSourceProxy")]
   public static extern void delete_IPowerSourceProxy(global::System.Runtime.InteropServices.HandleRef jarg1);

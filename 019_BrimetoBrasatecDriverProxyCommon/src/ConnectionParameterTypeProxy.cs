@@ -5,6 +5,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
     /// </summary>
     public enum ConnectionParameterTypeProxy
     {
-
+        CPT_Bluetooth = 0,
+        CPT_IPSettings = 1
     }
 }

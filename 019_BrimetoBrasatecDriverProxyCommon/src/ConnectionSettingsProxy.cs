@@ -44,6 +44,11 @@ public class ConnectionSettingsProxy : global::System.IDisposable {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
+  public virtual void addConnectionParameter(IConnectionParameterProxy connectionParameter) {
+    BrimetoBrasatecCommonPINVOKE.ConnectionSettingsProxy_addConnectionParameter(swigCPtr, IConnectionParameterProxy.getCPtr(connectionParameter));
+    if (BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -51,6 +51,12 @@ public class IBrasatecInterfaceProviderProxy : global::System.IDisposable {
     return ret;
   }
 
+  public virtual bool isInterfaceSupported(BrasatecInterfaceTypeProxy interfaceType) {
+    bool ret = BrimetoBrasatecCommonPINVOKE.IBrasatecInterfaceProviderProxy_isInterfaceSupported(swigCPtr, (int)interfaceType);
+    if (BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

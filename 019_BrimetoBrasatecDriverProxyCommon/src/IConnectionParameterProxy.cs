@@ -44,6 +44,16 @@ public class IConnectionParameterProxy : global::System.IDisposable {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
+  public virtual void setAddress(string address) {
+    BrimetoBrasatecCommonPINVOKE.IConnectionParameterProxy_setAddress(swigCPtr, address);
+    if (BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setPort(int port) {
+    BrimetoBrasatecCommonPINVOKE.IConnectionParameterProxy_setPort(swigCPtr, port);
+    if (BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecCommonPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -102,7 +102,7 @@ namespace Com.Brimeto.Empower.Internal
 #pragma warning restore 0169
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brimeto.empower.internal']/interface[@name='IModuleManagerService.Stub']/method[@name='asBinder' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-		public virtual global::Android.OS.IBinder? AsBinder ()
+		public virtual unsafe global::Android.OS.IBinder? AsBinder ()
 		{
 			// The member key is the Java name, a dot, then the JNI signature, and it must match
 			// the Register attribute exactly. A mismatch only shows at run time, when the method
@@ -612,7 +612,7 @@ namespace Com.Brimeto.Empower.Internal
 			}
 #pragma warning restore 0169
 			
-			public virtual string? InterfaceDescriptor {
+			public virtual unsafe string? InterfaceDescriptor {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.brimeto.empower.internal']/interface[@name='IModuleManagerService']/method[@name='getInterfaceDescriptor' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("getInterfaceDescriptor", "()Ljava/lang/String;", "GetGetInterfaceDescriptorHandler")]
 				get {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brimeto.Empower.Internal {
 	[global::Android.Runtime.Register ("com/brimeto/empower/internal/IScioHostPin", DoNotGenerateAcw=true)]

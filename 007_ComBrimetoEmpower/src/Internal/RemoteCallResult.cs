@@ -114,7 +114,7 @@ namespace Com.Brimeto.Empower.Internal {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public RemoteCallResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RemoteCallResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -1,5 +1,4 @@
 using System;
-using Android.Views;
 using Android.Runtime;
 using Android.OS;
 using Android.Content;

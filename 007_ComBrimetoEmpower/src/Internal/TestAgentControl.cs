@@ -1,4 +1,3 @@
-using Android.Views;
 using Android.Runtime;
 using Android.OS;
 using Android.Content;

@@ -205,7 +205,7 @@ namespace Brimeto.Empower.Internal
             }
             else if (ordinal == ModuleStatus.DetailedState.OnPreauth.Ordinal())
             {
-                detailedState = Common.ModuleStatus.DetailedState.OnPreauth;
+                detailedState = Common.ModuleStatus.DetailedState.OnPreAuthorization;
             }
             else if (ordinal == ModuleStatus.DetailedState.On.Ordinal())
             {
@@ -228,12 +228,12 @@ namespace Brimeto.Empower.Internal
         /// </summary>
         private Common.ModuleStatus.ErrorCode TranslateModuleBayErrorCode(ModuleStatus.ErrorCode errorCode)
         {
-            Common.ModuleStatus.ErrorCode code = Common.ModuleStatus.ErrorCode.NoError;
+            Common.ModuleStatus.ErrorCode code = Common.ModuleStatus.ErrorCode.None;
 
             int ordinal = errorCode.Ordinal();
             if (ordinal == ModuleStatus.ErrorCode.NoError.Ordinal())
             {
-                code = Common.ModuleStatus.ErrorCode.NoError;
+                code = Common.ModuleStatus.ErrorCode.None;
             }
             else if (ordinal == ModuleStatus.ErrorCode.UnspecifiedError.Ordinal())
             {
@@ -257,7 +257,7 @@ namespace Brimeto.Empower.Internal
             }
             else if (ordinal == ModuleStatus.ErrorCode.ModuleOvercurrentCondition.Ordinal())
             {
-                code = Common.ModuleStatus.ErrorCode.ModuleOvercurrentCondition;
+                code = Common.ModuleStatus.ErrorCode.ModuleOverCurrentCondition;
             }
             else if (ordinal == ModuleStatus.ErrorCode.AgentCallbackFailed.Ordinal())
             {

@@ -99,6 +99,15 @@ namespace Com.Brimeto.Bluebottle.Remoteapi {
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_unRegisterBlueBottleCallback_Lcom_brimeto_bluebottle_remoteapi_IBlueBottleCallback_, __args);
 		}
+
+		IntPtr id_asBinder;
+		public global::Android.OS.IBinder? AsBinder ()
+		{
+			if (id_asBinder == IntPtr.Zero)
+				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	public abstract partial class BlueBottleServiceStub {

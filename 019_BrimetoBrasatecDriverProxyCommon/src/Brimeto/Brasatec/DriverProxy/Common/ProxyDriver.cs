@@ -110,6 +110,20 @@ namespace Brimeto.Brasatec.DriverProxy.Common
         }
 
         /// <summary>
+        /// Loads the driver library through the native driver manager, after its dependencies,
+        /// handing it the licence.
+        /// </summary>
+        protected ProxyDriver(IApplicationLicense license, string libraryName, IEnumerable<string> dependencies)
+            : base(license)
+        {
+            foreach (var dependency in dependencies)
+            {
+                DriverCommon.Core.Android.NativeDependencyLoader.Instance.LoadLib(dependency);
+            }
+            _driverProxy = DriverManagerInstance.loadDriver(libraryName, GetIApplicationLicenseProxy(license));
+        }
+
+        /// <summary>
         /// Create and return the driver information object for this driver
         /// </summary>
         /// <returns>driver information object for the driver</returns>
