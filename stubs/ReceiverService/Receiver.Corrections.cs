@@ -127,7 +127,7 @@ namespace ReceiverService
                 Send(new CallBackMessage
                 {
                     CallBackMethodID = CallBackMethodID.CallbackLbandCnoUpdate,
-                    OnLBandCNoUpdate = new OnLBandCNoUpdate { Beam = (int) scenario.LBand[0], Cno = scenario.LBand[1], Azimuth = scenario.LBand[2], Elevation = scenario.LBand[3] }
+                    OnLBandCNoUpdate = new OnLBandCNoUpdate { Beam = (int) scenario.LBand[0], Cno = (float) scenario.LBand[1], Azimuth = (float) scenario.LBand[2], Elevation = (float) scenario.LBand[3] }
                 });
             }
             BlueBottlePosition p = corrected ?? standalone;
@@ -268,14 +268,14 @@ namespace ReceiverService
             }
         }
 
-        int Logged(string line)
+        bool Logged(string line)
         {
             lock (gate)
             {
                 if (log == null)
-                    return 0;
+                    return false;
                 log.WriteLine(line);
-                return 1;
+                return true;
             }
         }
 

@@ -142,9 +142,11 @@ namespace Brimeto.Empower.Internal
                 // runs.
                 _moduleListener.ModuleStatusChanged -= OnModuleStatusChanged;
                 _moduleListener.ModulePropertiesChanged -= OnModulePropertiesChanged;
-                // Listeners were added on every bay but only bay 0 is named here; the listener
-                // instance itself is the same for all bays.
-                moduleManager.RemoveModuleListener(0, _moduleListener);
+                // The one listener was added on every bay, so it is removed from every bay.
+                for (int i = 0; i < moduleManager.ModuleBayCount; ++i)
+                {
+                    moduleManager.RemoveModuleListener(i, _moduleListener);
+                }
                 moduleManager.Dispose();
                 moduleManager = null;
 
@@ -223,7 +225,7 @@ namespace Brimeto.Empower.Internal
         }
 
         /// <summary>
-        /// An unknown Java error code maps to NoError, so new codes become indistinguishable from
+        /// An unknown Java error code maps to None, so new codes become indistinguishable from
         /// success.
         /// </summary>
         private Common.ModuleStatus.ErrorCode TranslateModuleBayErrorCode(ModuleStatus.ErrorCode errorCode)

@@ -443,7 +443,7 @@ namespace Catalyst
 				Remarks = string.Empty
 			};
 			ServiceMethodReturnVal response = InvokeServiceMethod(request, ServiceMethodID.MethodPutPointInfo);
-			return response != null && response.PutPointInfoReturnVal != null && response.PutPointInfoReturnVal.Status == 1;
+			return response != null && response.PutPointInfoReturnVal != null && response.PutPointInfoReturnVal.Status;
 		}
 
 		/// <summary>
@@ -455,25 +455,25 @@ namespace Catalyst
 			ServiceMethod request = new ServiceMethod();
 			request.StopObservation = new StopObservation { MoveCodeAscii = moveCode };
 			ServiceMethodReturnVal response = InvokeServiceMethod(request, ServiceMethodID.MethodStopObservation);
-			return response != null && response.StopObservationReturnVal != null && response.StopObservationReturnVal.Status == 1;
+			return response != null && response.StopObservationReturnVal != null && response.StopObservationReturnVal.Status;
 		}
 
 		public bool ChangeToSTCMode()
 		{
 			ServiceMethodReturnVal response = InvokeServiceMethod(new ServiceMethod { PutRcvrStaticMode = new PutRcvrStaticMode() }, ServiceMethodID.MethodPutRcvrStaticMode);
-			return response != null && response.PutRcvrStaticModeReturnVal != null && response.PutRcvrStaticModeReturnVal.Status == 1;
+			return response != null && response.PutRcvrStaticModeReturnVal != null && response.PutRcvrStaticModeReturnVal.Status;
 		}
 
 		public bool ChangeToNavMode()
 		{
 			ServiceMethodReturnVal response = InvokeServiceMethod(new ServiceMethod { PutRcvrRovingMode = new PutRcvrRovingMode() }, ServiceMethodID.MethodPutRcvrRovingMode);
-			return response != null && response.PutRcvrRovingModeReturnVal != null && response.PutRcvrRovingModeReturnVal.Status == 1;
+			return response != null && response.PutRcvrRovingModeReturnVal != null && response.PutRcvrRovingModeReturnVal.Status;
 		}
 
 		public bool ChangeToBaseMode()
 		{
 			ServiceMethodReturnVal response = InvokeServiceMethod(new ServiceMethod { StartObservation = new StartObservation() }, ServiceMethodID.MethodStartObservation);
-			return response != null && response.StartObservationReturnVal != null && response.StartObservationReturnVal.Status == 1;
+			return response != null && response.StartObservationReturnVal != null && response.StartObservationReturnVal.Status;
 		}
 
 		#endregion

@@ -4,7 +4,6 @@ using System.Text;
 
 using Android.Runtime;
 using Java.Lang;
-using Java.Util;
 using Org.Json;
 
 using Brimeto.Licensing.V2;
