@@ -99,15 +99,15 @@ public class ILinkParameterExternalRadioSettingsProxy : ILinkParameterRadioSetti
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual ParityProxy getParity() {
+  public virtual INmeaSerialOutputSettingsProxy.ParityProxy getParity() {
     int ret = BrimetoBrasatecGnssPINVOKE.ILinkParameterExternalRadioSettingsProxy_getParity(swigCPtr);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     // The cast from int to ParityProxy does not validate. A native value with no matching enum
     // member passes through as an unnamed ParityProxy value.
-    return (ParityProxy)ret;
+    return (INmeaSerialOutputSettingsProxy.ParityProxy)ret;
   }
 
-  public virtual void setParity(ParityProxy parity) {
+  public virtual void setParity(INmeaSerialOutputSettingsProxy.ParityProxy parity) {
     // The enum goes across as its underlying int, so member values must match the native
     // numbering.
     BrimetoBrasatecGnssPINVOKE.ILinkParameterExternalRadioSettingsProxy_setParity(swigCPtr, (int)parity);

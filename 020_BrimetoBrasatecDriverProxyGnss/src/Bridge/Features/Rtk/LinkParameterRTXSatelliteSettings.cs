@@ -11,7 +11,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.Interfaces.Gnss;
     using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
-    using CorrectionDataFormatMap = Converter.CorrectionDataFormatMap;
+    using CorrectionDataFormatMap = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.CorrectionDataFormatMap;
     using ParityMap = Converter.ParityMap;
 
     /// <summary>
