@@ -7,7 +7,7 @@ internal static class Program
     {
         if (args.Length == 0)
         {
-            Console.Error.WriteLine("usage: start map|grid ...");
+            Console.Error.WriteLine("usage: start map|grid|modules|drivers ...");
             return 2;
         }
         switch (args[0])
@@ -16,6 +16,10 @@ internal static class Program
                 return Map(args);
             case "grid":
                 return Grid(args);
+            case "modules":
+                return Modules(args);
+            case "drivers":
+                return Drivers(args);
             default:
                 Console.Error.WriteLine("unknown verb: " + args[0]);
                 return 2;
@@ -66,4 +70,62 @@ internal static class Program
     }
 
     private static double D(string s) => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
+
+    // modules [enable BAY on|off]: ModuleManager lists the module bays (status, USB devices, properties), or switches a
+    // bay on or off for the user and prints the StatusChanged event that follows.
+    private static int Modules(string[] a)
+    {
+        var mm = Brimeto.Empower.Manager.ModuleManager.Instance;
+        if (a.Length == 4 && a[1] == "enable" && uint.TryParse(a[2], out uint bay) && (a[3] == "on" || a[3] == "off"))
+        {
+            var changed = new System.Threading.ManualResetEventSlim();
+            mm.StatusChanged += (s, e) =>
+            {
+                if (e.Status.ModuleBayIndex == bay)
+                {
+                    Console.WriteLine("StatusChanged: bay " + s + " " + e.Status.DetailedState + " (error " + e.Status.ErrorCode + ")");
+                    changed.Set();
+                }
+            };
+            mm.NotifyUserEnable(bay, a[3] == "on");
+            if (!changed.Wait(3000))
+                Console.WriteLine("bay " + bay + ": no status change (" + mm.GetModuleStatus(bay).DetailedState + ")");
+            return 0;
+        }
+        if (a.Length != 1)
+        {
+            Console.Error.WriteLine("usage: start modules [enable BAY on|off]");
+            return 2;
+        }
+        Console.WriteLine(mm.ModuleBayCount + " module bays");
+        for (uint i = 0; i < mm.ModuleBayCount; i++)
+        {
+            var st = mm.GetModuleStatus(i);
+            Console.WriteLine("bay " + i + ": " + st.DetailedState + ", error " + st.ErrorCode + (st.StateMessage == "" ? "" : " (" + st.StateMessage + ")")
+                + ", ready " + st.Ready + ", authorized " + st.Authorized + ", vbus " + st.VbusEnabled);
+            foreach (var u in st.UsbDetails)
+                Console.WriteLine("  usb " + u.DeviceInstanceID + ": " + u.Manufacturer + " " + u.Model + " (" + u.VendorID + ":" + u.ProductID + ") serial " + u.SerialNumber);
+            foreach (var p in mm.GetProperties(i))
+                Console.WriteLine("  " + p.Key + " = " + p.Value);
+        }
+        return 0;
+    }
+
+    // drivers APPLICATION_ID: the driver manager (licence file mode) registers the assembly that holds the drivers and
+    // prints each driver loaded or the licence refusal.
+    private static int Drivers(string[] a)
+    {
+        if (a.Length != 2)
+        {
+            Console.Error.WriteLine("usage: start drivers APPLICATION_ID");
+            return 2;
+        }
+        var manager = new Brimeto.Brasatec.DriverManagement.DriverManager(Brimeto.Brasatec.DriverManagement.LicensingMode.LicenseFile,
+            new Brimeto.Brasatec.DriverManagement.Android.AndroidIsvDetails("Brimeto start", a[1]), Android.App.Application.Context);
+        int refused = 0;
+        manager.NewDriver += (s, e) => Console.WriteLine("driver loaded: " + e.Driver.Information.DisplayName);
+        manager.LicenseException += (s, e) => { refused++; Console.WriteLine("licence refused: " + e.Message); };
+        manager.RegisterDriverAssembly(typeof(Brimeto.Brasatec.DriverManagement.DriverManager).Assembly);
+        return refused == 0 ? 0 : 1;
+    }
 }

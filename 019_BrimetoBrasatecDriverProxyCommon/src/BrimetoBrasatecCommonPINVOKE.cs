@@ -1220,6 +1220,18 @@ public class BrimetoBrasatecCommonPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_ITCPCommunicatorProxy")]
   public static extern void delete_ITCPCommunicatorProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_new_ITCPCommunicatorProxy")]
+  public static extern global::System.IntPtr new_ITCPCommunicatorProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ITCPCommunicatorProxy_connect")]
+  public static extern bool ITCPCommunicatorProxy_connect(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ITCPCommunicatorProxy_disconnect")]
+  public static extern bool ITCPCommunicatorProxy_disconnect(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_ITCPCommunicatorProxy_director_connect")]
+  public static extern void ITCPCommunicatorProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Common.Wrapper.ITCPCommunicatorProxy.SwigDelegateITCPCommunicatorProxy_0 jarg2, Brimeto.Brasatec.DriverProxy.Common.Wrapper.ITCPCommunicatorProxy.SwigDelegateITCPCommunicatorProxy_1 jarg3);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecRadioConfigurationBetaProxy_SWIGUpcast")]
   public static extern global::System.IntPtr IBrasatecRadioConfigurationBetaProxy_SWIGUpcast(global::System.IntPtr jarg1);
 

@@ -5,9 +5,10 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Wrapper
     /// </summary>
     public enum StreamingStateProxy
     {
-        SS_Stopped = 0,
+        SS_NotStreaming = 0,
         SS_Starting = 1,
         SS_Running = 2,
-        SS_Stopping = 3
+        SS_Stopping = 3,
+        SS_Stopped = 4
     }
 }

@@ -5,5 +5,9 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
     /// </summary>
     public interface ICorrectionDataSource
     {
+        /// <summary>
+        /// Gets the correction data source type.
+        /// </summary>
+        CorrectionDataSourceType Type { get; }
     }
 }

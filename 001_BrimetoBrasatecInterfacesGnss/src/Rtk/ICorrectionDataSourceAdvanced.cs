@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
 {
     /// <summary>
@@ -5,5 +7,14 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
     /// </summary>
     public interface ICorrectionDataSourceAdvanced : ICorrectionDataSource
     {
+        /// <summary>
+        /// Gets or sets the correction data format.
+        /// </summary>
+        CorrectionDataFormat DataFormat { get; set; }
+
+        /// <summary>
+        /// Lists the correction data formats the source supports.
+        /// </summary>
+        IEnumerable<CorrectionDataFormat> ListSupportedCorrectionDataFormats();
     }
 }

@@ -130,7 +130,7 @@ namespace DeviceIdentity
                         inStream.CopyTo(memStream);
                     }
 
-                    license = LoadLicenseFromBuffer(memStream.GetBuffer(), mSerialNumber);
+                    license = LoadLicenseFromBuffer(memStream.ToArray(), mSerialNumber);
                 }
             }
             catch (Exception e)

@@ -15,7 +15,7 @@ using Brimeto.Brasatec.DriverCommon;
 
 namespace Catalyst
 {
-	internal partial class CatalystSensor : SensorBase, ISensor2
+	internal partial class CatalystSensor : SensorBase, Brimeto.Brasatec.ISensor2
 	{
 		/// <summary>
 		/// Runs when the binding answers: on success the service is kept, the callback handler is

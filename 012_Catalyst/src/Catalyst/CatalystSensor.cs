@@ -178,7 +178,7 @@ namespace Catalyst
         }
 
         /// <inheritdoc />
-        public override T? GetInterface<T>()
+        public override T? GetInterface<T>() where T : class
         {
             do
             {

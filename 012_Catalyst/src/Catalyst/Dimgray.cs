@@ -185,7 +185,7 @@ namespace Catalyst
     /// <summary>
     /// SurveyCounter holds the status of fast static survey, either before, during or after the session is logged.
     /// </summary>
-    internal class SurveyCounter
+    internal partial class SurveyCounter
     {
         private uint sampleCount;
         private int offset;

@@ -152,7 +152,7 @@ namespace Catalyst
                     double height = antennaHeightParam.HeightConfiguration.AntennaHeight;
                     sbyte antennaReductionConv = (sbyte) BrasatecAntennaBase.MapMeasurementMethod(antennaHeightParam.HeightConfiguration.MeasurementMethod);
 
-                    this.WritePointInfo(pointName, pointCode, height, antennaReductionConv);
+                    this.WritePointInfo(string.Empty, pointName, pointCode, height, antennaReductionConv);
 
                     // In static mode LogInterval holds the session duration in seconds, the value
                     // compared against elapsed time in UpdateLogInfo.

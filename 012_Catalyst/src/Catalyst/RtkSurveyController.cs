@@ -113,13 +113,13 @@ namespace Catalyst
 
                 if (m_Catalyst.IsBrimetoCorrectionHubSupportRTXviaInternet() == true)
                 {
-                    yield return CorrectionDataSourceType.RTXviaIP;
+                    yield return CorrectionDataSourceType.RTXViaIP;
                 }
             }
 
             if (linkParameterType == LinkParameterType.RTXSatellite)
             {
-                yield return CorrectionDataSourceType.RTXviaSV;
+                yield return CorrectionDataSourceType.RTXViaSatellite;
             }
 
             yield break;
@@ -199,12 +199,12 @@ namespace Catalyst
                 return new CorrectionDataSourceBrimetoHubSettings(m_Catalyst.Driver.License);
             }
 
-            if (correctionDataSourceType == CorrectionDataSourceType.RTXviaSV)
+            if (correctionDataSourceType == CorrectionDataSourceType.RTXViaSatellite)
             {
                 return new CorrectionDataSourceRtxViaSatelliteSettings();
             }
 
-            if (correctionDataSourceType == CorrectionDataSourceType.RTXviaIP)
+            if (correctionDataSourceType == CorrectionDataSourceType.RTXViaIP)
             {
                 return new CorrectionDataSourceRtxViaIpSettings();
             }
@@ -321,7 +321,7 @@ namespace Catalyst
                                     StartOverHubCorrection(brimetoHubRTK);
                                 }
                             }
-                            else if (m_CurrentSurveySettings.CorrectionDataSource.Type == CorrectionDataSourceType.RTXviaIP)
+                            else if (m_CurrentSurveySettings.CorrectionDataSource.Type == CorrectionDataSourceType.RTXViaIP)
                             {
                                 StartRtkOverRtxViaIp(rtkSurveySettings);
                             }

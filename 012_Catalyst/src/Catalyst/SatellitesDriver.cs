@@ -10,7 +10,7 @@ using SatelliteType = Brimeto.Brasatec.Interfaces.Gnss.Satellites.SatelliteType;
 
 namespace Catalyst
 {
-	class SatellitesDriver : BrasatecSatellitesBase
+	partial class SatellitesDriver : BrasatecSatellitesBase
 	{
 		private readonly CatalystSensor sensor;
 		private const double DefaultElevationMask = 10;
@@ -33,24 +33,24 @@ namespace Catalyst
 
 		public override IEnumerable<SatelliteMaskParameterType> ListSupportedSatelliteMaskParameterTypes ()
 		{
-			yield return SatelliteMaskParameterType.MIN_ELEVATION;
+			yield return SatelliteMaskParameterType.MinElevation;
 			if (sensor.IsGpsTracked ()) {
-				yield return SatelliteMaskParameterType.TRACK_GLONASS;
+				yield return SatelliteMaskParameterType.TrackGlonass;
 			}
 			if (sensor.IsGlonassTracked ()) {
-				yield return SatelliteMaskParameterType.TRACK_BEIDOU;
+				yield return SatelliteMaskParameterType.TrackBeiDou;
 			}
 			if (sensor.IsBeiDouTracked ()) {
-				yield return SatelliteMaskParameterType.TRACK_GALILEO;
+				yield return SatelliteMaskParameterType.TrackGalileo;
 			}
 			if (sensor.IsSbasTracked ()) {
-				yield return SatelliteMaskParameterType.TRACK_QZSS;
+				yield return SatelliteMaskParameterType.TrackQZSS;
 			}
 			if (sensor.IsSbasSupported ()) {
-				yield return SatelliteMaskParameterType.TRACK_SBAS;
+				yield return SatelliteMaskParameterType.TrackSBAS;
 			}
 			if (sensor.IsIrnssSupported ()) {
-				yield return SatelliteMaskParameterType.TRACK_IRNSS;
+				yield return SatelliteMaskParameterType.TrackIRNSS;
 			}
 		}
 
@@ -63,19 +63,19 @@ namespace Catalyst
 			}
 			var minElevation = sensor.GetMinElevation ();
 			switch (satelliteMaskParameterType) {
-				case SatelliteMaskParameterType.TRACK_GLONASS:
+				case SatelliteMaskParameterType.TrackGlonass:
 					return new SatelliteMaskParameterTrackGlonass { TrackGlonass = sensor.HasOmnistar () };
-				case SatelliteMaskParameterType.TRACK_GALILEO:
+				case SatelliteMaskParameterType.TrackGalileo:
 					return new SatelliteMaskParameterTrackGalileo { TrackGalileo = sensor.IsGalileoTracked () };
-				case SatelliteMaskParameterType.TRACK_BEIDOU:
+				case SatelliteMaskParameterType.TrackBeiDou:
 					return new SatelliteMaskParameterTrackBeiDou { TrackBeiDou = sensor.HasTrackingFlag () };
-				case SatelliteMaskParameterType.TRACK_QZSS:
+				case SatelliteMaskParameterType.TrackQZSS:
 					return new SatelliteMaskParameterTrackQZSS { TrackQZSS = sensor.IsQzssTracked () };
-				case SatelliteMaskParameterType.TRACK_SBAS:
+				case SatelliteMaskParameterType.TrackSBAS:
 					return new SatelliteMaskParameterTrackSBAS { TrackSBAS = sensor.GetSbasTracking () };
-				case SatelliteMaskParameterType.TRACK_IRNSS:
+				case SatelliteMaskParameterType.TrackIRNSS:
 					return new SatelliteMaskParameterTrackIRNSS { TrackIRNSS = sensor.GetIrnssTracking () };
-				case SatelliteMaskParameterType.MIN_ELEVATION:
+				case SatelliteMaskParameterType.MinElevation:
 					// The same -10..90 degree range as MinElevationMaskLimit and
 					// MaxElevationMaskLimit.
 					return new SatelliteMaskParameterMinElevation ((-10), 90) {
@@ -102,29 +102,29 @@ namespace Catalyst
 			// step throws.
 			foreach (ISatelliteMaskParameter current in satelliteMask.Parameters) {
 				switch (current.Type) {
-					case SatelliteMaskParameterType.MIN_ELEVATION: {
+					case SatelliteMaskParameterType.MinElevation: {
 							double minElevation = ((ISatelliteMaskParameterMinElevation)current).MinElevation;
 							sensor.SetMinElevation (minElevation);
 							break;
 						}
-					case SatelliteMaskParameterType.TRACK_GLONASS:
+					case SatelliteMaskParameterType.TrackGlonass:
 						flag3 = ((ISatelliteMaskParameterTrackGlonass)current).TrackGlonass;
 						flag = true;
 						break;
-					case SatelliteMaskParameterType.TRACK_GALILEO:
+					case SatelliteMaskParameterType.TrackGalileo:
 						sensor.SetGalileoEnabled (((ISatelliteMaskParameterTrackGalileo)current).TrackGalileo);
 						break;
-					case SatelliteMaskParameterType.TRACK_BEIDOU:
+					case SatelliteMaskParameterType.TrackBeiDou:
 						flag2 = ((ISatelliteMaskParameterTrackBeiDou)current).TrackBeiDou;
 						flag = true;
 						break;
-					case SatelliteMaskParameterType.TRACK_QZSS:
+					case SatelliteMaskParameterType.TrackQZSS:
 						sensor.SetQzssEnabled (((ISatelliteMaskParameterTrackQZSS)current).TrackQZSS);
 						break;
-					case SatelliteMaskParameterType.TRACK_SBAS:
+					case SatelliteMaskParameterType.TrackSBAS:
 						sensor.SetSbasEnabled (((ISatelliteMaskParameterTrackSBAS)current).TrackSBAS);
 						break;
-					case SatelliteMaskParameterType.TRACK_IRNSS:
+					case SatelliteMaskParameterType.TrackIRNSS:
 						sensor.SetIrnssEnabled (((ISatelliteMaskParameterTrackIRNSS)current).TrackIRNSS);
 						break;
 				}

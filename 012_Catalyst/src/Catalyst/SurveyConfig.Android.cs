@@ -5,7 +5,7 @@ namespace Catalyst
     /// <summary>
     /// A class to pass the settings of a survey
     /// </summary>
-    internal class SurveyConfig
+    internal partial class SurveyConfig
     {
         #region private properties
 

@@ -1,7 +1,4 @@
-using Brimeto.Brasatec.Interfaces.Gnss.Configuration;
 using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
-using Brimeto.Brasatec.Interfaces.Gnss.ReceiverInformation;
-using Brimeto.Brasatec.DriverCommon.Core.DataTypes;
 
 namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
 {

@@ -16,7 +16,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.RadioConfigurationGnss
 		/// <param name="supportedOutputPower"></param>
 		/// <param name="outputPower"></param>
 		public RadioConfigurationTT450S_HW(IEnumerable<int> supportedSpeedRates, int speed, IEnumerable<double> supportedOutputPower, double outputPower) :
-			base(supportedSpeedRates, speed, supportedOutputPower, outputPower, RadioProtocolType.TT450S_HW)
+			base(supportedSpeedRates, speed, supportedOutputPower, outputPower, RadioProtocolType.TT450S_HighSpeed)
 		{ }
 	}
 }

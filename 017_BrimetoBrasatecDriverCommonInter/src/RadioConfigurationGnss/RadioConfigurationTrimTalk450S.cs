@@ -16,7 +16,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.RadioConfigurationGnss
 		/// <param name="supportedOutputPower"></param>
 		/// <param name="outputPower"></param>
 		public RadioConfigurationTrimTalk450S(IEnumerable<int> supportedSpeedRates, int speed, IEnumerable<double> supportedOutputPower, double outputPower) :
-			base(supportedSpeedRates, speed, supportedOutputPower, outputPower, RadioProtocolType.TrimTalk450s)
+			base(supportedSpeedRates, speed, supportedOutputPower, outputPower, RadioProtocolType.TrimTalk450S)
 		{ }
 	}
 }

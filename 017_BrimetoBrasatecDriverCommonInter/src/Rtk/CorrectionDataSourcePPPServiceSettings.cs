@@ -9,7 +9,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     {
         public CorrectionDataSourceType Type
         {
-            get { return CorrectionDataSourceType.PPPService; }
+            get { return CorrectionDataSourceType.PPP_Service; }
         }
 
         public CorrectionDataSourcePPPServiceSettings() { }

@@ -15,7 +15,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
         }
 
         /// <inheritdoc />
-        public CorrectionDataSourceType Type => CorrectionDataSourceType.RtxViaIp;
+        public CorrectionDataSourceType Type => CorrectionDataSourceType.RTXViaIP;
 
         /// <inheritdoc />
         public virtual event System.EventHandler<NtripConnectionStatusChangedEventArgs> ConnectionStatusChanged;

@@ -6,6 +6,6 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     public class CorrectionDataSourceRtxViaSatelliteSettings : ICorrectionDataSourceRtxViaSatelliteSettings
     {
         /// <inheritdoc />
-        public CorrectionDataSourceType Type => CorrectionDataSourceType.RtxViaSatelliteL7;
+        public CorrectionDataSourceType Type => CorrectionDataSourceType.RTXViaSatellite;
     }
 }

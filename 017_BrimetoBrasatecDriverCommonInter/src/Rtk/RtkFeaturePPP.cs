@@ -13,7 +13,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     /// The type is fixed per class and has no setter, so callers can tell this feature from others
     /// by Type alone.
     /// </summary>
-    public RtkFeatureType Type { get { return RtkFeatureType.PPP; } }
+    public RtkFeatureType Type { get { return RtkFeatureType.PPP_Service; } }
 
     /// <summary>
     /// Name of the PPP.

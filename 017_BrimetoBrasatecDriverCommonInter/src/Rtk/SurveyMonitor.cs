@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.Core;
-using Brimeto.Brasatec.System;
 
 namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk; 
 

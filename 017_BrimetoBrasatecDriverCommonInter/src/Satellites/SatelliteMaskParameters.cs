@@ -10,7 +10,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Satellites
 	/// </summary>
 	public class SatelliteMaskParameterMinElevation : ISatelliteMaskParameterMinElevation
 	{
-		public SatelliteMaskParameterType Type { get{ return SatelliteMaskParameterType.MaskAngle; }}
+		public SatelliteMaskParameterType Type { get{ return SatelliteMaskParameterType.MinElevation; }}
 
 		/// <summary>
 		/// The constructor does not check that minimum &lt;= maximum. If minimum &gt; maximum,
@@ -81,7 +81,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Satellites
     {
 		public virtual bool TrackQZSS { get; set; }
 
-		public SatelliteMaskParameterType Type { get{ return SatelliteMaskParameterType.TrackQzss; }}
+		public SatelliteMaskParameterType Type { get{ return SatelliteMaskParameterType.TrackQZSS; }}
     }
 
 	public class SatelliteMaskParameterTrackL2C : ISatelliteMaskParameterTrackL2C

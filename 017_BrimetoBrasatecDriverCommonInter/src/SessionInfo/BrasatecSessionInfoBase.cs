@@ -1,5 +1,4 @@
 using System;
-using Brimeto.Brasatec.AsyncHelpers;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
 using Brimeto.Brasatec.Interfaces.Gnss.SessionInfo;

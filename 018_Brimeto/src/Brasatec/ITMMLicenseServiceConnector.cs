@@ -26,7 +26,7 @@ namespace Brimeto.Brasatec
 
         string GetUserName(string appId, string tid);
 
-        ILicenseGroup GetLicenseGroup(string appId, string tid);
+        Licensing.V2.ILicenseGroup GetLicenseGroup(string appId, string tid);
 
         string GetLicenseString(string appId, string tid);
 

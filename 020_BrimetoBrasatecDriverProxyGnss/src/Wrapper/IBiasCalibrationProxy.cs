@@ -3,7 +3,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 using System;
 using System.Runtime.InteropServices;
 
-public class IBiasCalibrationProxy : ICalibrationContainerProxy {
+public class IBiasCalibrationProxy : Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy {
   private HandleRef swigCPtr;
 
   internal IBiasCalibrationProxy(IntPtr cPtr, bool cMemoryOwn) : base(BrimetoBrasatecGnssPINVOKE.IBiasCalibrationProxy_SWIGUpcast(cPtr), cMemoryOwn) {
@@ -55,8 +55,8 @@ public class IBiasCalibrationProxy : ICalibrationContainerProxy {
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static IBiasCalibrationProxy getBiasCalibration(ICalibrationContainerProxy iObj) {
-    global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IBiasCalibrationProxy_getBiasCalibration(ICalibrationContainerProxy.getCPtr(iObj));
+  public static IBiasCalibrationProxy getBiasCalibration(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy iObj) {
+    global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IBiasCalibrationProxy_getBiasCalibration(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy.getCPtr(iObj));
     IBiasCalibrationProxy ret = (cPtr == global::System.IntPtr.Zero) ? null : new IBiasCalibrationProxy(cPtr, false);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;

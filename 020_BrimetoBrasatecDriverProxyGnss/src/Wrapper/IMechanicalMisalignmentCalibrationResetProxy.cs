@@ -3,7 +3,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 using System;
 using System.Runtime.InteropServices;
 
-public class IMechanicalMisalignmentCalibrationResetProxy : ICalibrationContainerProxy {
+public class IMechanicalMisalignmentCalibrationResetProxy : Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy {
   private HandleRef swigCPtr;
 
   internal IMechanicalMisalignmentCalibrationResetProxy(IntPtr cPtr, bool cMemoryOwn) : base(BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationResetProxy_SWIGUpcast(cPtr), cMemoryOwn) {
@@ -55,8 +55,8 @@ public class IMechanicalMisalignmentCalibrationResetProxy : ICalibrationContaine
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static IMechanicalMisalignmentCalibrationResetProxy getMechanicalMisalignmentCalibrationReset(ICalibrationContainerProxy iObj) {
-    global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset(ICalibrationContainerProxy.getCPtr(iObj));
+  public static IMechanicalMisalignmentCalibrationResetProxy getMechanicalMisalignmentCalibrationReset(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy iObj) {
+    global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy.getCPtr(iObj));
     IMechanicalMisalignmentCalibrationResetProxy ret = (cPtr == global::System.IntPtr.Zero) ? null : new IMechanicalMisalignmentCalibrationResetProxy(cPtr, false);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;

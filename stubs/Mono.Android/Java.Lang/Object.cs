@@ -192,4 +192,16 @@ namespace Java.Lang
         {
         }
     }
+
+    [Register("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+    public partial class IllegalStateException : RuntimeException
+    {
+        public IllegalStateException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+
+        public IllegalStateException(string message) : base(message)
+        {
+        }
+    }
 }

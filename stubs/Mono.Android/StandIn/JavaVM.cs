@@ -25,8 +25,8 @@
 //    binding's own [Register(name, sig, connector)] handler (n_... method), exactly as Java would call it.
 //    JavaVM.Post(action) runs an action on the stand-in main looper thread (where Android delivers callbacks).
 // 5. Bindable services: a JavaObject class marked [JavaService("package/service.Class")] (the Intent's component as
-//    "package/class", or its action) with a method `public JavaObject OnBind(Intent intent)` (or
-//    `IBinder OnBind(...)`) returning the binder. Context.BindService finds it, and IServiceConnection
+//    "package/class", or its class name, or its action; or call JavaVM.RegisterService) with a method
+//    `public object OnBind(Intent intent)` returning the binder (a JavaBinder, or a managed Android.OS.Binder). Context.BindService finds it, and IServiceConnection
 //    .OnServiceConnected(ComponentName, IBinder) is posted on the main looper; with no matching service BindService
 //    returns false. A binder stand-in derives from JavaBinder and overrides OnTransact(code, data, reply, flags),
 //    reading/writing the JavaParcel objects (ReadInt/WriteString/...).
@@ -189,6 +189,9 @@ namespace Android.StandIn
                 {
                     if (t.IsDefined(typeof(JavaClassAttribute), false))
                         Register(t);
+                    else
+                        foreach (var s in t.GetCustomAttributes<JavaServiceAttribute>(false))
+                            RegisterService(s.ComponentOrAction, t);
                 }
             }
         }
@@ -269,7 +272,7 @@ namespace Android.StandIn
         {
             JavaClassInfo c = GetClass(className);
             if (c == null)
-                return new JavaObject(className);
+                return new JavaObject(className) { ManagedCallable = true };
             if (c.Members.TryGetValue(ctorSig, out MemberInfo m) && m is ConstructorInfo ci)
             {
                 var o = (JavaObject) Invoke(() => ci.Invoke(ConvertArgs(ci.GetParameters(), ctorSig, args)));
@@ -339,6 +342,9 @@ namespace Android.StandIn
             }
             throw new MissingFieldException("Java stand-in: no static field " + nameSig + " on " + className);
         }
+
+        /// <summary>The constant of a stand-in Java enum class, e.g. Enum("com/x/State", "ON").</summary>
+        public static JavaEnum Enum(string className, string name) => EnumValue(GetClass(className), name);
 
         static JavaEnum EnumValue(JavaClassInfo c, string name)
         {
@@ -467,7 +473,7 @@ namespace Android.StandIn
             if (t.IsArray && v is Array src)
                 return ConvertTo(new JavaArray(null, src), t);
             if (t.IsEnum)
-                return Enum.ToObject(t, v);
+                return System.Enum.ToObject(t, v);
             if (v is IConvertible && typeof(IConvertible).IsAssignableFrom(t))
                 return Convert.ChangeType(v, t);
             if (v is Java.Lang.Object peer && peer.Handle != IntPtr.Zero)
@@ -498,7 +504,6 @@ namespace Android.StandIn
                 case Java.Lang.Object p: return Resolve(p.Handle);
                 case Java.Lang.Throwable th: return Resolve(th.Handle);
                 case System.Collections.IDictionary d: return new JavaHashMap(d);
-                case Array a when !(a is JavaObject[]): return new JavaArray(null, a);
                 case Array a: return new JavaArray(null, a);
                 default: return v;
             }

@@ -13,7 +13,7 @@ namespace Brimeto.Brasatec.DriverManagement.Android
         /// </summary>
         /// <returns>The license group.</returns>
         /// <param name="applicationId">Database name.</param>
-        ILicenseGroup GetLicenseGroup(string applicationId);
+        Brimeto.Licensing.V2.ILicenseGroup GetLicenseGroup(string applicationId);
         /// <summary>
         /// Gets the encrypted license.
         /// </summary>
@@ -35,5 +35,11 @@ namespace Brimeto.Brasatec.DriverManagement.Android
         /// rather than keep values read before the event.
         /// </summary>
         event EventHandler LicenseFileChangedNotification;
+        /// <summary>
+        /// Gets the correction settings that come with the licence, and syncs a geoid file from the licence
+        /// service to local storage (returning its local path, or empty).
+        /// </summary>
+        Func<string> GetCorrectionUserSettings { get; }
+        Func<string,string> SyncGeoidFile { get; }
     }
 }

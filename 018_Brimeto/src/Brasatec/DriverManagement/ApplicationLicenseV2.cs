@@ -96,7 +96,7 @@ namespace Brimeto.Brasatec.DriverManagement
             }
         }
 
-        public override ILicenseGroup GetLicenseGroup(string applicationId)
+        public override Licensing.V2.ILicenseGroup GetLicenseGroup(string applicationId)
         {
             return _connector.GetLicenseGroup(applicationId,BrimetoId);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Brimeto.Licensing.V2;
 using Brimeto.Brasatec.DriverManagement;
+using Brimeto.Brasatec.DriverManagement.Android;
 
 namespace Brimeto.Brasatec.DriverManagement
 {
@@ -48,7 +49,7 @@ namespace Brimeto.Brasatec.DriverManagement
             return driverData?.Contains(sensorModel) ?? false;
         }
 
-        public abstract ILicenseGroup GetLicenseGroup(string applicationId);
+        public abstract Licensing.V2.ILicenseGroup GetLicenseGroup(string applicationId);
         public abstract string GetEncryptedLicense(string applicationId);
 
         public string BrimetoId { get { return _getBrimetoId?.Invoke(); } }

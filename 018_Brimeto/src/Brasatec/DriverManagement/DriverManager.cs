@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Java.Security.Cert;
 using Brimeto.Brasatec.DriverManagement.Android;
+using Status = Brimeto.Licensing.V1.Status;
 
 namespace Brimeto.Brasatec.DriverManagement
 {
@@ -111,7 +112,7 @@ namespace Brimeto.Brasatec.DriverManagement
       global::Android.Util.Log.Error(DriverManagerLogTag, format, args);
     }
 
-    public static ILicenseGroup? GetLicenseGroup(IApplicationLicense? applicationLicense)
+    public static Licensing.V2.ILicenseGroup? GetLicenseGroup(IApplicationLicense? applicationLicense)
     {
       if (applicationLicense is ApplicationLicenseV2Base v2)
         return v2.GetLicenseGroup(v2.ApplicationId);
@@ -452,7 +453,7 @@ namespace Brimeto.Brasatec.DriverManagement
       // LicencingMode.V2L
       var license = LicensingFactory.CreateV2Licensing(this._context);
       // Each call logs in again, so the licence is fetched fresh with the current BrimetoId.
-      ILicenseGroup GetLicenseGroup(string appId) => license.GetLicenseGroup(license.Login(credentials.BrimetoId!), appId);
+      Licensing.V2.ILicenseGroup GetLicenseGroup(string appId) => license.GetLicenseGroup(license.Login(credentials.BrimetoId!), appId);
       string GetJWE(string appId) => license.GetJWE(license.Login(credentials.BrimetoId!), appId);
       long GetLastModified(string appId) => license.GetLastModified(license.Login(credentials.BrimetoId!), appId);
       var serialNumber = license.SerialNumber.Serial;
@@ -498,7 +499,7 @@ namespace Brimeto.Brasatec.DriverManagement
       else
       {
         var status = _licensingV1!.DefaultLicense.Status;
-        if (status == Status.StatusOk)
+        if (status == Status.SOk)
         {
             try
             {
@@ -524,7 +525,7 @@ namespace Brimeto.Brasatec.DriverManagement
       var status = _licensingV1!.SerialNumber.Status;
 
       if (this.LicensingMode != LicensingMode.TIM &&
-          status != Status.StatusOk)
+          status != Status.SOk)
         throw DriverManager.MapExceptions(status, "Serial number check Failed");
 
       var serialNumber = this.GetHostSerial();
@@ -546,15 +547,15 @@ namespace Brimeto.Brasatec.DriverManagement
     {
       switch (status)
       {
-        case Status.StatusInvalidArgs:
+        case Status.EInvalidarg:
           return new LicenseException(string.Format("{0}: invalid args", (object)operation));
-        case Status.StatusInvalidFileFormat:
+        case Status.ELicensefileInvalid:
           return new LicenseException(string.Format("{0}: License File Invalid", (object)operation));
-        case Status.StatusInvalidSerialNumber:
+        case Status.ELicensefileInvalidserialnumber:
           return new LicenseException(string.Format("{0}: Invalid Serial Number", (object)operation));
-        case Status.StatusInvalidSignature:
+        case Status.ELicensefileInvalidsignature:
           return new LicenseException(string.Format("{0}: Invalid Signature", (object)operation));
-        case Status.StatusLicenseFileNotFound:
+        case Status.ELicensefileNotfound:
           return new LicenseException(string.Format("{0}: License File not found", (object)operation));
         default:
           return new LicenseException(operation);

@@ -1,4 +1,3 @@
-using Android.Accounts;
 using System.Xml;
 
 namespace Brimeto.Licensing.Internal

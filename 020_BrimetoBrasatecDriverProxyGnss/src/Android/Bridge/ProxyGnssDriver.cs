@@ -1,7 +1,6 @@
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Android.Bridge
 {
     using Common;
-    using Common.Android.Bridge;
     using DriverCommon.Interfaces.Gnss;
     using System.Collections.Generic;
     using IApplicationLicense = Brimeto.Brasatec.IApplicationLicense;
@@ -28,7 +27,8 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Android.Bridge
         {
             return new Gnss.Bridge.ProxyGnssSensor(_driverProxy)
             {
-                BrimetoId = GetBrimetoId()
+                BrimetoId = GetBrimetoId(),
+                Driver = this
             };
         }
 

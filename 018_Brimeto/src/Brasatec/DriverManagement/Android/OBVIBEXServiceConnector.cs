@@ -124,7 +124,7 @@ namespace Brimeto.Brasatec.DriverManagement.Android
       return this.Service.GetUserName(appId, tid);
     }
 
-    public ILicenseGroup GetLicenseGroup(string appId, string tid)
+    public Licensing.V2.ILicenseGroup GetLicenseGroup(string appId, string tid)
     {
       this.EnsureServiceConnected();
       var file = this.Service.GetLicenseGroup(appId, tid);

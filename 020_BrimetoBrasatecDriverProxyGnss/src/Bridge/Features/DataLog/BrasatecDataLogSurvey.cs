@@ -66,8 +66,8 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
                 Add(SurveyLogSessionType.Check, SurveyLogSessionTypeProxy.SurveyLogSessionType_Check);
                 Add(SurveyLogSessionType.Continue, SurveyLogSessionTypeProxy.SurveyLogSessionType_Continue);
                 Add(SurveyLogSessionType.FastStatic, SurveyLogSessionTypeProxy.SurveyLogSessionType_FastStatic);
-                Add(SurveyLogSessionType.ScheduledStaticSingle, SurveyLogSessionTypeProxy.SurveyLogSessionType_ScheduledStaticSingle);
-                Add(SurveyLogSessionType.StaticSingle, SurveyLogSessionTypeProxy.SurveyLogSessionType_StaticSingle);
+                Add(SurveyLogSessionType.ScheduledStaticSingleSurvey, SurveyLogSessionTypeProxy.SurveyLogSessionType_ScheduledStaticSingle);
+                Add(SurveyLogSessionType.SingleStaticSurvey, SurveyLogSessionTypeProxy.SurveyLogSessionType_StaticSingle);
                 Add(SurveyLogSessionType.StaticSingleOnController, SurveyLogSessionTypeProxy.SurveyLogSessionType_StaticSingleOnController);
                 Add(SurveyLogSessionType.FastStaticOnController, SurveyLogSessionTypeProxy.SurveyLogSessionType_FastStaticOnController);
             }

@@ -25,13 +25,13 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RadioConfigurationGn
         {
             protected override void Fill()
             {
-                Add(RadioProtocolType.TrimTalk_450S, RadioProtocolTypeProxy.RP_TrimTalk450S);
-                Add(RadioProtocolType.TrimMark_3, RadioProtocolTypeProxy.RP_TrimMark3);
-                Add(RadioProtocolType.TrimMark_2, RadioProtocolTypeProxy.RP_TrimMark2);
+                Add(RadioProtocolType.TrimTalk450S, RadioProtocolTypeProxy.RP_TrimTalk450S);
+                Add(RadioProtocolType.TrimMark3, RadioProtocolTypeProxy.RP_TrimMark3);
+                Add(RadioProtocolType.TrimMark2, RadioProtocolTypeProxy.RP_TrimMark2);
                 Add(RadioProtocolType.TT450S_HighSpeed, RadioProtocolTypeProxy.RP_TT450S_HW);
-                Add(RadioProtocolType.Satel, RadioProtocolTypeProxy.RP_Satel);
-                Add(RadioProtocolType.Transparent, RadioProtocolTypeProxy.RP_Transparent);
-                Add(RadioProtocolType.TransparentFST, RadioProtocolTypeProxy.RP_TransparentFST);
+                Add(RadioProtocolType.PacificCrestSatel, RadioProtocolTypeProxy.RP_Satel);
+                Add(RadioProtocolType.PacificCrestTransparent, RadioProtocolTypeProxy.RP_Transparent);
+                Add(RadioProtocolType.PacificCrestTransparentFST, RadioProtocolTypeProxy.RP_TransparentFST);
                 Add(RadioProtocolType.TrimComm900, RadioProtocolTypeProxy.RP_TrimComm900);
             }
         }
@@ -140,19 +140,19 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RadioConfigurationGn
             // throws ArgumentOutOfRangeException.
             switch (radioType)
             {
-                case RadioProtocolType.TrimTalk_450S:
+                case RadioProtocolType.TrimTalk450S:
                     return new RadioConfigurationTrimTalk450S(radioProxy, radioType);
-                case RadioProtocolType.TrimMark_2:
+                case RadioProtocolType.TrimMark2:
                     return new RadioConfigurationTrimMark2(radioProxy, radioType);
-                case RadioProtocolType.TrimMark_3:
+                case RadioProtocolType.TrimMark3:
                     return new RadioConfigurationTrimMark3(radioProxy, radioType);
                 case RadioProtocolType.TT450S_HighSpeed:
                     return new RadioConfigurationTT450S_HW(radioProxy, radioType);
-                case RadioProtocolType.Satel:
+                case RadioProtocolType.PacificCrestSatel:
                     return new RadioConfigurationSatel(radioProxy, radioType);
-                case RadioProtocolType.Transparent:
+                case RadioProtocolType.PacificCrestTransparent:
                     return new RadioConfigurationTransparent(radioProxy, radioType);
-                case RadioProtocolType.TransparentFST:
+                case RadioProtocolType.PacificCrestTransparentFST:
                     return new RadioConfigurationTransparentFST(radioProxy, radioType);
                 case RadioProtocolType.TrimComm900:
                     return new RadioConfigurationTrimComm900(radioProxy, radioType);

@@ -15,7 +15,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     {
         public ICorrectionDataSourceProxy ProxyObject { get; private set; }
 
-        public CorrectionDataSourceType Type => CorrectionDataSourceType.RTXviaSatellite;
+        public CorrectionDataSourceType Type => CorrectionDataSourceType.RTXViaSatellite;
 
         public CorrectionDataSourceRtxViaSatelliteSettings(ICorrectionDataSourceProxy proxyObject)
         {

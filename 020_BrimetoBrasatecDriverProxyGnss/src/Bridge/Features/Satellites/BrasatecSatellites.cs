@@ -28,10 +28,10 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
                 Add(SatelliteMaskParameterType.MinElevation, SatelliteMaskParameterTypeProxy.MinElevation);
                 Add(SatelliteMaskParameterType.TrackGPS, SatelliteMaskParameterTypeProxy.TrackGPS);
                 Add(SatelliteMaskParameterType.TrackGalileo, SatelliteMaskParameterTypeProxy.TrackGalileo);
-                Add(SatelliteMaskParameterType.TrackGLONASS, SatelliteMaskParameterTypeProxy.TrackGLONASS);
+                Add(SatelliteMaskParameterType.TrackGlonass, SatelliteMaskParameterTypeProxy.TrackGLONASS);
                 Add(SatelliteMaskParameterType.TrackBeiDou, SatelliteMaskParameterTypeProxy.TrackBeiDou);
                 Add(SatelliteMaskParameterType.TrackQZSS, SatelliteMaskParameterTypeProxy.TrackQZSS);
-                Add(SatelliteMaskParameterType.TrackL2c, SatelliteMaskParameterTypeProxy.TrackL2C);
+                Add(SatelliteMaskParameterType.TrackL2C, SatelliteMaskParameterTypeProxy.TrackL2C);
                 Add(SatelliteMaskParameterType.TrackL5, SatelliteMaskParameterTypeProxy.TrackL5);
                 Add(SatelliteMaskParameterType.TrackSBAS, SatelliteMaskParameterTypeProxy.TrackSBAS);
                 Add(SatelliteMaskParameterType.TrackIRNSS, SatelliteMaskParameterTypeProxy.TrackIRNSS);

@@ -21,13 +21,13 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
         {
             protected override void Fill()
             {
-                Add(RadioProtocolType.RP_TrimTalk450S, RadioProtocolTypeProxy.RP_TrimTalk450S);
-                Add(RadioProtocolType.RP_TrimMark3, RadioProtocolTypeProxy.RP_TrimMark3);
-                Add(RadioProtocolType.RP_TrimMark2, RadioProtocolTypeProxy.RP_TrimMark2);
-                Add(RadioProtocolType.RP_TT450S_HW, RadioProtocolTypeProxy.RP_TT450S_HW);
-                Add(RadioProtocolType.RP_Transparent, RadioProtocolTypeProxy.RP_Transparent);
-                Add(RadioProtocolType.RP_TransparentFST, RadioProtocolTypeProxy.RP_TransparentFST);
-                Add(RadioProtocolType.RP_Satel, RadioProtocolTypeProxy.RP_Satel);
+                Add(RadioProtocolType.TrimTalk450S, RadioProtocolTypeProxy.RP_TrimTalk450S);
+                Add(RadioProtocolType.TrimMark3, RadioProtocolTypeProxy.RP_TrimMark3);
+                Add(RadioProtocolType.TrimMark2, RadioProtocolTypeProxy.RP_TrimMark2);
+                Add(RadioProtocolType.TT450S_HW, RadioProtocolTypeProxy.RP_TT450S_HW);
+                Add(RadioProtocolType.Transparent, RadioProtocolTypeProxy.RP_Transparent);
+                Add(RadioProtocolType.TransparentFST, RadioProtocolTypeProxy.RP_TransparentFST);
+                Add(RadioProtocolType.Satel, RadioProtocolTypeProxy.RP_Satel);
             }
         }
 
@@ -117,19 +117,19 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
         {
             switch (mode)
             {
-                case RadioProtocolType.RP_TrimTalk450S:
+                case RadioProtocolType.TrimTalk450S:
                     return new BrasatecRadioConfigurationTt450S(radioConfigurationBetaProxy, mode);
-                case RadioProtocolType.RP_TrimMark3:
+                case RadioProtocolType.TrimMark3:
                     return new BrasatecRadioConfigurationMt3(radioConfigurationBetaProxy, mode);
-                case RadioProtocolType.RP_TrimMark2:
+                case RadioProtocolType.TrimMark2:
                     return new BrasatecRadioConfigurationMt2(radioConfigurationBetaProxy, mode);
-                case RadioProtocolType.RP_TT450S_HW:
+                case RadioProtocolType.TT450S_HW:
                     return new BrasatecRadioConfigurationTt450H(radioConfigurationBetaProxy, mode);
-                case RadioProtocolType.RP_Transparent:
+                case RadioProtocolType.Transparent:
                     return new BrasatecRadioConfigurationTT(radioConfigurationBetaProxy, mode);
-                case RadioProtocolType.RP_TransparentFST:
+                case RadioProtocolType.TransparentFST:
                     return new BrasatecRadioConfigurationTtfst(radioConfigurationBetaProxy, mode);
-                case RadioProtocolType.RP_Satel:
+                case RadioProtocolType.Satel:
                     return new BrasatecRadioConfigurationSatel(radioConfigurationBetaProxy, mode);
                 default:
                     throw new ArgumentOutOfRangeException();

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Brimeto.Brasatec.Interfaces.Gnss.Antenna;
+using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
+
+namespace Brimeto.Brasatec.Interfaces.Gnss.Antenna
+{
+    /// <summary>
+    /// Log antenna height parameter.
+    /// </summary>
+    public interface ILogAntennaHeightParameter : ILogParameter
+    {
+        /// <summary>
+        /// Height configuration.
+        /// </summary>
+        AntennaHeightConfiguration HeightConfiguration { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
+
+namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
+{
+    /// <summary>
+    /// Correction data source bluetooth settings.
+    /// </summary>
+    public interface ICorrectionDataSourceBluetoothSettings : ICorrectionDataSource
+    {
+    }
+}

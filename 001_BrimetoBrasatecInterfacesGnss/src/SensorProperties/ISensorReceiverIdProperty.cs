@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using Brimeto.Brasatec.Interfaces.Gnss.SensorProperties;
+using Brimeto.Brasatec.Interfaces.SensorProperties;
+
+namespace Brimeto.Brasatec.Interfaces.Gnss.SensorProperties
+{
+    /// <summary>
+    /// Sensor receiver id property.
+    /// </summary>
+    public interface ISensorReceiverIdProperty : ISensorProperty
+    {
+        /// <summary>
+        /// Value.
+        /// </summary>
+        int Value { get; set; }
+
+        /// <summary>
+        /// Sensor property type.
+        /// </summary>
+        SensorPropertyType SensorPropertyType { get; }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
+using Brimeto.Brasatec.Interfaces.Gnss.ReceiverFiles;
+
+namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
+{
+    /// <summary>
+    /// Base of the logging sessions.
+    /// </summary>
+    public abstract class SurveyLogSessionBase : ISurveyLogSession
+    {
+        /// <inheritdoc/>
+        public virtual event EventHandler<LogInfoUpdateEventArgs> LogInfoUpdate;
+
+        /// <inheritdoc/>
+        public abstract LogSettings CurrentLogSettings { get; protected set; }
+
+        /// <inheritdoc/>
+        public abstract SurveyLogSessionType SurveyLogSessionType { get; }
+
+        /// <inheritdoc/>
+        public abstract IReceiverFileInfo LogFileInfo { get; set; }
+
+        /// <inheritdoc/>
+        public abstract TLogParameter CreateSessionLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : ILogParameter;
+
+        /// <inheritdoc/>
+        public abstract IEnumerable<LogParameterType> ListSupportedSessionLogParameterTypes();
+
+        /// <summary>
+        /// Raises LogInfoUpdate.
+        /// </summary>
+        public void OnLogInfoUpdate(LogInfoUpdateEventArgs e)
+        {
+            LogInfoUpdate?.Invoke(this, e);
+        }
+    }
+}

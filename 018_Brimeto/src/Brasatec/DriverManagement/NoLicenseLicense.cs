@@ -1,0 +1,27 @@
+namespace Brimeto.Brasatec.DriverManagement
+{
+  /// <summary>
+  /// The licence of an application that needs none: it allows every driver.
+  /// </summary>
+  public class NoLicenseLicense : IApplicationLicense
+  {
+    public NoLicenseLicense(string applicationId, string licenseId)
+    {
+      ApplicationId = applicationId;
+      LicenseId = licenseId;
+    }
+
+    public string ApplicationId { get; private set; }
+    public string LicenseId { get; private set; }
+
+    public string HostSerialNumber
+    {
+      get { return string.Empty; }
+    }
+
+    public bool IsSensorDriverAllowed(string sensorModel)
+    {
+      return true;
+    }
+  }
+}

@@ -1,0 +1,2 @@
+// The tests check the licence file rules (LicenseFile, AppLicense) directly.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Brimeto.Tests")]

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using Android.App;
+using Brimeto.Brasatec;
+using Brimeto.Brasatec.DriverCommon;
+using Brimeto.Brasatec.DriverManagement;
+using Brimeto.Brasatec.DriverManagement.Android;
+using Brimeto.Licensing.Internal;
+using Xunit;
+
+namespace Brimeto.Tests.Licensing;
+
+// J8 and J11 through 018: the driver manager behind the licence, the OBVIBEX service connector.
+[Collection("V1 licence file")]
+public class DriverManagerTests
+{
+    [Fact]
+    public void RegisteringWithoutLicenceRaisesLicenseException()
+    {
+        var manager = new DriverManager(LicensingMode.LicenseFile, new AndroidIsvDetails("ISV", "0A2B3C4D-0000-4000-8000-000000000001"), Application.Context);
+        var refusals = new List<Exception>();
+        var drivers = new List<IDriver>();
+        manager.LicenseException += (s, e) => refusals.Add(e);
+        manager.NewDriver += (s, e) => drivers.Add(e.Driver);
+        manager.RegisterDriverAssembly(typeof(DriverManager).Assembly);
+        var refusal = Assert.IsType<Brimeto.Brasatec.LicenseException>(Assert.Single(refusals));
+        Assert.Equal("License file load failed: License File not found", refusal.Message);
+        Assert.Empty(drivers);
+        var license = new XmlDocument();
+        license.LoadXml("<license><serialnumber>ANOTHER-DEVICE</serialnumber></license>");
+        Assert.Equal("Invalid serial number.", Assert.Throws<Brimeto.Brasatec.LicenseException>(() => manager.CheckSerialNumberMatches(license)).Message);
+    }
+
+    [Fact]
+    public void AppLicenseReadsApplicationData()
+    {
+        const string app = "0A2B3C4D-0000-4000-8000-000000000001", expired = "0A2B3C4D-0000-4000-8000-000000000002";
+        var file = new LicenseFile(new Verifier("<license><serialnumber>S1</serialnumber><product><guid>" + app +
+            "</guid><type>full</type><applicationdata>|SensorDriver:SP80, BrimetoRSeries|Features:X</applicationdata></product>" +
+            "<product><guid>" + expired + "</guid><expiration>2020-01-01</expiration></product></license>"));
+        var license = new AppLicense(file, app, "S1");
+        Assert.True(license.IsSensorDriverAllowed("SpectraPrecisionGNSS")); // SP80 is its older name
+        Assert.True(license.IsSensorDriverAllowed("brimetorseries"));
+        Assert.False(license.IsSensorDriverAllowed("BrimetoCatalyst"));
+        Assert.Equal("The license is expired.", Assert.Throws<Exception>(() => new AppLicense(file, expired, "S1")).Message);
+        Assert.Equal("Invalid application id for given license file.",
+            Assert.Throws<Exception>(() => new AppLicense(file, "0A2B3C4D-0000-4000-8000-000000000003", "S1")).Message);
+    }
+
+    // Hands over a licence as if its signature and serial number were checked (that is the driver manager's part).
+    class Verifier : ILicenseVerifier
+    {
+        readonly string xml;
+        public Verifier(string xml) => this.xml = xml;
+        public XmlDocument LoadAndVerifyLicense()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            return doc;
+        }
+        public void CheckSerialNumberMatches(XmlDocument license) { }
+    }
+
+    [Fact]
+    public void DriversAreCreatedWithTheApplicationLicence()
+    {
+        var manager = new NoLicenseManager();
+        var drivers = new List<IDriver>();
+        manager.NewDriver += (s, e) => drivers.Add(e.Driver);
+        var infos = manager.RegisterDriverAssembly(typeof(TestDriver).Assembly);
+        var driver = Assert.IsType<TestDriver>(Assert.Single(drivers));
+        Assert.IsType<NoLicenseLicense>(driver.License);
+        Assert.Equal("Test driver", Assert.Single(infos).DisplayName);
+    }
+
+    [Fact]
+    public void ObvibexServiceRefuses()
+    {
+        var manager = new DriverManager(LicensingMode.OBVIBEX, "brimeto-id-1", "APP-1", Application.Context);
+        var refusals = new List<Exception>();
+        manager.LicenseException += (s, e) => refusals.Add(e);
+        manager.RegisterDriverAssembly(typeof(DriverManager).Assembly);
+        Assert.Contains("OBVIBEX refuses", Assert.IsType<Java.Lang.SecurityException>(Assert.Single(refusals)).Message);
+        var connector = OBVIBEXLicenseServiceConnectorInstanceFactory.Instance(Application.Context);
+        Assert.Contains("APP-1", Assert.Throws<Java.Lang.SecurityException>(() => connector.OpenGeoidFile("APP-1", "tid", "geoid.ggf")).Message);
+    }
+
+    class NoLicenseManager : DriverManagerBase
+    {
+        public NoLicenseManager() : base(new AndroidIsvDetails("ISV", "APP-2"))
+        {
+            AppLicenseCreator = isv => new NoLicenseLicense(isv.ApplicationId, "LICENSE-2");
+        }
+
+        public override string GetHostSerial() => string.Empty;
+        protected override void RefreshLicense() { }
+        protected override void AddDefaultEventHandlers() { }
+    }
+}
+
+[SensorDriver(typeof(TestDriverInformation))]
+public class TestDriver : DriverBase
+{
+    TestDriver(IApplicationLicense license) : base(license) { }
+    protected override IDriverInformation CreateDriverInformation() => new TestDriverInformation();
+    protected override ISensor CreateSensorInternal() => throw new NotSupportedException();
+}
+
+public class TestDriverInformation : IDriverInformation
+{
+    public Guid UniqueId => new Guid("7E57D21E-0000-4000-8000-000000000001");
+    public string DisplayName => "Test driver";
+    public string Version => "1";
+    public string Copyright => string.Empty;
+    public string LicenseName => "TestDriver";
+}
