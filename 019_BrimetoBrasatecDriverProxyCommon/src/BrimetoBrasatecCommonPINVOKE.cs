@@ -1328,6 +1328,9 @@ public class BrimetoBrasatecCommonPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTT450S_HWProxy")]
   public static extern void delete_IRadioConfigurationTT450S_HWProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_BrimetoBrasatecDriverManagement_getDriverManagerInstance")]
+  public static extern global::System.IntPtr BrimetoBrasatecDriverManagement_getDriverManagerInstance();
+
 }
 
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
-using Brimeto.Brasatec.Interfaces;
 
 namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
 {
@@ -10,6 +8,11 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
     /// </summary>
     public interface IVerticalAdjustment
     {
+        /// <summary>
+        /// Gets or sets the full path of the geoid grid file.
+        /// </summary>
+        string GeoidGridFileFullPath { get; set; }
+
         /// <summary>
         /// Get geoid model name.
         /// </summary>

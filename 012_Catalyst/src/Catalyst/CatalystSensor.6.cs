@@ -102,7 +102,7 @@ namespace Catalyst
 
 		public bool HasControllerInternetPermission()
 		{
-			return Android.App.Application.Context.CheckSelfPermission(Android.Manifest.Permission.Internet) == Android.Content.PM.Permission.Granted;
+			return Android.App.Application.Context.CheckCallingOrSelfPermission(Android.Manifest.Permission.Internet) == Android.Content.PM.Permission.Granted;
 		}
 
 		public bool HasInternetPermission()

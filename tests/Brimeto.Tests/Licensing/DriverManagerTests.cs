@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Xml;
 using Android.App;
 using Brimeto.Brasatec;
@@ -46,6 +48,52 @@ public class DriverManagerTests
         Assert.Equal("The license is expired.", Assert.Throws<Exception>(() => new AppLicense(file, expired, "S1")).Message);
         Assert.Equal("Invalid application id for given license file.",
             Assert.Throws<Exception>(() => new AppLicense(file, "0A2B3C4D-0000-4000-8000-000000000003", "S1")).Message);
+    }
+
+    [Fact]
+    public void GeoidFileSyncCopiesTheServiceFile()
+    {
+        var service = new GeoidFileService(Enumerable.Range(0, 1300000).Select(i => (byte)i).ToArray());
+        var storage = Directory.CreateTempSubdirectory().FullName;
+        var license = new ApplicationLicenseV2(() => "brimeto-id-2", "APP-2", service, storage);
+        var path = license.SyncGeoidFile("GeoData/geoid.ggf");
+        Assert.Equal(Path.Combine(storage, "CachedGeoidFiles", "geoid.ggf"), path);
+        Assert.Equal(service.Data, File.ReadAllBytes(path));
+        Assert.Equal(3, service.Reads); // two 512 KB chunks and the rest
+        Assert.Equal(path, license.SyncGeoidFile("GeoData/geoid.ggf"));
+        Assert.Equal(3, service.Reads); // same size and checksum: not loaded again
+        service.Open = -1;
+        Assert.Equal(string.Empty, license.SyncGeoidFile("GeoData/geoid.ggf"));
+    }
+
+    // A licence service that has one geoid file and answers nothing else.
+    class GeoidFileService : ITMMLicenseServiceConnector
+    {
+        public GeoidFileService(byte[] data) => Data = data;
+        public byte[] Data { get; }
+        public int Open { get; set; } = 7;
+        public int Reads { get; private set; }
+        public int OpenGeoidFile(string appId, string tid, string filename) => filename == "geoid.ggf" ? Open : -1;
+        public long GetGeoidFileSize(int file_id) => Data.Length;
+        public byte[] GetGeoidFileChecksum(int file_id) => System.Security.Cryptography.MD5.HashData(Data);
+        public byte[] GetGeoidFileData(int file_id, int length, long offset)
+        {
+            if (offset >= Data.Length)
+                return null;
+            Reads++;
+            return Data.Skip((int)offset).Take(length).ToArray();
+        }
+        public void CloseGeoidFile(int file_id) { }
+        public DateTime GetLastModified(string appId, string tid) => DateTime.MinValue;
+        public string GetDeviceIdentifier() => "SERIAL-2";
+        public string Login(string appId, Activity activity, ref Action<int, Result, Android.Content.Intent> action) => throw new NotSupportedException();
+        public void Logout(string appId, string tid) => throw new NotSupportedException();
+        public string GetUserName(string appId, string tid) => throw new NotSupportedException();
+        public Brimeto.Licensing.V2.ILicenseGroup GetLicenseGroup(string appId, string tid) => null;
+        public string GetLicenseString(string appId, string tid) => throw new NotSupportedException();
+        public bool IsAppKnown(string appId, string tid, string packageName) => false;
+        public bool DownloadLicense(string appId, string tid) => false;
+        public string GetCorrectionSettings(string appId, string tid) => throw new NotSupportedException();
     }
 
     // Hands over a licence as if its signature and serial number were checked (that is the driver manager's part).

@@ -5,7 +5,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.DriverCommon;
     using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk;
     using Brimeto.Brasatec.DriverProxy.Common.Bridge;
-    using Brimeto.Brasatec.DriverProxy.Common.Bridge.Connection;
     using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;
     using Brimeto.Brasatec.Interfaces;
     using Brimeto.Brasatec.Interfaces.Gnss;

@@ -51,7 +51,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 throw new NotConnectedException();
             }
 
-            _bridge = interfaceProxy.getBrasatecBridge();
+            _bridge = IBrasatecBridgeProxy.getBrasatecBridge(interfaceProxy);
             // Each supported property is read once to fill the static caches; the return value is
             // not needed here. If the device reports a type that BridgeProperty does not handle,
             // or a typed getter returns null, the constructor fails with
@@ -144,7 +144,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
             {
                 case BridgePropertyTypeProxy.BPT_Connection:
                 {
-                    var bridgeConnectedProperty = bridgePropertyProxy.getBridgeConnectedProperty();
+                    var bridgeConnectedProperty = IBridgePropertyProxy.getBridgeConnectedProperty(bridgePropertyProxy);
                     if (null != bridgeConnectedProperty)
                     {
                         _bridgeConnectedProperty = new BridgeConnectedProperty
@@ -158,7 +158,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 }
                 case BridgePropertyTypeProxy.BPT_PowerLevel:
                 {
-                    var bridgePowerLevelProperty = bridgePropertyProxy.getBridgePowerLevelProperty();
+                    var bridgePowerLevelProperty = IBridgePropertyProxy.getBridgePowerLevelProperty(bridgePropertyProxy);
                     if (null != bridgePowerLevelProperty)
                     {
                         _bridgeLevelProperty = new BridgePowerLevelProperty()
@@ -171,7 +171,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 }
                 case BridgePropertyTypeProxy.BPT_PowerSource:
                 {
-                    var bridgePowerSourceProperty = bridgePropertyProxy.getBridgePowerSourceProperty();
+                    var bridgePowerSourceProperty = IBridgePropertyProxy.getBridgePowerSourceProperty(bridgePropertyProxy);
                     if (null != bridgePowerSourceProperty)
                     {
                         // The raw proxy enum is converted with PowerSourceTypeMap; a proxy value
@@ -188,7 +188,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 }
                 case BridgePropertyTypeProxy.BPT_PowerState:
                 {
-                    var bridgePowerStateProperty = bridgePropertyProxy.getBridgePowerStateProperty();
+                    var bridgePowerStateProperty = IBridgePropertyProxy.getBridgePowerStateProperty(bridgePropertyProxy);
                     if (null != bridgePowerStateProperty)
                     {
                         // The power state is converted through BatteryStateTypeMap into the public
@@ -205,7 +205,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 }
                 case BridgePropertyTypeProxy.BPT_Version:
                 {
-                    var bridgeVersionProperty = bridgePropertyProxy.getBridgeVersionProperty();
+                    var bridgeVersionProperty = IBridgePropertyProxy.getBridgeVersionProperty(bridgePropertyProxy);
                     if (null != bridgeVersionProperty)
                     {
                         _bridgeVersionProperty = new BridgeVersionProperty
@@ -218,7 +218,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 }
                 case BridgePropertyTypeProxy.BPT_SerialNumber:
                 {
-                    var serialNumberProperty = bridgePropertyProxy.getBridgeSerialNumberProperty();
+                    var serialNumberProperty = IBridgePropertyProxy.getBridgeSerialNumberProperty(bridgePropertyProxy);
                     if (null != serialNumberProperty)
                     {
                         _bridgeSerialNumberProperty = new BridgeSerialNumberProperty
@@ -231,7 +231,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
                 }
                 case BridgePropertyTypeProxy.BPT_Firmware:
                 {
-                    var bridgeFirmwareProperty = bridgePropertyProxy.getBridgeFirmwareProperty();
+                    var bridgeFirmwareProperty = IBridgePropertyProxy.getBridgeFirmwareProperty(bridgePropertyProxy);
                     if (null != bridgeFirmwareProperty)
                     {
                         _bridgeFirmwareProperty = new BridgeFirmwareProperty
@@ -245,7 +245,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
 
                 case BridgePropertyTypeProxy.BPT_ConnectionType:
                 {
-                    var bridgeConnectionTypeProperty = bridgePropertyProxy.getBridgeConnectionTypeProperty();
+                    var bridgeConnectionTypeProperty = IBridgePropertyProxy.getBridgeConnectionTypeProperty(bridgePropertyProxy);
                     if (null != bridgeConnectionTypeProperty)
                     {
                         // Only CT_WIFI and CT_BLUETOOTH are added to ConnectionTypeMap.

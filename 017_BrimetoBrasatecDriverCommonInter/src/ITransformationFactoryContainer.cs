@@ -1,4 +1,4 @@
-using Brimeto.Brasatec.DriverCommon.Core;
+using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
 
 namespace Brimeto.Brasatec
 {

@@ -1,7 +1,7 @@
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 
-namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Connection
+namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
 {
     /// <summary>
     /// Lets the native driver open and close its internet link through the controller's TCP
