@@ -5,10 +5,13 @@
  *  - 14-parameter Helmert transformation (IERS convention X2 = X1 + T + D*X1 + R*X1, parameters moved to the epoch
  *    of use with their rates) between the frames below, through ITRF2014 as the hub. Parameters are the published
  *    ones: IERS ITRF2014 -> ITRF2008..ITRF88 (epoch 2010.0), ITRF2020 -> ITRF2014 (epoch 2015.0), EUREF
- *    ITRF2014 -> ETRF2000 (epoch 2010.0); WGS84 is taken as ITRF2008 (the G1762 alignment);
+ *    ITRF2014 -> ETRF2000 (epoch 2010.0), ETRF89 as ITRF89 turned by the ETRS89 rotation rates (0.11, 0.57, -0.71 mas/y
+ *    from 1989.0); WGS84 is taken as ITRF2008 (the G1762 alignment);
  *  - a change of epoch moves the point with its tectonic plate (ITRF2014-PMM rotation poles) when a plate is named.
  * Frames: ITRF2020 ITRF2014 ITRF2008 ITRF2005 ITRF2000 ITRF97 ITRF96 ITRF94 ITRF93 ITRF92 ITRF91 ITRF90 ITRF89
- * ITRF88 ETRF2000 WGS84 (names compared without case).
+ * ITRF88 ETRF2000 ETRF89 WGS84 (names compared without case), or the EPSG ids the program's frame table gives them
+ * (4326 WGS84, 7789 ITRF2005, 7790 ITRF2008, 4258 ETRF89, 11315 ETRF2000). The datum a position keeps: ETRF2000 (11315)
+ * on the stable part of Europe, none elsewhere.
  *
  * Geoid grid file (.ggf), plain text, whitespace separated:
  *   line 1:  GGF <model name> <wgs84 based: 1 or 0>
@@ -68,13 +71,13 @@ void CSharp_TimeDependentTransformer_XyzToGeo(double x, double y, double z, doub
 
 /* ---------- frames ---------- */
 /* From ITRF2014 to the frame: T mm, D ppb, R mas, then their rates per year, at epoch t0. */
-typedef struct { const char *name; double refEpoch, t0, p[7], r[7]; } frame;
+typedef struct { const char *name; double refEpoch, t0, p[7], r[7]; const char *epsg; } frame;
 static const frame frames[] = {
   { "ITRF2014", 2010.0, 2010.0, { 0, 0, 0, 0, 0, 0, 0 }, { 0, 0, 0, 0, 0, 0, 0 } },
   { "ITRF2020", 2015.0, 2015.0, { 1.4, 0.9, -1.4, 0.42, 0, 0, 0 }, { 0.0, 0.1, -0.2, 0, 0, 0, 0 } },
-  { "ITRF2008", 2005.0, 2010.0, { 1.6, 1.9, 2.4, -0.02, 0, 0, 0 }, { 0.0, 0.0, -0.1, 0.03, 0, 0, 0 } },
-  { "WGS84", 2005.0, 2010.0, { 1.6, 1.9, 2.4, -0.02, 0, 0, 0 }, { 0.0, 0.0, -0.1, 0.03, 0, 0, 0 } },
-  { "ITRF2005", 2000.0, 2010.0, { 2.6, 1.0, -2.3, 0.92, 0, 0, 0 }, { 0.3, 0.0, -0.1, 0.03, 0, 0, 0 } },
+  { "ITRF2008", 2005.0, 2010.0, { 1.6, 1.9, 2.4, -0.02, 0, 0, 0 }, { 0.0, 0.0, -0.1, 0.03, 0, 0, 0 } }, "7790" },
+  { "WGS84", 2005.0, 2010.0, { 1.6, 1.9, 2.4, -0.02, 0, 0, 0 }, { 0.0, 0.0, -0.1, 0.03, 0, 0, 0 } }, "4326" },
+  { "ITRF2005", 2000.0, 2010.0, { 2.6, 1.0, -2.3, 0.92, 0, 0, 0 }, { 0.3, 0.0, -0.1, 0.03, 0, 0, 0 } }, "7789" },
   { "ITRF2000", 1997.0, 2010.0, { 0.7, 1.2, -26.1, 2.12, 0, 0, 0 }, { 0.1, 0.1, -1.9, 0.11, 0, 0, 0 } },
   { "ITRF97", 1997.0, 2010.0, { 7.4, -0.5, -62.8, 3.80, 0, 0, 0.26 }, { 0.1, -0.5, -3.3, 0.12, 0, 0, 0.02 } },
   { "ITRF96", 1997.0, 2010.0, { 7.4, -0.5, -62.8, 3.80, 0, 0, 0.26 }, { 0.1, -0.5, -3.3, 0.12, 0, 0, 0.02 } },
@@ -85,7 +88,8 @@ static const frame frames[] = {
   { "ITRF90", 1988.0, 2010.0, { 25.4, 11.5, -92.8, 4.79, 0, 0, 0.26 }, { 0.1, -0.5, -3.3, 0.12, 0, 0, 0.02 } },
   { "ITRF89", 1988.0, 2010.0, { 30.4, 35.5, -130.8, 8.19, 0, 0, 0.26 }, { 0.1, -0.5, -3.3, 0.12, 0, 0, 0.02 } },
   { "ITRF88", 1988.0, 2010.0, { 25.4, -0.5, -154.8, 11.29, 0.10, 0, 0.26 }, { 0.1, -0.5, -3.3, 0.12, 0, 0, 0.02 } },
-  { "ETRF2000", 2000.0, 2010.0, { 54.7, 52.2, -74.1, 2.12, 1.701, 10.290, -16.632 }, { 0.1, 0.1, -1.9, 0.11, 0.081, 0.490, -0.792 } },
+  { "ETRF89", 1989.0, 2010.0, { 30.4, 35.5, -130.8, 8.19, 2.31, 11.97, -14.65 }, { 0.1, -0.5, -3.3, 0.12, 0.11, 0.57, -0.69 }, "4258" },
+  { "ETRF2000", 2000.0, 2010.0, { 54.7, 52.2, -74.1, 2.12, 1.701, 10.290, -16.632 }, { 0.1, 0.1, -1.9, 0.11, 0.081, 0.490, -0.792 } }, "11315" },
 };
 
 /* ITRF2014-PMM plate rotation poles, mas per year. */
@@ -107,7 +111,7 @@ static const frame *find_frame(const char *name)
   if (name == NULL)
     return NULL;
   for (size_t i = 0; i < sizeof frames / sizeof frames[0]; i++)
-    if (strcasecmp(frames[i].name, name) == 0)
+    if (strcasecmp(frames[i].name, name) == 0 || (frames[i].epsg != NULL && strcmp(frames[i].epsg, name) == 0))
       return &frames[i];
   return NULL;
 }
@@ -146,11 +150,11 @@ double CSharp_TimeDependentTransformer_GetFrameReferenceEpoch(void *self, const 
   return f != NULL ? f->refEpoch : 0.0;
 }
 
-/* The frame a position's own datum keeps: ETRF2000 on the stable part of Europe, else none. */
+/* The datum a position keeps, by its EPSG id: ETRF2000 on the stable part of Europe, else none. */
 char *CSharp_TimeDependentTransformer_GetFrameNameFromPosition(void *self, double l, double g, double h)
 {
   if (l >= 34.0 && l <= 72.0 && g >= -11.0 && g <= 32.0)
-    return managed_string(itrf_string_cb, "ETRF2000");
+    return managed_string(itrf_string_cb, "11315");
   return NULL;
 }
 
