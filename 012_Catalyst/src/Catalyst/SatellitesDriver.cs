@@ -34,16 +34,16 @@ namespace Catalyst
 		public override IEnumerable<SatelliteMaskParameterType> ListSupportedSatelliteMaskParameterTypes ()
 		{
 			yield return SatelliteMaskParameterType.MinElevation;
-			if (sensor.IsGpsTracked ()) {
+			if (sensor.IsGlonassTracked ()) {
 				yield return SatelliteMaskParameterType.TrackGlonass;
 			}
-			if (sensor.IsGlonassTracked ()) {
+			if (sensor.IsBeiDouTracked ()) {
 				yield return SatelliteMaskParameterType.TrackBeiDou;
 			}
-			if (sensor.IsBeiDouTracked ()) {
+			if (sensor.IsGalileoTracked ()) {
 				yield return SatelliteMaskParameterType.TrackGalileo;
 			}
-			if (sensor.IsSbasTracked ()) {
+			if (sensor.IsQzssTracked ()) {
 				yield return SatelliteMaskParameterType.TrackQZSS;
 			}
 			if (sensor.IsSbasSupported ()) {
@@ -64,11 +64,11 @@ namespace Catalyst
 			var minElevation = sensor.GetMinElevation ();
 			switch (satelliteMaskParameterType) {
 				case SatelliteMaskParameterType.TrackGlonass:
-					return new SatelliteMaskParameterTrackGlonass { TrackGlonass = sensor.HasOmnistar () };
+					return new SatelliteMaskParameterTrackGlonass { TrackGlonass = sensor.IsGlonassTracked () };
 				case SatelliteMaskParameterType.TrackGalileo:
 					return new SatelliteMaskParameterTrackGalileo { TrackGalileo = sensor.IsGalileoTracked () };
 				case SatelliteMaskParameterType.TrackBeiDou:
-					return new SatelliteMaskParameterTrackBeiDou { TrackBeiDou = sensor.HasTrackingFlag () };
+					return new SatelliteMaskParameterTrackBeiDou { TrackBeiDou = sensor.IsBeiDouTracked () };
 				case SatelliteMaskParameterType.TrackQZSS:
 					return new SatelliteMaskParameterTrackQZSS { TrackQZSS = sensor.IsQzssTracked () };
 				case SatelliteMaskParameterType.TrackSBAS:
@@ -169,16 +169,16 @@ namespace Catalyst
 		public override IEnumerable<SatelliteType> ListSupportedSatelliteTypes ()
 		{
 			yield return SatelliteType.GPS;
-			if (sensor.IsGpsTracked ()) {
+			if (sensor.IsGlonassTracked ()) {
 				yield return SatelliteType.GLONASS;
 			}
-			if (sensor.IsGlonassTracked ()) {
+			if (sensor.IsBeiDouTracked ()) {
 				yield return SatelliteType.BEIDOU;
 			}
-			if (sensor.IsBeiDouTracked ()) {
+			if (sensor.IsGalileoTracked ()) {
 				yield return SatelliteType.GALILEO;
 			}
-			if (sensor.IsSbasTracked ()) {
+			if (sensor.IsQzssTracked ()) {
 				yield return SatelliteType.QZSS;
 			}
 			if (sensor.IsSbasSupported ()) {
@@ -270,6 +270,17 @@ namespace Catalyst
 
 		private class SatelliteTypeMap : MappingTable<SatelliteTypeMap, SatelliteType, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType>
 		{
+			protected override void Fill ()
+			{
+				base.Add (SatelliteType.GPS, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Gps);
+				base.Add (SatelliteType.SBAS, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Sbas);
+				base.Add (SatelliteType.GLONASS, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Glonass);
+				base.Add (SatelliteType.GALILEO, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Galileo);
+				base.Add (SatelliteType.QZSS, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Qzss);
+				base.Add (SatelliteType.BEIDOU, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Beidou);
+				base.Add (SatelliteType.IRNSS, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Irnss);
+				base.Add (SatelliteType.OMNISTAR, com.brimeto.bluebottle.remoteapi.protocolbuffers.SatelliteType.Omnistar);
+			}
 		}
 
 		private class SatelliteTypeCharMap : MappingTable<SatelliteTypeCharMap, char, SatelliteType>
