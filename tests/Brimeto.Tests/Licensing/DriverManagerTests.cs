@@ -122,15 +122,27 @@ public class DriverManagerTests
         Assert.Equal("Test driver", Assert.Single(infos).DisplayName);
     }
 
+    [Theory]
+    [InlineData(LicensingMode.V2L)]
+    [InlineData(LicensingMode.OBVIBEX)]
+    public void V2LicensingRefusesTheDrivers(LicensingMode mode)
+    {
+        var manager = new DriverManager(mode, "brimeto-id-1", "APP-1", Application.Context);
+        var refusals = new List<Exception>();
+        var drivers = new List<IDriver>();
+        manager.LicenseException += (s, e) => refusals.Add(e);
+        manager.NewDriver += (s, e) => drivers.Add(e.Driver);
+        manager.RegisterDriverAssembly(typeof(TestDriver).Assembly);
+        // The licence server's refusal: of the login, the application check or the service call.
+        Assert.Contains(Assert.Single(refusals).GetType().Name, new[] { "LicenseException", "SecurityException" });
+        Assert.Empty(drivers);
+    }
+
     [Fact]
     public void ObvibexServiceRefuses()
     {
-        var manager = new DriverManager(LicensingMode.OBVIBEX, "brimeto-id-1", "APP-1", Application.Context);
-        var refusals = new List<Exception>();
-        manager.LicenseException += (s, e) => refusals.Add(e);
-        manager.RegisterDriverAssembly(typeof(DriverManager).Assembly);
-        Assert.Contains("OBVIBEX refuses", Assert.IsType<Java.Lang.SecurityException>(Assert.Single(refusals)).Message);
         var connector = OBVIBEXLicenseServiceConnectorInstanceFactory.Instance(Application.Context);
+        Assert.Contains("OBVIBEX refuses", Assert.Throws<Java.Lang.SecurityException>(() => connector.GetDeviceIdentifier()).Message);
         Assert.Contains("APP-1", Assert.Throws<Java.Lang.SecurityException>(() => connector.OpenGeoidFile("APP-1", "tid", "geoid.ggf")).Message);
     }
 
