@@ -67,8 +67,8 @@ namespace Brimeto.Licensing.V2
     int DaysUntilExpired();
 
     /// <summary>
-    /// Checks the calling package and its signature against this group, in the same way
-    /// ILicensing.IsAppKnown checks a package name with a fingerprint.
+    /// Checks the calling package against this group, in the same way ILicensing.IsAppKnown checks a
+    /// package name.
     /// </summary>
     bool IsAppKnown(string callingPackage);
   }

@@ -99,7 +99,6 @@ namespace Brimeto.Licensing.V2
     /// Verify the app has the correct fingerprint (and packagename)
     /// </summary>
     /// <param name="packageName"></param>
-    /// <param name="sha1Fingerprint"></param>
     /// <returns></returns>
     bool IsAppKnown(string packageName);
 
