@@ -17,6 +17,7 @@ namespace Brimeto.Brasatec.DriverManagement
     protected readonly IIsvDetails _isvDetails;
     protected IApplicationLicense _applicationLicense;
     private readonly List<Assembly> _assemblies = new List<Assembly>();
+    private IApplicationLicense _watchedLicense;
 
     protected DriverManagerBase(IIsvDetails isvDetails)
     {
@@ -65,10 +66,11 @@ namespace Brimeto.Brasatec.DriverManagement
       try
       {
         if (_applicationLicense == null)
-        {
           _applicationLicense = AppLicenseCreator(_isvDetails) ?? throw new LicenseException("No application license.");
-          if (_applicationLicense is IApplicationLicenseV2 licenseV2)
-            licenseV2.LicenseFileChangedNotification += (s, e) => RefreshLicense();
+        if (_applicationLicense != _watchedLicense && _applicationLicense is IApplicationLicenseV2 licenseV2)
+        {
+          _watchedLicense = licenseV2;
+          licenseV2.LicenseFileChangedNotification += (s, e) => RefreshLicense();
         }
 
         foreach (var type in assembly.GetTypes().Where(t => t.GetCustomAttribute<SensorDriverAttribute>() != null))
