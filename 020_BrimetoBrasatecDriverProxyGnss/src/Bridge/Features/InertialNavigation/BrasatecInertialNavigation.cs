@@ -4,7 +4,7 @@ using System.Linq;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.InertialNavigation;
-using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.SmartAntenna;
+using Brimeto.Brasatec.Interfaces.Gnss.ElectronicBubble;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge.Features;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
