@@ -8,10 +8,10 @@ namespace Brimeto.Brasatec.Interfaces.Gnss
         /// <summary>
         /// Creates the coordinates.
         /// </summary>
-        public Coordinates(double latitude, double longitude, double height)
+        public Coordinates(double longitude, double latitude, double height)
         {
-            Latitude = latitude;
             Longitude = longitude;
+            Latitude = latitude;
             Height = height;
         }
 

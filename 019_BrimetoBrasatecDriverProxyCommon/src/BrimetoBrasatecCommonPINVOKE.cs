@@ -1142,6 +1142,15 @@ public class BrimetoBrasatecCommonPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_HaVaAnglesVector_getitem")]
   public static extern global::System.IntPtr HaVaAnglesVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_CalibrationTypeVector")]
+  public static extern void delete_CalibrationTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_CalibrationTypeVector_size")]
+  public static extern uint CalibrationTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_CalibrationTypeVector_getitem")]
+  public static extern int CalibrationTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecInterfaceProxy")]
   public static extern void delete_IBrasatecInterfaceProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -1327,6 +1336,45 @@ public class BrimetoBrasatecCommonPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IRadioConfigurationTT450S_HWProxy")]
   public static extern void delete_IRadioConfigurationTT450S_HWProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCalibrationProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBrasatecCalibrationProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecCalibrationProxy")]
+  public static extern void delete_IBrasatecCalibrationProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCalibrationProxy_listSupportedCalibrationTypes")]
+  public static extern global::System.IntPtr IBrasatecCalibrationProxy_listSupportedCalibrationTypes(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCalibrationProxy_getCalibration")]
+  public static extern global::System.IntPtr IBrasatecCalibrationProxy_getCalibration(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecCalibrationProxy_getBrasatecCalibration")]
+  public static extern global::System.IntPtr IBrasatecCalibrationProxy_getBrasatecCalibration(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSubscriptionsProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBrasatecSubscriptionsProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecSubscriptionsProxy")]
+  public static extern void delete_IBrasatecSubscriptionsProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSubscriptionsProxy_listSubscriptions")]
+  public static extern global::System.IntPtr IBrasatecSubscriptionsProxy_listSubscriptions(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSubscriptionsProxy_getExpiryDate")]
+  public static extern long IBrasatecSubscriptionsProxy_getExpiryDate(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSubscriptionsProxy_getBrasatecSubscriptions")]
+  public static extern global::System.IntPtr IBrasatecSubscriptionsProxy_getBrasatecSubscriptions(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_SubscriptionTypeVector")]
+  public static extern void delete_SubscriptionTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_SubscriptionTypeVector_size")]
+  public static extern uint SubscriptionTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_SubscriptionTypeVector_getitem")]
+  public static extern int SubscriptionTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_BrimetoBrasatecDriverManagement_getDriverManagerInstance")]
   public static extern global::System.IntPtr BrimetoBrasatecDriverManagement_getDriverManagerInstance();

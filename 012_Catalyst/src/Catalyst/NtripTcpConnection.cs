@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Net.Sockets;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.Connection;
-using Brimeto.Brasatec.DriverCommon.Connection.Android;
+using Brimeto.Brasatec.DriverCommon.Connection;
 
 namespace Catalyst
 {

@@ -1,5 +1,4 @@
 using Android.Content;
-using Brimeto.Brasatec.DriverCommon.Core.Interfaces;
 using Brimeto.Brasatec.DriverCommon.Interfaces;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.RtkInitialization;
 

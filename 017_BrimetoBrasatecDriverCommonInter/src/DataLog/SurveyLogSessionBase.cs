@@ -14,7 +14,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
         public virtual event EventHandler<LogInfoUpdateEventArgs> LogInfoUpdate;
 
         /// <inheritdoc/>
-        public abstract LogSettings CurrentLogSettings { get; protected set; }
+        public virtual LogSettings CurrentLogSettings { get; protected set; }
 
         /// <inheritdoc/>
         public abstract SurveyLogSessionType SurveyLogSessionType { get; }

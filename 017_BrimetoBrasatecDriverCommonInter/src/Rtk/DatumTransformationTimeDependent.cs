@@ -93,7 +93,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
             }
 
             if (!double.IsNaN(result.destL) && !double.IsNaN(result.destG))
-                observations.Add(new CoordinateObservation(new Coordinates(result.destL, result.destG, result.destH)));
+                observations.Add(new CoordinateObservation(new Coordinates(result.destG, result.destL, result.destH)));
             if (parameters.Target != null)
                 observations.Add(new ReferenceSystemObservation(parameters.Target.ReferenceFrameId, parameters.Target.ReferenceFrameName, result.targetEpochUsed, parameters.Target.ReferenceGlobalEpsgId, parameters.Target.ReferenceISOId, TectonicPlate));
             if (!double.IsNaN(result.geoidUndulation))

@@ -3458,6 +3458,21 @@ public class BrimetoBrasatecGnssPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepVector_getitem")]
   public static extern global::System.IntPtr ICalibrationStepVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_CalibrationParameterVector")]
+  public static extern void delete_CalibrationParameterVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_CalibrationParameterVector_size")]
+  public static extern uint CalibrationParameterVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_CalibrationParameterVector_getitem")]
+  public static extern int CalibrationParameterVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_CalibrationParameterVector")]
+  public static extern global::System.IntPtr new_CalibrationParameterVector();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_CalibrationParameterVector_Add")]
+  public static extern void CalibrationParameterVector_Add(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_InertialNavigationModeVector")]
   public static extern void delete_InertialNavigationModeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -3632,6 +3647,12 @@ public class BrimetoBrasatecGnssPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_runCalibrationBlocking")]
   public static extern void IBiasCalibrationProxy_runCalibrationBlocking(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_addCalibrationStepChangedListener")]
+  public static extern void IBiasCalibrationProxy_addCalibrationStepChangedListener(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_removeCalibrationStepChangedListener")]
+  public static extern void IBiasCalibrationProxy_removeCalibrationStepChangedListener(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IBiasCalibrationProxy_getBiasCalibration")]
   public static extern global::System.IntPtr IBiasCalibrationProxy_getBiasCalibration(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -3646,6 +3667,12 @@ public class BrimetoBrasatecGnssPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_runCalibrationBlocking")]
   public static extern void IMechanicalMisalignmentCalibrationResetProxy_runCalibrationBlocking(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_addCalibrationStepChangedListener")]
+  public static extern void IMechanicalMisalignmentCalibrationResetProxy_addCalibrationStepChangedListener(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_removeCalibrationStepChangedListener")]
+  public static extern void IMechanicalMisalignmentCalibrationResetProxy_removeCalibrationStepChangedListener(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset")]
   public static extern global::System.IntPtr IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4195,6 +4222,39 @@ public class BrimetoBrasatecGnssPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICalibrationStepProxy")]
   public static extern void delete_ICalibrationStepProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepProxy_getIndex")]
+  public static extern int ICalibrationStepProxy_getIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepProxy_getDescription")]
+  public static extern string ICalibrationStepProxy_getDescription(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepProxy_getCompleted")]
+  public static extern bool ICalibrationStepProxy_getCompleted(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ICalibrationStepChangedListenerProxy")]
+  public static extern void delete_ICalibrationStepChangedListenerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_ICalibrationStepChangedListenerProxy")]
+  public static extern global::System.IntPtr new_ICalibrationStepChangedListenerProxy();
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepChangedListenerProxy_onCalibrationStepChanged")]
+  public static extern void ICalibrationStepChangedListenerProxy_onCalibrationStepChanged(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepChangedListenerProxy_director_connect")]
+  public static extern void ICalibrationStepChangedListenerProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.ICalibrationStepChangedListenerProxy.SwigDelegateICalibrationStepChangedListenerProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationProxy_getSteps")]
+  public static extern global::System.IntPtr IMechanicalMisalignmentCalibrationProxy_getSteps(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationProxy_runCalibrationBlocking")]
+  public static extern void IMechanicalMisalignmentCalibrationProxy_runCalibrationBlocking(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationProxy_addCalibrationStepChangedListener")]
+  public static extern void IMechanicalMisalignmentCalibrationProxy_addCalibrationStepChangedListener(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationProxy_removeCalibrationStepChangedListener")]
+  public static extern void IMechanicalMisalignmentCalibrationProxy_removeCalibrationStepChangedListener(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
 }
 

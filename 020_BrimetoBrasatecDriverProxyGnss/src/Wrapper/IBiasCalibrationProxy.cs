@@ -55,6 +55,16 @@ public class IBiasCalibrationProxy : Brimeto.Brasatec.DriverProxy.Common.Wrapper
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public virtual void addCalibrationStepChangedListener(ICalibrationStepChangedListenerProxy listener) {
+    BrimetoBrasatecGnssPINVOKE.IBiasCalibrationProxy_addCalibrationStepChangedListener(swigCPtr, ICalibrationStepChangedListenerProxy.getCPtr(listener));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void removeCalibrationStepChangedListener(ICalibrationStepChangedListenerProxy listener) {
+    BrimetoBrasatecGnssPINVOKE.IBiasCalibrationProxy_removeCalibrationStepChangedListener(swigCPtr, ICalibrationStepChangedListenerProxy.getCPtr(listener));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static IBiasCalibrationProxy getBiasCalibration(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy iObj) {
     global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IBiasCalibrationProxy_getBiasCalibration(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy.getCPtr(iObj));
     IBiasCalibrationProxy ret = (cPtr == global::System.IntPtr.Zero) ? null : new IBiasCalibrationProxy(cPtr, false);

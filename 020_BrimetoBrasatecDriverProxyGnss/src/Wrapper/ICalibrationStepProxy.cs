@@ -44,6 +44,24 @@ public class ICalibrationStepProxy : global::System.IDisposable {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
+  public virtual int getIndex() {
+    int ret = BrimetoBrasatecGnssPINVOKE.ICalibrationStepProxy_getIndex(swigCPtr);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual string getDescription() {
+    string ret = BrimetoBrasatecGnssPINVOKE.ICalibrationStepProxy_getDescription(swigCPtr);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool getCompleted() {
+    bool ret = BrimetoBrasatecGnssPINVOKE.ICalibrationStepProxy_getCompleted(swigCPtr);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

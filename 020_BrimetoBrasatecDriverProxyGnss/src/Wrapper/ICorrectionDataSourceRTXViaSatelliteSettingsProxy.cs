@@ -1,6 +1,6 @@
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 
-using AndroidNative = Android.Runtime;
+using AndroidNative = global::Android.Runtime;
 
 using System;
 using System.Runtime.InteropServices;

@@ -58,6 +58,28 @@ public class IMechanicalMisalignmentCalibrationProxy : Brimeto.Brasatec.DriverPr
     return ret;
   }
 
+  public virtual ICalibrationStepVector getSteps() {
+    global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationProxy_getSteps(swigCPtr);
+    ICalibrationStepVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new ICalibrationStepVector(cPtr, true);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void runCalibrationBlocking(CalibrationParameterVector parameters) {
+    BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationProxy_runCalibrationBlocking(swigCPtr, CalibrationParameterVector.getCPtr(parameters));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void addCalibrationStepChangedListener(ICalibrationStepChangedListenerProxy listener) {
+    BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationProxy_addCalibrationStepChangedListener(swigCPtr, ICalibrationStepChangedListenerProxy.getCPtr(listener));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void removeCalibrationStepChangedListener(ICalibrationStepChangedListenerProxy listener) {
+    BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationProxy_removeCalibrationStepChangedListener(swigCPtr, ICalibrationStepChangedListenerProxy.getCPtr(listener));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -55,6 +55,16 @@ public class IMechanicalMisalignmentCalibrationResetProxy : Brimeto.Brasatec.Dri
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public virtual void addCalibrationStepChangedListener(ICalibrationStepChangedListenerProxy listener) {
+    BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationResetProxy_addCalibrationStepChangedListener(swigCPtr, ICalibrationStepChangedListenerProxy.getCPtr(listener));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void removeCalibrationStepChangedListener(ICalibrationStepChangedListenerProxy listener) {
+    BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationResetProxy_removeCalibrationStepChangedListener(swigCPtr, ICalibrationStepChangedListenerProxy.getCPtr(listener));
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static IMechanicalMisalignmentCalibrationResetProxy getMechanicalMisalignmentCalibrationReset(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy iObj) {
     global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IMechanicalMisalignmentCalibrationResetProxy_getMechanicalMisalignmentCalibrationReset(Brimeto.Brasatec.DriverProxy.Common.Wrapper.ICalibrationContainerProxy.getCPtr(iObj));
     IMechanicalMisalignmentCalibrationResetProxy ret = (cPtr == global::System.IntPtr.Zero) ? null : new IMechanicalMisalignmentCalibrationResetProxy(cPtr, false);

@@ -16,7 +16,9 @@ namespace Android.StandIn
 
         public JavaObject()
         {
-            ClassName = GetType().GetCustomAttribute<JavaClassAttribute>()?.Name ?? "java/lang/Object";
+            for (Type t = GetType(); t != typeof(JavaObject) && ClassName == null; t = t.BaseType)
+                ClassName = t.GetCustomAttribute<JavaClassAttribute>(false)?.Name;
+            ClassName = ClassName ?? "java/lang/Object";
         }
 
         public JavaObject(string className)

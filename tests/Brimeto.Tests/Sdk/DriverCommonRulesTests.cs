@@ -33,12 +33,12 @@ public class DriverCommonRulesTests
     [Fact]
     public void ObservationContainerFindsByTypeAndMergeReplacesSameType()
     {
-        var container = new ObservationContainer([new CoordinateObservation(new Coordinates(48, 11, 500)), new EpochObservation(7)]);
+        var container = new ObservationContainer([new CoordinateObservation(new Coordinates(11, 48, 500)), new EpochObservation(7)]);
         Assert.True(container.HasObservation(ObservationType.Coordinate));
         Assert.False(container.HasObservation(ObservationType.Velocity));
         Assert.Equal(48, container.GetObservation(ObservationType.Coordinate).Coordinates.Latitude);
         Assert.Null(container.GetObservation(ObservationType.GroundCoordinate));
-        container.Merge([new CoordinateObservation(new Coordinates(49, 12, 510))]);
+        container.Merge([new CoordinateObservation(new Coordinates(12, 49, 510))]);
         Assert.Equal(2, container.GetObservations().Count());
         Assert.Equal(49, container.GetObservation(ObservationType.Coordinate).Coordinates.Latitude);
         Assert.IsType<CoordinateObservation>(container.GetObservations().Last());

@@ -6,7 +6,6 @@ using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.RadioConfigurationGnss;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
-using Brimeto.Brasatec.DriverProxy.Gnss.Interfaces;
 using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;
 using Brimeto.Brasatec.Interfaces.Gnss.RadioConfigurationGnss;
 

@@ -55,9 +55,9 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         {
             protected override void Fill()
             {
-                Add(SurveyState.Ending, SurveyStateProxy.SurveyState_Ending);
+                Add(SurveyState.Stopping, SurveyStateProxy.SurveyState_Ending);
                 Add(SurveyState.LinkDown, SurveyStateProxy.SurveyState_LinkDown);
-                Add(SurveyState.NotRunning, SurveyStateProxy.SurveyState_NotRunning);
+                Add(SurveyState.NotStarted, SurveyStateProxy.SurveyState_NotRunning);
                 Add(SurveyState.Running, SurveyStateProxy.SurveyState_Running);
                 Add(SurveyState.Starting, SurveyStateProxy.SurveyState_Starting);
             }

@@ -2,7 +2,6 @@ using System;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
-using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Exceptions;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.RtxQuickStart;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;

@@ -4,7 +4,6 @@ using System.Linq;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Satellites;
-using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Satellites.Exceptions;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;

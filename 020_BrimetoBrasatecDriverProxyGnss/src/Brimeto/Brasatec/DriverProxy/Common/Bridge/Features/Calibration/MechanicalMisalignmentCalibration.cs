@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Brimeto.Brasatec.DriverCommon;
-using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Android;
 using Brimeto.Brasatec.DriverProxy.Common.Android.Wrapper;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge.Android;
@@ -38,6 +37,17 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Calibration
 		private readonly StepMapper _stepMapper;
 
 		private readonly ListenerBridgeContainer<CalibrationStepChangedEventArgs, CalibrationStepChangedListener> _calibrationStepChangedListenerBridgeContainer;
+
+		#endregion
+
+		#region Constructors
+
+		public MechanicalMisalignmentCalibration(ProxySensor proxySensor, IMechanicalMisalignmentCalibrationProxy calibrationProxy)
+		{
+			_MechanicalMisalignmentCalibrationProxy = calibrationProxy;
+			_stepMapper = new StepMapper();
+			_calibrationStepChangedListenerBridgeContainer = new ListenerBridgeContainer<CalibrationStepChangedEventArgs, CalibrationStepChangedListener>(proxySensor, calibrationProxy.addCalibrationStepChangedListener, calibrationProxy.removeCalibrationStepChangedListener);
+		}
 
 		#endregion
 
