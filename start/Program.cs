@@ -87,7 +87,15 @@ internal static class Program
                     changed.Set();
                 }
             };
-            mm.NotifyUserEnable(bay, a[3] == "on");
+            try
+            {
+                mm.NotifyUserEnable(bay, a[3] == "on");
+            }
+            catch (Brimeto.Empower.Common.ModuleManagerException e)
+            {
+                Console.Error.WriteLine("refused: " + e.Message);
+                return 1;
+            }
             if (!changed.Wait(3000))
                 Console.WriteLine("bay " + bay + ": no status change (" + mm.GetModuleStatus(bay).DetailedState + ")");
             return 0;

@@ -1376,6 +1376,18 @@ public class BrimetoBrasatecCommonPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_SubscriptionTypeVector_getitem")]
   public static extern int SubscriptionTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSensorPropertiesProxy_SWIGUpcast")]
+  public static extern global::System.IntPtr IBrasatecSensorPropertiesProxy_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_delete_IBrasatecSensorPropertiesProxy")]
+  public static extern void delete_IBrasatecSensorPropertiesProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSensorPropertiesProxy_getProperty")]
+  public static extern global::System.IntPtr IBrasatecSensorPropertiesProxy_getProperty(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_IBrasatecSensorPropertiesProxy_getBrasatecSensorProperties")]
+  public static extern global::System.IntPtr IBrasatecSensorPropertiesProxy_getBrasatecSensorProperties(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecCommon", EntryPoint="CSharp_BrimetoBrasatecDriverManagement_getDriverManagerInstance")]
   public static extern global::System.IntPtr BrimetoBrasatecDriverManagement_getDriverManagerInstance();
 

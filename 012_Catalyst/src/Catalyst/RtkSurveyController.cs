@@ -8,17 +8,14 @@ using com.brimeto.bluebottle.remoteapi.protocolbuffers;
 using Brimeto.Brasatec;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.Core;
-using Brimeto.Brasatec.Algorithm;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
-using Brimeto.Brasatec.ServiceEventArgs;
 using Brimeto.Brasatec.Driver.AndroidService.Driver.Catalyst.Android.Features.RtkSurvey;
 using Brimeto.Brasatec.DriverCommon.Interfaces;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk;
 using System.Collections;
-using Brimeto.Brasatec.BrasatecObjects;
 using System.IO;
 
 namespace Catalyst

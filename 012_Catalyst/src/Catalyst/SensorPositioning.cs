@@ -136,7 +136,7 @@ namespace Catalyst
             PositionFilter.ComputeErrorEllipse(sigmaE * sigmaE, sigmaN * sigmaN, covarianceEN, ref semiMajor, ref semiMinor, ref orientation);
 
             var observations = new ObservationContainer();
-            observations.Add(new CoordinateObservation(new Coordinates(latitude, longitude, height)));
+            observations.Add(new CoordinateObservation(new Coordinates(longitude, latitude, height)));
             observations.Add(new PrecisionObservation(Math.Sqrt(sigmaE * sigmaE + sigmaN * sigmaN), sigmaU));
             observations.Add(new PositionSigmaObservation(sigmaN, sigmaE, sigmaU, covarianceEN, semiMajor, semiMinor, orientation));
             observations.Add(new SolutionTypeObservation(solutionType));

@@ -8,7 +8,7 @@ namespace Catalyst;
 /// Holds the receiver's name, firmware, model, serial number and channel count as set by
 /// Initialize.
 /// </summary>
-internal class SensorPropertyProvider : BrasatecSensorPropertiesBase
+internal partial class SensorPropertyProvider : BrasatecSensorPropertiesBase
 {
 	private readonly CatalystSensor sensor;
 

@@ -3626,6 +3626,12 @@ public class BrimetoBrasatecGnssPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaInternalProxy")]
   public static extern void delete_IAntennaInternalProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getID")]
+  public static extern int IAntennaInternalProxy_getID(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getSerialNumber")]
+  public static extern string IAntennaInternalProxy_getSerialNumber(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getAntennaInternal")]
   public static extern global::System.IntPtr IAntennaInternalProxy_getAntennaInternal(global::System.Runtime.InteropServices.HandleRef jarg1);
 

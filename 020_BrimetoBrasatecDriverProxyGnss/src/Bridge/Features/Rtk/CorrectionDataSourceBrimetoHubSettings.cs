@@ -32,7 +32,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                 Add(CorrectionUserType.RtxInternet,
                     ICorrectionDataSourceBrimetoHubSettingsProxy.LocalCorrectionTypeProxy.LocalCorrectionType_InActive);
 
-                Add(CorrectionUserType.Ntrip,
+                Add(CorrectionUserType.NTRIP,
                     ICorrectionDataSourceBrimetoHubSettingsProxy.LocalCorrectionTypeProxy.LocalCorrectionType_NTRIP);
 
                 Add(CorrectionUserType.RtxDirectIp,
