@@ -15,7 +15,11 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Files
         /// <param name="filename">File name of the file on the receiver</param>
         /// <param name="created">Time stamp of when the file was created</param>
         /// <param name="size">Size in bytes of the file on the receiver</param>
-        public ReceiverFileInfo(string filename, long created, uint size)
+        public ReceiverFileInfo()
+        {
+        }
+
+        public ReceiverFileInfo(string filename, long created, long size)
         {
             FileName = filename;
             // The value counts seconds from 1970-01-01 00:00:00, and the result has
@@ -24,7 +28,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Files
             // ArgumentOutOfRangeException if the result falls outside the DateTime range.
             Created = new DateTime(1970, 1, 1, 0, 0, 0).AddSeconds(created);
             // Size is a uint, so files of 4 GiB or more cannot be represented.
-            Size = size;
+            Size = (uint)size;
         }
 
         /// <summary>

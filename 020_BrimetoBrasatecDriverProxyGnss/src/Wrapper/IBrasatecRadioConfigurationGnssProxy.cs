@@ -2,7 +2,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 
 using System;
 using System.Runtime.InteropServices;
-using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 
 /// <summary>
 /// Wraps the native interface that lists, creates, reads and applies radio configurations for

@@ -2,7 +2,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 
 using System;
 using System.Runtime.InteropServices;
-using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 
 /// <summary>
 /// Root of the radio configuration wrappers. A wrapper deletes its native object only when it was

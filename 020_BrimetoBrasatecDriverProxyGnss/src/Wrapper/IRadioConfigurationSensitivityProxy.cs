@@ -2,7 +2,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper {
 
 using System;
 using System.Runtime.InteropServices;
-using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 
 /// <summary>
 /// Typed view of receiver sensitivity. Modes cross the native boundary as their integer enum

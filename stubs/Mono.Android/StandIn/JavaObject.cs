@@ -56,7 +56,13 @@ namespace Android.StandIn
             get
             {
                 if (handle == IntPtr.Zero)
-                    handle = JavaVM.NewHandle(this);
+                {
+                    lock (this)
+                    {
+                        if (handle == IntPtr.Zero)
+                            handle = JavaVM.NewHandle(this);
+                    }
+                }
                 return handle;
             }
         }

@@ -3,7 +3,6 @@ using Brimeto.Brasatec.Interfaces.Gnss.RadioConfigurationGnss;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using System.Collections.Generic;
 using System.Linq;
-using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;
 
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RadioConfigurationGnss

@@ -10,7 +10,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.Interfaces.Gnss;
     using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
-    using CorrectionDataFormatMap = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.CorrectionDataFormatMap;
     using ParityMap = Converter.ParityMap;
 
     /// <summary>
@@ -25,7 +24,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 		private int _callbackRegCount;
 
         public CorrectionDataSourceNTRIPWithVRSPositionSettings(ProxySensor proxySensor, ICorrectionDataSourceProxy proxyObject) :
-            base(CorrectionDataFormatMap.GetCorrectionDataFormats(proxyObject.getCorrectionDataSourceAdvanced()),
+            base(CorrectionDataFormatMap.GetCorrectionDataFormats(ICorrectionDataSourceProxy.getCorrectionDataSourceAdvanced(proxyObject)),
                 null)
         {
             this.ProxyObject = proxyObject;
@@ -88,7 +87,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                 // The cached value is set first, then the native side is written; if the native
                 // write throws, the cache and native side disagree.
                 base.DataFormat = value;
-                this.ProxyObject.getCorrectionDataSourceAdvanced().setDataFormat(CorrectionDataFormatMap.Map.MapKeyToValue(value));
+                ICorrectionDataSourceProxy.getCorrectionDataSourceAdvanced(this.ProxyObject).setDataFormat(CorrectionDataFormatMap.Map.MapKeyToValue(value));
 			}
 		}
 
@@ -161,7 +160,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         private ICorrectionDataSourceNTRIPWithVRSPositionSettingsProxy AsCorrectionDataSourceNtripSettingsProxy { get { return GetCorrectionDataSourceNTRIPWithVRSPositionSettings(ProxyObject); } }
         private static ICorrectionDataSourceNTRIPWithVRSPositionSettingsProxy GetCorrectionDataSourceNTRIPWithVRSPositionSettings(ICorrectionDataSourceProxy proxyObject)
         {
-            return proxyObject.getCorrectionDataSourceNTRIPWithVRSPositionSettings();
+            return ICorrectionDataSourceProxy.getCorrectionDataSourceNTRIPWithVRSPositionSettings(proxyObject);
         }
 
 		public ICorrectionDataSourceProxy ProxyObject { get; private set; }
@@ -174,7 +173,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 			base.Coordinates = new Coordinates(coordinates.getLongitude(), coordinates.getLatitude(), coordinates.getHeight());
 			// The native format value is turned back into the managed enum through the same map
 			// the setter uses, so read and write stay symmetric.
-			base.DataFormat = CorrectionDataFormatMap.Map.MapValueToKey(ProxyObject.getCorrectionDataSourceAdvanced().getDataFormat());
+			base.DataFormat = CorrectionDataFormatMap.Map.MapValueToKey(ICorrectionDataSourceProxy.getCorrectionDataSourceAdvanced(ProxyObject).getDataFormat());
 			base.MountPoint = AsCorrectionDataSourceNtripSettingsProxy.getMountPoint();
 			base.Password = AsCorrectionDataSourceNtripSettingsProxy.getPassword();
 			base.ServerAddress = AsCorrectionDataSourceNtripSettingsProxy.getServerAddress();

@@ -10,7 +10,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.Interfaces.Gnss;
     using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
-    using CorrectionDataFormatMap = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.CorrectionDataFormatMap;
     using ParityMap = Converter.ParityMap;
 
     /// <summary>
@@ -21,7 +20,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 		Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk.CorrectionDataSourceRadioBaseSettings, IProxyObjectHolder<ICorrectionDataSourceProxy>
 	{
         public CorrectionDataSourceRadioBaseSettings(ICorrectionDataSourceProxy proxyObject) :
-            base(CorrectionDataFormatMap.GetCorrectionDataFormats(proxyObject.getCorrectionDataSourceAdvanced()))
+            base(CorrectionDataFormatMap.GetCorrectionDataFormats(ICorrectionDataSourceProxy.getCorrectionDataSourceAdvanced(proxyObject)))
         {
             this.ProxyObject = proxyObject;
 
@@ -89,7 +88,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 
         private static ICorrectionDataSourceRadioBaseSettingsProxy GetCorrectionDataSourceRadioBaseSettingsProxy(ICorrectionDataSourceProxy proxyObject)
         {
-            return proxyObject.getCorrectionDataSourceRadioBaseSettings();
+            return ICorrectionDataSourceProxy.getCorrectionDataSourceRadioBaseSettings(proxyObject);
         }
 
         /// <summary>
@@ -97,7 +96,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         /// </summary>
         private ICorrectionDataSourceBaseSettingsProxy AsCorrectionDataSourceBaseSettingsProxy
         {
-            get { return ProxyObject.getCorrectionDataSourceBaseSettings(); }
+            get { return ICorrectionDataSourceProxy.getCorrectionDataSourceBaseSettings(ProxyObject); }
         }
 
         public ICorrectionDataSourceProxy ProxyObject { get; private set; }

@@ -10,7 +10,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.Interfaces.Gnss;
     using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
-    using CorrectionDataFormatMap = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.CorrectionDataFormatMap;
     using ParityMap = Converter.ParityMap;
 
     /// <summary>
@@ -21,7 +20,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 		Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk.CorrectionDataSourceRadioRoverSettings, IProxyObjectHolder<ICorrectionDataSourceProxy>
 	{
         public CorrectionDataSourceRadioRoverSettings(ICorrectionDataSourceProxy proxyObject) :
-            base(CorrectionDataFormatMap.GetCorrectionDataFormats(proxyObject.getCorrectionDataSourceAdvanced()))
+            base(CorrectionDataFormatMap.GetCorrectionDataFormats(ICorrectionDataSourceProxy.getCorrectionDataSourceAdvanced(proxyObject)))
         {
             this.ProxyObject = proxyObject;
 
@@ -54,7 +53,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         }
         private static ICorrectionDataSourceRadioRoverSettingsProxy GetCorrectionDataSourceRadioRoverSettings(ICorrectionDataSourceProxy proxyObject)
         {
-            return proxyObject.getCorrectionDataSourceRadioRoverSettings();
+            return ICorrectionDataSourceProxy.getCorrectionDataSourceRadioRoverSettings(proxyObject);
         }
 
 		public ICorrectionDataSourceProxy ProxyObject { get; private set; }

@@ -29,13 +29,13 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
             this.ProxyObject = proxyObject;
 
             this._linkErrorListenerBridgeContainer = new ListenerBridgeContainer<EventArgs, LinkErrorListenerProxy>(proxySensor,
-                this.ProxyObject.getLinkParameterControllerInternetSettings().addLinkErrorListener, this.ProxyObject.getLinkParameterControllerInternetSettings().removeLinkErrorListener);
+                ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).addLinkErrorListener, ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).removeLinkErrorListener);
           
             // A default communicator is created and handed to the native side at once, so the link
             // has one even if Communicator is never set.
             this._communicator = new TCPCommunicator(proxySensor);
             this._tcpCommunicatorProxy = new TCPCommunicatorProxy(this._communicator);
-            this.ProxyObject.getLinkParameterControllerInternetSettings().setCommunicator(this._tcpCommunicatorProxy);
+            ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).setCommunicator(this._tcpCommunicatorProxy);
         }
 
         private readonly ListenerBridgeContainer<EventArgs, LinkErrorListenerProxy>
@@ -61,7 +61,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                     // A fresh proxy wraps the new communicator, and the native side is pointed at
                     // it.
                     this._tcpCommunicatorProxy = new TCPCommunicatorProxy(value);
-                    this.ProxyObject.getLinkParameterControllerInternetSettings().setCommunicator(this._tcpCommunicatorProxy);
+                    ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).setCommunicator(this._tcpCommunicatorProxy);
                 }
             }
         }
@@ -71,12 +71,12 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
             get
             {
                 // Read from the native side each time rather than cached.
-                return this.ProxyObject.getLinkParameterControllerInternetSettings().getUseSSL();
+                return ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).getUseSSL();
             }
             
             set
             {
-                this.ProxyObject.getLinkParameterControllerInternetSettings().setUseSSL(value);
+                ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).setUseSSL(value);
                 // Keeps the managed communicator's SSL flag in step with the native flag.
                 if (this._communicator != null)
                 {
@@ -87,7 +87,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 
         public override void ReconnectLink()
         {
-            this.ProxyObject.getLinkParameterControllerInternetSettings().reconnectLink();
+            ILinkParameterProxy.getLinkParameterControllerInternetSettings(this.ProxyObject).reconnectLink();
         }
 
         public override event EventHandler<EventArgs> ConnectionLost

@@ -10,7 +10,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.Interfaces.Gnss;
     using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
-    using CorrectionDataFormatMap = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.CorrectionDataFormatMap;
     using ParityMap = Converter.ParityMap;
 
     /// <summary>
@@ -90,7 +89,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         
         private ILinkParameterExternalRadioSettingsProxy AsLinkParameterExternalRadioSettingsProxy
         {
-            get { return ProxyObject.getLinkParameterExternalRadioSettings(); }
+            get { return ILinkParameterProxy.getLinkParameterExternalRadioSettings(ProxyObject); }
         }
 
         public ILinkParameterProxy ProxyObject { get; private set; }

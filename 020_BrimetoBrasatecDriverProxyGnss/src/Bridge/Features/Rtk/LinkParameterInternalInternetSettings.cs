@@ -68,7 +68,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 
 		private ILinkParameterInternalInternetSettingsProxy AsLinkParameterInternalInternetSettingsProxy
 		{
-            get { return ProxyObject.getLinkParameterInternalInternetSettings(); }
+            get { return ILinkParameterProxy.getLinkParameterInternalInternetSettings(ProxyObject); }
 		}
 
 		public ILinkParameterProxy ProxyObject { get; private set; }

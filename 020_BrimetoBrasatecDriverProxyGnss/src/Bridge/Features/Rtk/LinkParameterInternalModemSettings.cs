@@ -30,7 +30,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 			{
 				base.Pin = value;
 				// A null PIN is sent to the native side as an empty string.
-				this.ProxyObject.getLinkParameterInternalModemSettings().setPin(value ?? string.Empty);
+				ILinkParameterProxy.getLinkParameterInternalModemSettings(this.ProxyObject).setPin(value ?? string.Empty);
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 
         public void UpdateFromProxy()
 		{
-			base.Pin = this.ProxyObject.getLinkParameterInternalModemSettings().getPin();
+			base.Pin = ILinkParameterProxy.getLinkParameterInternalModemSettings(this.ProxyObject).getPin();
 		}
 	}
 }

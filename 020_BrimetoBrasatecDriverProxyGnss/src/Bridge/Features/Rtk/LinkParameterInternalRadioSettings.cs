@@ -22,7 +22,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         public LinkParameterInternalRadioSettings(ILinkParameterProxy proxyObject) :
             base(() =>
                 {
-                    IRadioChannelVector vector = proxyObject.getLinkParameterInternalRadioSettings().scanForChannels();
+                    IRadioChannelVector vector = ILinkParameterProxy.getLinkParameterInternalRadioSettings(proxyObject).scanForChannels();
                     List<IRadioChannel> channelList = new List<IRadioChannel>();
                     // Each native channel is copied into a managed RadioChannel, so the list does
                     // not depend on the native vector afterward.
@@ -45,7 +45,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 			set
 			{
 				base.ChannelId = value;
-				this.ProxyObject.getLinkParameterInternalRadioSettings().setChannelID(value);
+				ILinkParameterProxy.getLinkParameterInternalRadioSettings(this.ProxyObject).setChannelID(value);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 
 		public void UpdateFromProxy()
 		{
-			base.ChannelId = this.ProxyObject.getLinkParameterInternalRadioSettings().getChannelID();
+			base.ChannelId = ILinkParameterProxy.getLinkParameterInternalRadioSettings(this.ProxyObject).getChannelID();
         }
 	}
 }

@@ -10,7 +10,6 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
     using Brimeto.Brasatec.Interfaces.Gnss;
     using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
-    using CorrectionDataFormatMap = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.CorrectionDataFormatMap;
     using ParityMap = Converter.ParityMap;
 
     /// <summary>
