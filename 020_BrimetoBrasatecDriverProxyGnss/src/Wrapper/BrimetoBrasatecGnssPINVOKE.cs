@@ -3599,6 +3599,15 @@ public class BrimetoBrasatecGnssPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaProxy")]
   public static extern void delete_IAntennaProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_getType")]
+  public static extern int IAntennaProxy_getType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_getID")]
+  public static extern int IAntennaProxy_getID(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_getSerialNumber")]
+  public static extern string IAntennaProxy_getSerialNumber(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaProxy_getTrueAntennaHeight")]
   public static extern double IAntennaProxy_getTrueAntennaHeight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -3617,6 +3626,12 @@ public class BrimetoBrasatecGnssPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaExternalProxy")]
   public static extern void delete_IAntennaExternalProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaExternalProxy_setID")]
+  public static extern void IAntennaExternalProxy_setID(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaExternalProxy_setSerialNumber")]
+  public static extern void IAntennaExternalProxy_setSerialNumber(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaExternalProxy_getAntennaExternal")]
   public static extern global::System.IntPtr IAntennaExternalProxy_getAntennaExternal(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -3625,12 +3640,6 @@ public class BrimetoBrasatecGnssPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_IAntennaInternalProxy")]
   public static extern void delete_IAntennaInternalProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getID")]
-  public static extern int IAntennaInternalProxy_getID(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getSerialNumber")]
-  public static extern string IAntennaInternalProxy_getSerialNumber(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IAntennaInternalProxy_getAntennaInternal")]
   public static extern global::System.IntPtr IAntennaInternalProxy_getAntennaInternal(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -3792,10 +3801,10 @@ public class BrimetoBrasatecGnssPINVOKE {
   public static extern void ICorrectionDataSourceBaseSettingsProxy_setCode(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_getStationIndex")]
-  public static extern int ICorrectionDataSourceBaseSettingsProxy_getStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern short ICorrectionDataSourceBaseSettingsProxy_getStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_setStationIndex")]
-  public static extern void ICorrectionDataSourceBaseSettingsProxy_setStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  public static extern void ICorrectionDataSourceBaseSettingsProxy_setStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBaseSettingsProxy_getCoordinates")]
   public static extern global::System.IntPtr ICorrectionDataSourceBaseSettingsProxy_getCoordinates(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -3828,10 +3837,10 @@ public class BrimetoBrasatecGnssPINVOKE {
   public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_setBluetoothAddress(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex")]
-  public static extern int ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern short ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_setBaseStationIndex")]
-  public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_setBaseStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  public static extern void ICorrectionDataSourceBluetoothRoverSettingsProxy_setBaseStationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICorrectionDataSourceBluetoothRoverSettingsProxy_loadBluetoothDevices")]
   public static extern global::System.IntPtr ICorrectionDataSourceBluetoothRoverSettingsProxy_loadBluetoothDevices(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4143,7 +4152,7 @@ public class BrimetoBrasatecGnssPINVOKE {
   public static extern void delete_ReceiverFileInfoProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_new_ReceiverFileInfoProxy")]
-  public static extern global::System.IntPtr new_ReceiverFileInfoProxy(string jarg1, long jarg2, long jarg3);
+  public static extern global::System.IntPtr new_ReceiverFileInfoProxy(string jarg1, uint jarg2, long jarg3);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoProxy_getFileName")]
   public static extern string ReceiverFileInfoProxy_getFileName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4152,7 +4161,7 @@ public class BrimetoBrasatecGnssPINVOKE {
   public static extern long ReceiverFileInfoProxy_getCreated(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ReceiverFileInfoProxy_getSize")]
-  public static extern long ReceiverFileInfoProxy_getSize(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern uint ReceiverFileInfoProxy_getSize(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ReceiverFileListContainerProxy")]
   public static extern void delete_ReceiverFileListContainerProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4249,6 +4258,24 @@ public class BrimetoBrasatecGnssPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_ICalibrationStepChangedListenerProxy_director_connect")]
   public static extern void ICalibrationStepChangedListenerProxy_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.ICalibrationStepChangedListenerProxy.SwigDelegateICalibrationStepChangedListenerProxy_0 jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_RadioProtocolTypeVector")]
+  public static extern void delete_RadioProtocolTypeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RadioProtocolTypeVector_size")]
+  public static extern uint RadioProtocolTypeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RadioProtocolTypeVector_getitem")]
+  public static extern int RadioProtocolTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_RadioSensitivityModeVector")]
+  public static extern void delete_RadioSensitivityModeVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RadioSensitivityModeVector_size")]
+  public static extern uint RadioSensitivityModeVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_RadioSensitivityModeVector_getitem")]
+  public static extern int RadioSensitivityModeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_IMechanicalMisalignmentCalibrationProxy_getSteps")]
   public static extern global::System.IntPtr IMechanicalMisalignmentCalibrationProxy_getSteps(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -43,6 +43,16 @@ public class IAntennaExternalProxy : IAntennaProxy {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
+  public virtual void setID(int id) {
+    BrimetoBrasatecGnssPINVOKE.IAntennaExternalProxy_setID(swigCPtr, id);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setSerialNumber(string serialNumber) {
+    BrimetoBrasatecGnssPINVOKE.IAntennaExternalProxy_setSerialNumber(swigCPtr, serialNumber);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static IAntennaExternalProxy getAntennaExternal(IAntennaProxy iObj) {
     global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IAntennaExternalProxy_getAntennaExternal(IAntennaProxy.getCPtr(iObj));
     IAntennaExternalProxy ret = (cPtr == global::System.IntPtr.Zero) ? null : new IAntennaExternalProxy(cPtr, false);

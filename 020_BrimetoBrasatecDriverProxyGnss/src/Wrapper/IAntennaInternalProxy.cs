@@ -43,18 +43,6 @@ public class IAntennaInternalProxy : IAntennaProxy {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
-  public virtual int getID() {
-    int ret = BrimetoBrasatecGnssPINVOKE.IAntennaInternalProxy_getID(swigCPtr);
-    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public virtual string getSerialNumber() {
-    string ret = BrimetoBrasatecGnssPINVOKE.IAntennaInternalProxy_getSerialNumber(swigCPtr);
-    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
   public static IAntennaInternalProxy getAntennaInternal(IAntennaProxy iObj) {
     global::System.IntPtr cPtr = BrimetoBrasatecGnssPINVOKE.IAntennaInternalProxy_getAntennaInternal(IAntennaProxy.getCPtr(iObj));
     IAntennaInternalProxy ret = (cPtr == global::System.IntPtr.Zero) ? null : new IAntennaInternalProxy(cPtr, false);

@@ -44,6 +44,24 @@ public class IAntennaProxy : global::System.IDisposable {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
+  public virtual AntennaTypeProxy getType() {
+    AntennaTypeProxy ret = (AntennaTypeProxy)BrimetoBrasatecGnssPINVOKE.IAntennaProxy_getType(swigCPtr);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual int getID() {
+    int ret = BrimetoBrasatecGnssPINVOKE.IAntennaProxy_getID(swigCPtr);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual string getSerialNumber() {
+    string ret = BrimetoBrasatecGnssPINVOKE.IAntennaProxy_getSerialNumber(swigCPtr);
+    if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public virtual double getTrueAntennaHeight() {
     double ret = BrimetoBrasatecGnssPINVOKE.IAntennaProxy_getTrueAntennaHeight(swigCPtr);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();

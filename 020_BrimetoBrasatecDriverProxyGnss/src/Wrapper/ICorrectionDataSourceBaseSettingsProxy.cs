@@ -66,13 +66,13 @@ public class ICorrectionDataSourceBaseSettingsProxy : global::System.IDisposable
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual int getStationIndex() {
-    int ret = BrimetoBrasatecGnssPINVOKE.ICorrectionDataSourceBaseSettingsProxy_getStationIndex(swigCPtr);
+  public virtual short getStationIndex() {
+    short ret = BrimetoBrasatecGnssPINVOKE.ICorrectionDataSourceBaseSettingsProxy_getStationIndex(swigCPtr);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual void setStationIndex(int stationIndex) {
+  public virtual void setStationIndex(short stationIndex) {
     BrimetoBrasatecGnssPINVOKE.ICorrectionDataSourceBaseSettingsProxy_setStationIndex(swigCPtr, stationIndex);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -66,13 +66,13 @@ public class ICorrectionDataSourceBluetoothRoverSettingsProxy : global::System.I
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual int getBaseStationIndex() {
-    int ret = BrimetoBrasatecGnssPINVOKE.ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex(swigCPtr);
+  public virtual short getBaseStationIndex() {
+    short ret = BrimetoBrasatecGnssPINVOKE.ICorrectionDataSourceBluetoothRoverSettingsProxy_getBaseStationIndex(swigCPtr);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual void setBaseStationIndex(int baseStationIndex) {
+  public virtual void setBaseStationIndex(short baseStationIndex) {
     BrimetoBrasatecGnssPINVOKE.ICorrectionDataSourceBluetoothRoverSettingsProxy_setBaseStationIndex(swigCPtr, baseStationIndex);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -44,7 +44,7 @@ public class ReceiverFileInfoProxy : global::System.IDisposable {
     return (int)swigCPtr.Handle.ToInt64();
   }
 
-  public ReceiverFileInfoProxy(string fileName, long size, long created) : this(BrimetoBrasatecGnssPINVOKE.new_ReceiverFileInfoProxy(fileName, size, created), true) {
+  public ReceiverFileInfoProxy(string fileName, uint size, long created) : this(BrimetoBrasatecGnssPINVOKE.new_ReceiverFileInfoProxy(fileName, size, created), true) {
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -60,8 +60,8 @@ public class ReceiverFileInfoProxy : global::System.IDisposable {
     return ret;
   }
 
-  public virtual long getSize() {
-    long ret = BrimetoBrasatecGnssPINVOKE.ReceiverFileInfoProxy_getSize(swigCPtr);
+  public virtual uint getSize() {
+    uint ret = BrimetoBrasatecGnssPINVOKE.ReceiverFileInfoProxy_getSize(swigCPtr);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -19,17 +19,21 @@
 //    Throw a Java exception with `throw JavaVM.Throw("java/lang/SecurityException", "message")`: the caller gets the
 //    managed peer type registered for that Java class (e.g. Java.Lang.SecurityException).
 // 3. Enums: derive from JavaEnum and give [JavaClass(..., EnumConstants = "A,B,C")]: static fields "A.L...;",
-//    values() and valueOf() work; ordinal() and name() come from JavaEnum.
+//    values() and valueOf() work; ordinal() and name() come from JavaEnum; JavaVM.Enum("jni/Name", "A") gets one.
 // 4. Calling back the project's listeners: someJavaObject.Call("statusChanged.(ILcom/x/Status;)V", 1, status). For
 //    a managed object (e.g. a Java.Lang.Object subclass implementing a bound interface) this goes through the
-//    binding's own [Register(name, sig, connector)] handler (n_... method), exactly as Java would call it.
+//    binding's own [Register(name, sig, connector)] handler (n_... method), exactly as Java would call it. A managed
+//    subclass of a bound class gets the registered stand-in of that class as its JavaObject.Super (members it does
+//    not override are served there; inside the stand-in, `This` is the managed object's Java part).
 //    JavaVM.Post(action) runs an action on the stand-in main looper thread (where Android delivers callbacks).
 // 5. Bindable services: a JavaObject class marked [JavaService("package/service.Class")] (the Intent's component as
 //    "package/class", or its class name, or its action; or call JavaVM.RegisterService) with a method
-//    `public object OnBind(Intent intent)` returning the binder (a JavaBinder, or a managed Android.OS.Binder). Context.BindService finds it, and IServiceConnection
-//    .OnServiceConnected(ComponentName, IBinder) is posted on the main looper; with no matching service BindService
-//    returns false. A binder stand-in derives from JavaBinder and overrides OnTransact(code, data, reply, flags),
-//    reading/writing the JavaParcel objects (ReadInt/WriteString/...).
+//    `public object OnBind(Intent intent)` returning the binder (a JavaBinder, or a managed Android.OS.Binder).
+//    Context.BindService finds it and posts IServiceConnection.OnServiceConnected(ComponentName, IBinder) on the
+//    main looper; with no matching service BindService returns false. A binder stand-in derives from JavaBinder and
+//    overrides OnTransact(code, data, reply, flags), reading and writing the JavaParcel objects (ReadInt, ReadString,
+//    Write, EnforceInterface, WriteException); managed Parcel/IBinder.Transact calls reach it unchanged.
+// Examples: stubs/Mono.Android/Empower/ (a device service with listeners), Services/Licensing/ (bound services).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -8,6 +8,7 @@ using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;
 using Brimeto.Brasatec.Interfaces.Gnss.RadioConfigurationGnss;
+using RadioProtocolTypeProxy = Brimeto.Brasatec.DriverProxy.Gnss.Wrapper.RadioProtocolTypeProxy;
 
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RadioConfigurationGnss
 {
