@@ -3,6 +3,7 @@ using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.Interfaces;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.ElectronicBubble;
+using ElectronicBubbleStateChangedEventArgs = Brimeto.Brasatec.Interfaces.Gnss.MotionSensors.ElectronicBubbleStateChangedEventArgs;
 using System;
 using System.Collections.Generic;
 
@@ -18,6 +19,18 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss
         {
             get { return new InterfaceType<IBrasatecElectronicBubble>(); }
         }
+
+        protected BrasatecElectronicBubbleBase(MotionSensorState defaultState)
+        {
+            DefaultElectronicBubbleState = defaultState;
+        }
+
+        /// <summary>
+        /// The state the sensor reported when the feature was made.
+        /// </summary>
+        protected MotionSensorState DefaultElectronicBubbleState { get; private set; }
+
+        public StreamingState StreamingState { get; protected set; }
 
         public abstract TiltValues GetTiltValues();
 

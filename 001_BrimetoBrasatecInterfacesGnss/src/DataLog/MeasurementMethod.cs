@@ -26,6 +26,10 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Antenna
 
         VerticalFromGroundToTop = 9,
 
-        VerticalFromNotchToTop = 10
+        VerticalFromNotchToTop = 10,
+
+        SPO = 11,
+
+        SMO = 12
     }
 }

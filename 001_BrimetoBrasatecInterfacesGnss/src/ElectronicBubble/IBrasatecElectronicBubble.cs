@@ -9,11 +9,14 @@ using System.Collections.Generic;
 
 namespace Brimeto.Brasatec.Interfaces.Gnss.ElectronicBubble
 {
+    using ElectronicBubbleStateChangedEventArgs = Brimeto.Brasatec.Interfaces.Gnss.MotionSensors.ElectronicBubbleStateChangedEventArgs;
     /// <summary>
     /// The public interface of the feature; the driver's implementation comes through the sensor.
     /// </summary>
     public interface IBrasatecElectronicBubble : IBrasatecInterface
     {
+        StreamingState StreamingState { get; }
+
         TiltValues GetTiltValues();
 
         void StartStreamingTiltValues();

@@ -14,6 +14,8 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Positioning
     /// </summary>
     public interface IBrasatecTiltedMeasurementBeta : IBrasatecInterface
     {
+        StreamingState StreamingState { get; }
+
         event System.EventHandler<PositioningObservationEventArgs> NewPositioningObservations;
 
         event System.EventHandler<StreamingStateChangedEventArgs> StreamingStateChanged;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Antenna;
-using Brimeto.Brasatec.Core.Portable;
 using Brimeto.Brasatec.Interfaces.Gnss.Antenna;
 
 

@@ -7,10 +7,21 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Antenna
     /// <summary>
     /// An antenna connected to the receiver: its identity and how its height is measured.
     /// </summary>
-    public abstract class AntennaExternal : IAntenna
+    public class AntennaExternal : IAntenna
     {
+        private readonly IEnumerable<MeasurementMethod> _supportedMeasurementMethods;
+
         protected AntennaExternal(double trueAntennaHeight)
         {
+            TrueAntennaHeight = trueAntennaHeight;
+        }
+
+        public AntennaExternal(int id, string serialNumber, AntennaHeightConfiguration heightConfiguration, IEnumerable<MeasurementMethod> supportedMeasurementMethods, double trueAntennaHeight)
+        {
+            ID = id;
+            SerialNumber = serialNumber;
+            HeightConfiguration = heightConfiguration;
+            _supportedMeasurementMethods = supportedMeasurementMethods;
             TrueAntennaHeight = trueAntennaHeight;
         }
 
@@ -22,19 +33,31 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Antenna
 
         public virtual AntennaHeightConfiguration HeightConfiguration { get; set; }
 
-        public abstract IEnumerable<MeasurementMethod> ListSupportedMeasurementMethods();
+        public virtual IEnumerable<MeasurementMethod> ListSupportedMeasurementMethods()
+        {
+            return _supportedMeasurementMethods;
+        }
     }
 
     /// <summary>
     /// The antenna built into the receiver.
     /// </summary>
-    public abstract class AntennaInternal : IAntenna
+    public class AntennaInternal : IAntenna
     {
+        private readonly IEnumerable<MeasurementMethod> _supportedMeasurementMethods;
+
         protected AntennaInternal(int id, string serialNumber, double trueAntennaHeight)
         {
             ID = id;
             SerialNumber = serialNumber;
             TrueAntennaHeight = trueAntennaHeight;
+        }
+
+        public AntennaInternal(int id, string serialNumber, AntennaHeightConfiguration heightConfiguration, IEnumerable<MeasurementMethod> supportedMeasurementMethods, double trueAntennaHeight)
+            : this(id, serialNumber, trueAntennaHeight)
+        {
+            HeightConfiguration = heightConfiguration;
+            _supportedMeasurementMethods = supportedMeasurementMethods;
         }
 
         public int ID { get; private set; }
@@ -45,6 +68,9 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Antenna
 
         public virtual AntennaHeightConfiguration HeightConfiguration { get; set; }
 
-        public abstract IEnumerable<MeasurementMethod> ListSupportedMeasurementMethods();
+        public virtual IEnumerable<MeasurementMethod> ListSupportedMeasurementMethods()
+        {
+            return _supportedMeasurementMethods;
+        }
     }
 }

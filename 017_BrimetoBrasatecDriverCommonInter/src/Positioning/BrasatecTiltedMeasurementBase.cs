@@ -18,6 +18,8 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Positioning
             get { return new InterfaceType<IBrasatecTiltedMeasurementBeta>(); }
         }
 
+        public StreamingState StreamingState { get; protected set; }
+
         public abstract event System.EventHandler<PositioningObservationEventArgs> NewPositioningObservations;
 
         public abstract event System.EventHandler<StreamingStateChangedEventArgs> StreamingStateChanged;

@@ -8,11 +8,19 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     /// <summary>
     /// Corrections from the maker's hub, for the user of the given cloud id.
     /// </summary>
-    public abstract class CorrectionDataSourceBrimetoHubSettings : ICorrectionDataSource
+    public class CorrectionDataSourceBrimetoHubSettings : ICorrectionDataSource
     {
         protected CorrectionDataSourceBrimetoHubSettings(string brimetoId)
         {
             BrimetoId = brimetoId;
+        }
+
+        /// <summary>
+        /// Creates the settings for the Brimeto ID of the application licence (none for a V1 licence).
+        /// </summary>
+        public CorrectionDataSourceBrimetoHubSettings(IApplicationLicense license)
+            : this((license as Brimeto.Brasatec.DriverManagement.Android.IApplicationLicenseV2)?.BrimetoId)
+        {
         }
 
         public CorrectionDataSourceType Type => CorrectionDataSourceType.BrimetoHub;
@@ -27,7 +35,15 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
 
         public virtual bool UseSurveyMonitor { get; set; }
 
-        public abstract event EventHandler<NtripConnectionStatusChangedEventArgs> ConnectionStatusChanged;
+        public virtual event EventHandler<NtripConnectionStatusChangedEventArgs> ConnectionStatusChanged;
+
+        /// <summary>
+        /// Raises ConnectionStatusChanged.
+        /// </summary>
+        public void OnConnectionStatusChanged(NtripConnectionStatusChangedEventArgs e)
+        {
+            ConnectionStatusChanged?.Invoke(this, e);
+        }
     }
 
     /// <summary>
@@ -55,9 +71,16 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     /// </summary>
     public class CorrectionDataSourceNTRIPWithVRSPositionSettings : CorrectionDataSourceNTRIPSettings
     {
-        public CorrectionDataSourceNTRIPWithVRSPositionSettings(IEnumerable<CorrectionDataFormat> supportedCorrectionDataFormats) : base(supportedCorrectionDataFormats)
+        public CorrectionDataSourceNTRIPWithVRSPositionSettings(IEnumerable<CorrectionDataFormat> supportedCorrectionDataFormats, Func<IEnumerable<string[]>> loadSourceTable) : base(supportedCorrectionDataFormats)
         {
+            LoadSourceTable = loadSourceTable;
         }
+
+        /// <summary>
+        /// Loads the caster's source table; null when the driver asks the application for the
+        /// mount point instead.
+        /// </summary>
+        protected Func<IEnumerable<string[]>> LoadSourceTable { get; private set; }
 
         public override CorrectionDataSourceType Type => CorrectionDataSourceType.NTRIPWithVRSPosition;
 

@@ -28,11 +28,21 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     /// <summary>
     /// The link of the corrections: the controller's internet connection.
     /// </summary>
-    public abstract class LinkParameterControllerInternetSettings : ILinkParameter
+    public class LinkParameterControllerInternetSettings : ILinkParameter
     {
         protected LinkParameterControllerInternetSettings(bool useSSL)
         {
             UseSSL = useSSL;
+        }
+
+        private readonly Action _reconnect;
+
+        /// <summary>
+        /// Creates the link with the call that reconnects it.
+        /// </summary>
+        public LinkParameterControllerInternetSettings(Action reconnect)
+        {
+            _reconnect = reconnect;
         }
 
         public LinkParameterType Type => LinkParameterType.ControllerInternet;
@@ -41,9 +51,12 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
 
         public virtual bool UseSSL { get; set; }
 
-        public abstract void ReconnectLink();
+        public virtual void ReconnectLink()
+        {
+            _reconnect?.Invoke();
+        }
 
-        public abstract event EventHandler<EventArgs> ConnectionLost;
+        public virtual event EventHandler<EventArgs> ConnectionLost;
     }
 
     /// <summary>

@@ -17,9 +17,14 @@ namespace Brimeto.Tests.Empower
         public BindingTests()
         {
             EmpowerBays.Use();
+            mgr = Connect();
+        }
+
+        internal static ModuleManager Connect()
+        {
             var cb = new Callback();
             Assert.True(ModuleManager.AcquireInstance(Application.Context, cb));
-            mgr = cb.Connected.Task.Result;
+            return cb.Connected.Task.Result;
         }
 
         [Fact]
@@ -101,7 +106,7 @@ namespace Brimeto.Tests.Empower
             public void OnModuleManagerDisconnected() { }
         }
 
-        class Extension : Java.Lang.Object, IModulePowerExtension
+        internal class Extension : Java.Lang.Object, IModulePowerExtension
         {
             readonly BlockingCollection<string> calls;
             public Extension(BlockingCollection<string> calls) => this.calls = calls;

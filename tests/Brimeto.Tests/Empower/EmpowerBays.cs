@@ -18,6 +18,10 @@ namespace Brimeto.Tests.Empower
               {""attached"":true,""authorized"":false,""properties"":{""SerialNumber"":""R-9""},
                ""usb"":[{""deviceId"":8,""vendorId"":1027,""productId"":24597,""manufacturer"":""FTDI"",""product"":""Radio""}]},
               {""attached"":false}]}");
+            // Callbacks still queued from an earlier test are delivered before the next test starts.
+            var settled = new System.Threading.ManualResetEventSlim();
+            Android.StandIn.JavaVM.Post(settled.Set);
+            Assert.True(settled.Wait(5000));
         }
 
         public static T Next<T>(BlockingCollection<T> events)

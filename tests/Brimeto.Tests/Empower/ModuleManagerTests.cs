@@ -55,6 +55,31 @@ namespace Brimeto.Tests.Empower
             finally
             {
                 mm.StatusChanged -= h;
+                mm.NotifyUserEnable(1, true);
+            }
+        }
+
+        [Fact]
+        public void AgentPropertyChangesRaisePropertiesChanged()
+        {
+            ModuleManager mm = ModuleManager.Instance;
+            var events = new BlockingCollection<PropertiesChangeEventArgs>();
+            ModuleManager.PropertiesChangeEventHandler h = (s, e) => events.Add(e);
+            mm.PropertiesChanged += h;
+            var agent = BindingTests.Connect().ClaimModule(0, "agent", new BindingTests.Extension(new BlockingCollection<string>()));
+            try
+            {
+                agent.SetProperties(new System.Collections.Generic.Dictionary<string, string> { { "ModuleType", "GNSS" }, { "Firmware", "3.1" } });
+                PropertiesChangeEventArgs e = EmpowerBays.Next(events);
+                Assert.Equal(0u, e.ModuleBay);
+                // Only the changed key is reported.
+                Assert.Equal(new System.Collections.Generic.KeyValuePair<string, string>("Firmware", "3.1"), Assert.Single(e.KeyValuePairChanges));
+                Assert.Equal("3.1", mm.GetProperties(0)["Firmware"]);
+            }
+            finally
+            {
+                mm.PropertiesChanged -= h;
+                agent.Release();
             }
         }
 

@@ -263,34 +263,34 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
             // LogParameterType needs its own distinct generic type for these checks to tell them
             // apart.
             if (logParameterType.GetType() == LogParameterType.LogFile.GetType())
-                return new LogFileParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFile)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogFileParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFile));
 
             if (logParameterType.GetType() == LogParameterType.LogAntennaHeight.GetType())
-                return new LogAntennaHeightParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogAntennaHeight)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogAntennaHeightParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogAntennaHeight));
 
             if (logParameterType.GetType() == LogParameterType.LogDuration.GetType())
-                return new LogDurationParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDuration)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogDurationParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDuration));
 
             if (logParameterType.GetType() == LogParameterType.LogPointCode.GetType())
-                return new LogPointCodeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointCode)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogPointCodeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointCode));
 
             if (logParameterType.GetType() == LogParameterType.LogPointName.GetType())
-                return new LogPointNameParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointName)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogPointNameParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointName));
 
             if (logParameterType.GetType() == LogParameterType.LogInterval.GetType())
-                return new LogIntervalParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogInterval)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogIntervalParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogInterval));
 
             if (logParameterType.GetType() == LogParameterType.LogStartTime.GetType())
-                return new LogStartTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogStartTime)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogStartTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogStartTime));
 
             if (logParameterType.GetType() == LogParameterType.LogFastStaticTime.GetType())
-                return new LogFastStaticTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFastStaticTime)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogFastStaticTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFastStaticTime));
 
             if (logParameterType.GetType() == LogParameterType.LogDiagnostic.GetType())
-                return new LogDiagnosticParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDiagnostic)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogDiagnosticParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDiagnostic));
 
             if (logParameterType.GetType() == LogParameterType.LogPPA.GetType())
-                return new LogPostProcessingAssessmentParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_PostProcessingAssessment)) as TLogParameter;
+                return (TLogParameter)(ILogParameter)new LogPostProcessingAssessmentParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_PostProcessingAssessment));
 
             // Types not matched above fall back to the base implementation.
             return base.CreateLogParameter<TLogParameter>(logParameterType);

@@ -8,6 +8,7 @@ using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;
 using Brimeto.Brasatec.Interfaces;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.ElectronicBubble;
+using ElectronicBubbleStateChangedEventArgs = Brimeto.Brasatec.Interfaces.Gnss.MotionSensors.ElectronicBubbleStateChangedEventArgs;
 
 namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.ElectronicBubble
 {

@@ -38,6 +38,20 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Positioning
 
         private readonly object _sychronizationObject;
 
+        public BrasatecPositioning(ProxyGnssSensor proxySensor, Common.Wrapper.IBrasatecInterfaceProxy interfaceProxy)
+        {
+            _sychronizationObject = new object();
+            _proxySensor = proxySensor;
+
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
+                throw new NotConnectedException();
+
+            _interface = IBrasatecPositioningProxy.getBrasatecPositioning(interfaceProxy);
+            _positionListenerProxies = new ListenerBridgeContainer<PositioningObservationEventArgs, PositionListener>(_proxySensor, _interface.addPositionListener, _interface.removePositionListener);
+            _streamingStateListenerProxies = new ListenerBridgeContainer<StreamingStateChangedEventArgs, StreamingStateListener>(_proxySensor, _interface.addStreamingStateChangedListener, _interface.removeStreamingStateChangedListener);
+            StreamingStateChanged += OnStreamingStateChanged;
+        }
+
         /// <summary>
         /// Iterator method, so the connection check and the native list call run only when the
         /// result is first enumerated, not when this method is called.
@@ -120,6 +134,8 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Positioning
                 _interface.stopPositioning();
             }
         }
+
+        public StreamingState StreamingState { get; private set; }
 
         private void OnStreamingStateChanged(object sender, StreamingStateChangedEventArgs args)
         {

@@ -34,6 +34,20 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Positioning
 
         private readonly object _sychronizationObject;
 
+        public BrasatecTiltedMeasurement(ProxyGnssSensor proxySensor, Common.Wrapper.IBrasatecInterfaceProxy interfaceProxy)
+        {
+            _sychronizationObject = new object();
+            _proxySensor = proxySensor;
+
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
+                throw new NotConnectedException();
+
+            _interfaceProxy = IBrasatecTiltedMeasurementProxy.getBrasatecTiltedMeasurement(interfaceProxy);
+            _positionListenerProxies = new ListenerBridgeContainer<PositioningObservationEventArgs, PositionListener>(_proxySensor, _interfaceProxy.addPositionListener, _interfaceProxy.removePositionListener);
+            _streamingStateListenerProxies = new ListenerBridgeContainer<StreamingStateChangedEventArgs, StreamingStateListener>(_proxySensor, _interfaceProxy.addStreamingStateChangedListener, _interfaceProxy.removeStreamingStateChangedListener);
+            StreamingStateChanged += OnStreamingStateChanged;
+        }
+
         public override TiltSensorCalibrationState GetTiltSensorCalibrationState()
         {
             if (_proxySensor.ConnectionState != ConnectionState.Connected)

@@ -4,6 +4,7 @@ using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk;
+using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.DriverProxy.Common.Bridge;
 using Brimeto.Brasatec.DriverProxy.Common.Wrapper;
 using Brimeto.Brasatec.DriverProxy.Gnss.Wrapper;

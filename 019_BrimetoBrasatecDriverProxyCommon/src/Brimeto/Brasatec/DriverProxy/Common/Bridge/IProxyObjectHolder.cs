@@ -6,5 +6,10 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
     public interface IProxyObjectHolder<out T>
     {
         T ProxyObject { get; }
+
+        /// <summary>
+        /// Reads the values of the bridge object again from the native proxy.
+        /// </summary>
+        void UpdateFromProxy();
     }
 }

@@ -21,6 +21,13 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.RadioConfiguration
 
         public RadioProtocolType Type { get; private set; }
 
+        /// <summary>
+        /// Nothing is cached: every value is read from the native configuration when asked for.
+        /// </summary>
+        public void UpdateFromProxy()
+        {
+        }
+
         private IRadioConfigurationOutputPowerProxy OutputPowerProxy
         {
             get { return IRadioConfigurationBetaProxy.getOutputPower(ProxyObject); }
