@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Brimeto.Brasatec;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
+using Brimeto.Brasatec.DriverManagement.Android;
 using ApplicationId = Com.Brimeto.Bluebottle.Remoteapi.ApplicationId;
 
 namespace Catalyst

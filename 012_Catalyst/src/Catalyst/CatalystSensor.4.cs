@@ -10,6 +10,8 @@ namespace Catalyst
     using Brimeto.Brasatec;
     using Brimeto.Brasatec.Connection;
     using Brimeto.Brasatec.DriverCommon;
+    using Brimeto.Brasatec.DriverManagement.Android;
+    using LicenseException = Brimeto.Brasatec.LicenseException;
 
     internal partial class CatalystSensor : SensorBase, ISensor2
     {

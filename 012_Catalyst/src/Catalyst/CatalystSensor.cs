@@ -8,6 +8,7 @@ using com.brimeto.bluebottle.remoteapi.protocolbuffers;
 using Brimeto.Brasatec;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.DriverCommon;
+using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.DriverCommon.Connection;
 using Brimeto.Brasatec.Driver.AndroidService.Driver.Catalyst.Android;
 using Brimeto.Brasatec.Interfaces.Gnss.ReceiverFiles;

@@ -9,6 +9,8 @@ using Brimeto.Brasatec;
 using Brimeto.Brasatec.Connection;
 using Brimeto.Brasatec.Core;
 using Brimeto.Brasatec.DriverCommon;
+using Brimeto.Brasatec.DriverManagement.Android;
+using MountPointRecord = Brimeto.Brasatec.Driver.AndroidService.Driver.Catalyst.Android.Features.RtkSurvey.MountPointRecord;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 using Brimeto.Brasatec.Driver.AndroidService.Driver.Catalyst.Android.Features.RtkSurvey;

@@ -3,6 +3,7 @@ using Android.App;
 using System;
 using System.IO;
 using Brimeto.Brasatec.DriverCommon;
+using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.DriverCommon.Core.Android;
 using Brimeto.Brasatec.DriverCommon.Interfaces;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
