@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Brimeto.Brasatec.Connection;
 
 namespace Brimeto.Brasatec.DriverCommon
@@ -69,6 +70,14 @@ namespace Brimeto.Brasatec.DriverCommon
         public abstract T GetInterface<T>() where T : class, IBrasatecInterface;
 
         /// <summary>
+        /// Checks whether the sensor lists the feature interface <typeparamref name="T"/> as supported.
+        /// </summary>
+        public bool IsSupported<T>() where T : class, IBrasatecInterface
+        {
+            return ListSupportedInterfaceTypes().OfType<InterfaceType<T>>().Any();
+        }
+
+        /// <summary>
         /// Raises ErrorOccurred.
         /// </summary>
         protected void OnErrorOccurred(SensorErrorEventArgs e)
@@ -92,6 +101,12 @@ namespace Brimeto.Brasatec.DriverCommon
         public void WarnLog(string tag, string format, params object[] args)
         {
             Logger?.Warn(tag, format, args);
+        }
+
+        /// <summary>Logs an error.</summary>
+        public void ErrorLog(string tag, string format, params object[] args)
+        {
+            Logger?.Error(tag, format, args);
         }
 
         /// <summary>Logs an error with its exception.</summary>

@@ -3,6 +3,9 @@
  * values, vector items and the director callbacks of listeners. Shared by the generated entry
  * points (gen_swig_stub.py) and the hand-written simulation (sim.c) of each library. */
 #ifndef SWIGSTUB_H
+#ifndef _GNU_SOURCE
+#define _GNU_SOURCE
+#endif
 #define SWIGSTUB_H
 #include <stdlib.h>
 #include <string.h>

@@ -8,5 +8,9 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Antenna
     /// </summary>
     public interface IAntenna
     {
+        /// <summary>
+        /// Gets or sets how the antenna height is measured.
+        /// </summary>
+        AntennaHeightConfiguration HeightConfiguration { get; set; }
     }
 }

@@ -15,6 +15,11 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Antenna
     {
         IEnumerable<AntennaType> ListSupportedAntennaTypes();
 
+        /// <summary>
+        /// Checks whether an antenna type is supported.
+        /// </summary>
+        bool IsSupported(AntennaType antennaType);
+
         IAntenna GetAntenna(AntennaType type);
 
         void SetAntenna(IAntenna antenna);

@@ -31,6 +31,9 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
         /// <summary>Lists the session types.</summary>
         IEnumerable<SurveyLogSessionType> ListSupportedSessionTypes();
 
+        /// <summary>Checks whether a session type is supported.</summary>
+        bool IsSupported(SurveyLogSessionType surveyLogSessionType);
+
         /// <summary>Lists the log parameters a session type accepts.</summary>
         IEnumerable<LogParameterType> ListSupportedSurveyLogParameters(SurveyLogSessionType surveyLogSessionType);
 

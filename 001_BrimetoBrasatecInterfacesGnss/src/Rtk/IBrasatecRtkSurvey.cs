@@ -44,6 +44,9 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
         /// <summary>Lists the links corrections can come over.</summary>
         IEnumerable<LinkParameterType> ListSupportedLinkParameterTypes();
 
+        /// <summary>Checks whether corrections can come over a link.</summary>
+        bool IsSupported(LinkParameterType linkParameterType);
+
         /// <summary>Lists the correction data sources usable over a link.</summary>
         IEnumerable<CorrectionDataSourceType> ListSupportedCorrectionDataSourceTypes(LinkParameterType linkParameterType);
 

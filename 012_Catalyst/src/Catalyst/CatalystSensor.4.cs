@@ -30,25 +30,23 @@ namespace Catalyst
                 throw new LicenseException("License group expired: " + licenseGroup.Expires);
             }
             Brimeto.Licensing.V2.ILicenseInfo[] array = (from license in licenseGroup.Licenses
-                                                        where (license.Options & LicenseOptions.FeatureToken) != 0
+                                                        where LicenseFilters.Instance.HasCatalystFeature(license)
                                                         select license).ToArray<Brimeto.Licensing.V2.ILicenseInfo>();
-            // Only feature-token licences are checked here; every one must have started and not
-            // yet expired, or the whole licence is refused.
-            if (!array.All(license => license.HasStarted && !license.HasExpired))
+            // Only licences with the Catalyst feature are checked here; every one must be active,
+            // or the whole licence is refused.
+            if (!array.All(LicenseFilters.Instance.IsLicenseActive))
             {
                 // Aggregate throws on an empty sequence, but it is never empty here because the
                 // All check above failed for at least one licence.
                 string text = (from license in array
-                               where !license.HasStarted || license.HasExpired
-                               select license.Expires).Aggregate((first, second) => first + ", " + second);
+                               where LicenseFilters.Instance.IsLicenseExpired(license)
+                               select LicenseFilters.Instance.GetExpiryDate(license)).Aggregate(LicenseFilters.Instance.JoinWithSemicolon);
                 this.Logger.Error("CatalystSensor", "License(s) expired: " + text);
                 throw new LicenseException("License(s) expired: " + text);
             }
-            // When several feature-token licences carry the matching feature, the smallest value
-            // wins, so two values of 0.1 and 0.5 apply 0.1.
-            double[] array2 = (from license in array
-                              where license.Features != null
-                              select license.Features).SelectMany(features => features).Where(feature => feature.Name == this.configurationStore.ad()).Select(feature => feature.Value).ToArray<double>();
+            // When several licences carry the Catalyst feature, the smallest accuracy wins, so two
+            // values of 0.1 and 0.5 apply 0.1.
+            double[] array2 = array.Where(LicenseFilters.Instance.IsLicenseActive).Select(LicenseFilters.Instance.GetCatalystFeature).Select(LicenseFilters.Instance.GetFeatureAccuracy).ToArray<double>();
             // With no matching feature, the configuration store keeps whatever value it already
             // held.
             if (array2.Any<double>())

@@ -73,14 +73,6 @@ namespace Catalyst
             set { this.SubscriptionToCheckWetDryCalculation = value; }
         }
 
-        /// <summary>
-        /// Name of the licence feature whose value limits the accuracy.
-        /// </summary>
-        internal string ad()
-        {
-            return nameof(this.Accuracy);
-        }
-
         internal void h(double accuracy)
         {
             this.Accuracy = accuracy;

@@ -95,7 +95,6 @@ namespace Catalyst
 
         private void SetStreamingState(StreamingState state)
         {
-            StreamingState = state;
             streamingStateChanged?.Invoke(this, new StreamingStateChangedEventArgs(state));
         }
 

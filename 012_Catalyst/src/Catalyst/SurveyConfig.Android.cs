@@ -83,7 +83,7 @@ namespace Catalyst
             // Only the three counters are summed; this object's own SampleCount setting is not
             // part of the total. For example, counters holding 3, 5 and 0 return 8, whatever
             // SampleCount is.
-            return primary.SampleCount + secondary.SampleCount + tertiary.SampleCount;
+            return (int)(primary.SampleCount + secondary.SampleCount + tertiary.SampleCount);
         }
 
         #endregion

@@ -20,6 +20,12 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Antenna
         public abstract IEnumerable<AntennaType> ListSupportedAntennaTypes();
 
         /// <inheritdoc/>
+        public bool IsSupported(AntennaType antennaType)
+        {
+            return ListSupportedAntennaTypes().Contains(antennaType);
+        }
+
+        /// <inheritdoc/>
         public abstract IAntenna GetAntenna(AntennaType type);
 
         /// <inheritdoc/>

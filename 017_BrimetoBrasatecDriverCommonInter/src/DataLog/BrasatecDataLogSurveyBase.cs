@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Antenna;
 using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
 
@@ -36,6 +37,12 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
 
         /// <inheritdoc/>
         public abstract IEnumerable<SurveyLogSessionType> ListSupportedSessionTypes();
+
+        /// <inheritdoc/>
+        public bool IsSupported(SurveyLogSessionType surveyLogSessionType)
+        {
+            return ListSupportedSessionTypes().Contains(surveyLogSessionType);
+        }
 
         /// <inheritdoc/>
         public abstract IEnumerable<LogParameterType> ListSupportedSurveyLogParameters(SurveyLogSessionType surveyLogSessionType);

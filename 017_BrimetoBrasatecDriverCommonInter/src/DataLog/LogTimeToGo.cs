@@ -15,6 +15,11 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
         public LogTimeToGo(int time) => Time = time;
 
         /// <summary>
+        /// Constructor taking the remaining time as the receiver counts it.
+        /// </summary>
+        public LogTimeToGo(uint time) => Time = (int)time;
+
+        /// <summary>
         /// The time remaining to complete the static measurement.
         /// value -1: Test will never complete, insufficient satellites for logging definition.
         /// value  0: check completed.

@@ -29,11 +29,11 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
         public abstract IEnumerable<LogParameterType> ListSupportedSessionLogParameterTypes();
 
         /// <summary>
-        /// Raises LogInfoUpdate.
+        /// Raises LogInfoUpdate with new logging information.
         /// </summary>
-        public void OnLogInfoUpdate(LogInfoUpdateEventArgs e)
+        public void OnLogInfoUpdate(ILogInfoContainer logInfoContainer)
         {
-            LogInfoUpdate?.Invoke(this, e);
+            LogInfoUpdate?.Invoke(this, new LogInfoUpdateEventArgs(logInfoContainer));
         }
     }
 }

@@ -39,5 +39,17 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Files
 
         /// <inheritdoc/>
         public virtual event EventHandler<DeleteFilesProgressEventArgs> DeleteFilesProgress;
+
+        /// <summary>Raises FileImportProgress with the percentage imported.</summary>
+        protected void OnFileImportProgress(int progress)
+        {
+            FileImportProgress?.Invoke(this, new FileImportProgressEventArgs(progress));
+        }
+
+        /// <summary>Raises DeleteFilesProgress with the percentage deleted.</summary>
+        protected void OnDeleteFilesProgress(int progress)
+        {
+            DeleteFilesProgress?.Invoke(this, new DeleteFilesProgressEventArgs(progress));
+        }
     }
 }

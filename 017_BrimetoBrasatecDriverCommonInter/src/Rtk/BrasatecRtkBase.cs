@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
 namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
@@ -63,6 +64,12 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
 
         /// <inheritdoc/>
         public abstract IEnumerable<LinkParameterType> ListSupportedLinkParameterTypes();
+
+        /// <inheritdoc/>
+        public bool IsSupported(LinkParameterType linkParameterType)
+        {
+            return ListSupportedLinkParameterTypes().Contains(linkParameterType);
+        }
 
         /// <inheritdoc/>
         public abstract IEnumerable<CorrectionDataSourceType> ListSupportedCorrectionDataSourceTypes(LinkParameterType linkParameterType);

@@ -1,5 +1,6 @@
 using Android.App;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss;
+using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.DriverProxy.Gnss.Android.Bridge;
 using Brimeto.Brasatec.Interfaces;
 using System.IO;
@@ -9,6 +10,15 @@ namespace Brimeto.Brasatec.Driver.CarpoBased.Driver.RSeries.Android
     [SensorDriver( typeof( DriverMetadata ) )]
     public class RSeriesDriver : ProxyGnssDriver
     {
+        /// <summary>
+        /// Loads the RSeries driver library through the native driver manager, behind the
+        /// application licence.
+        /// </summary>
+        private RSeriesDriver(IApplicationLicense license)
+            : base(license, "BrimetoBrasatecGnss", new string[0])
+        {
+        }
+
         private ITransformationFactory _transformationFactory;
         public override ITransformationFactory TransformationFactory
         {
