@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
 namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
@@ -134,6 +136,42 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
             adjustment.SourceFrame.ReferenceFrameId = -1;
             adjustment.TargetFrame.ReferenceFrameId = -1;
             return adjustment;
+        }
+
+        /// <summary>
+        /// Checks survey settings before a start: a correction data source and a link are given,
+        /// the link is supported, and the source and each feature are supported with it.
+        /// </summary>
+        protected void CheckSettings(SurveySettings surveySettings)
+        {
+            if (surveySettings == null)
+                throw new ArgumentNullException(nameof(surveySettings));
+            if (surveySettings.CorrectionDataSource == null || surveySettings.LinkParameter == null)
+                throw new ArgumentException("Correction data source and link parameter are required.", nameof(surveySettings));
+            if (!IsSupported(surveySettings.LinkParameter.Type))
+                throw new ArgumentException("Link parameter type is not supported.", nameof(surveySettings));
+            if (!ListSupportedCorrectionDataSourceTypes(surveySettings.LinkParameter.Type).Contains(surveySettings.CorrectionDataSource.Type))
+                throw new ArgumentException("Correction data source type is not supported with this link.", nameof(surveySettings));
+            var features = ListSupportedRtkFeatureTypes(surveySettings.CorrectionDataSource.Type);
+            if (surveySettings.Features != null && surveySettings.Features.Any(f => !features.Contains(f.Type)))
+                throw new ArgumentException("RTK feature type is not supported with this correction data source.", nameof(surveySettings));
+        }
+
+        /// <summary>
+        /// Syncs the geodata files of the coordinate systems through the licence of the sensor's
+        /// driver; false when they cannot be synced (no V2 licence, or no file came back).
+        /// </summary>
+        protected bool SyncGeodataFiles(SensorBase sensor)
+        {
+            var driver = sensor.GetType().GetProperty("Driver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(sensor) as DriverBase;
+            var license = driver?.License as IApplicationLicenseV2;
+            var coordSystemsFile = license?.SyncGeoidFile?.Invoke("CoordSystemFiles.lst");
+            if (string.IsNullOrWhiteSpace(coordSystemsFile))
+            {
+                sensor.WarnLog("BrasatecRtkBase", "Geodata files not synced");
+                return false;
+            }
+            return true;
         }
 
         /// <summary>Raises ReferenceStationUpdated.</summary>

@@ -44,7 +44,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                 }
                 catch (NullReferenceException)
                 {
-                    EventInvokeQueue.Sensor.ErrorLog("MountPointRequestListener", null, "Unable to convert native mountpoint string on index {0}.", i);
+                    EventInvokeQueue.Sensor.ErrorLog("MountPointRequestListener", "Unable to convert native mountpoint string on index {0}.", i);
                 }
             }
             Func<IEnumerable<string[]>> getMountPointInfo = () =>
