@@ -15,5 +15,25 @@ namespace Brimeto.Brasatec
     public class InterfaceType<TInterface> : InterfaceType
         where TInterface : IBrasatecInterface
     {
+        /// <summary>
+        /// Interface types naming the same interface are equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj is InterfaceType<TInterface>;
+        }
+
+        /// <summary>Hash code of the interface named.</summary>
+        public override int GetHashCode()
+        {
+            return typeof(TInterface).GetHashCode();
+        }
+
+        /// <summary>To String.</summary>
+        /// <returns>Name of the interface</returns>
+        public override string ToString()
+        {
+            return typeof(TInterface).Name;
+        }
     }
 }
