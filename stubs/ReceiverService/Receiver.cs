@@ -25,6 +25,8 @@ namespace ReceiverService
         public static Receiver Start(string scenarioPath, string filesFolder)
         {
             Instance.StopGnss();
+            lock (Instance.gate)
+                Instance.outbox.CompleteAdding();
             Instance = new Receiver(Scenario.Load(scenarioPath)) { FilesFolder = filesFolder };
             Directory.CreateDirectory(filesFolder);
             foreach (var (name, size) in Instance.scenario.Files)
@@ -264,6 +266,8 @@ namespace ReceiverService
             byte[] bytes = message.ToByteArray();
             lock (gate)
             {
+                if (outbox.IsAddingCompleted)
+                    return;
                 foreach (JavaObject cb in only != null ? new List<JavaObject> { only } : callbacks)
                     outbox.Add((cb, bytes));
             }

@@ -59,7 +59,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RtxQuickStart
 
             // Fails fast so the interface and listener bridge are never built for a sensor that is
             // not ready.
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             _interfaceProxy = IBrasatecRTXQuickStartProxy.getBrasatecRTXQuickStart(interfaceProxy);
@@ -96,7 +96,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RtxQuickStart
 
         public override void InitRtxReferencePosition(Coordinates coordinates)
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             // Copies only latitude, longitude and height into the driver coordinate type.
@@ -110,7 +110,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RtxQuickStart
         /// </summary>
         public override void CompleteInitialization()
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             _interfaceProxy.completeInitialization();
@@ -118,7 +118,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.RtxQuickStart
 
         public override void CancelInitRtxReferencePosition()
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             _interfaceProxy.cancelInitRTXReferencePosition();

@@ -72,7 +72,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
 
             // Fails fast so no driver interface or listener bridge is built for a sensor that is
             // not ready.
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             _interface = IBrasatecSatellitesProxy.getBrasatecSatellites(interfaceProxy);
@@ -91,7 +91,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
         /// </summary>
         public override IEnumerable<SatelliteMaskParameterType> ListSupportedSatelliteMaskParameterTypes()
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             var satelliteMaskParameterTypesProxy = _interface.listSupportedSatelliteMaskParameterTypes();
@@ -103,7 +103,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
 
         public override ISatelliteMaskParameter CreateSatelliteMaskParameter(SatelliteMaskParameterType satelliteMaskParameterType)
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             // Enumerates the iterator above, which checks the connection again and asks the driver
@@ -141,7 +141,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
 
         public override SatelliteMask GetSatelliteMask()
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             // Each call builds new wrappers, so parameters from two calls are different objects
@@ -160,7 +160,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
             // overlap each other.
             lock (_sychronizationObject)
             {
-                if (_proxySensor.ConnectionState != ConnectionState.Ready)
+                if (_proxySensor.ConnectionState != ConnectionState.Connected)
                     throw new NotConnectedException();
 
                 // Stored before validation, so it holds the new parameters even when a later one
@@ -186,7 +186,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
         {
             lock (_sychronizationObject)
             {
-                if (_proxySensor.ConnectionState != ConnectionState.Ready)
+                if (_proxySensor.ConnectionState != ConnectionState.Connected)
                     throw new NotConnectedException();
 
                 // Reports Starting during the call. On failure it returns to Stopped, even if
@@ -209,7 +209,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
         {
             lock (_sychronizationObject)
             {
-                if (_proxySensor.ConnectionState != ConnectionState.Ready)
+                if (_proxySensor.ConnectionState != ConnectionState.Connected)
                     throw new NotConnectedException();
 
                 // Reports Stopping during the call. On failure it returns to Running, whatever the
@@ -232,7 +232,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
         {
             lock (_sychronizationObject)
             {
-                if (_proxySensor.ConnectionState != ConnectionState.Ready)
+                if (_proxySensor.ConnectionState != ConnectionState.Connected)
                     throw new NotConnectedException();
 
                 // Only satellites built by this bridge, which hold their driver proxy, can be
@@ -250,7 +250,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
         /// </summary>
         public override IEnumerable<SatelliteType> ListSupportedSatelliteTypes()
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
 
             SatelliteTypeVector satelliteTypesProxy = _interface.listSupportedSatelliteTypes();
@@ -263,7 +263,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Satellites
 
         public override void ResetSatelliteTracking()
         {
-            if (_proxySensor.ConnectionState != ConnectionState.Ready)
+            if (_proxySensor.ConnectionState != ConnectionState.Connected)
                 throw new NotConnectedException();
             _interface.resetSatelliteTracking();
         }

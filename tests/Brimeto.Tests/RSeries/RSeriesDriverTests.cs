@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Brimeto.Brasatec;
+using Brimeto.Brasatec.Connection;
+using Brimeto.Brasatec.Driver.CarpoBased.Driver.RSeries.Android;
+using Brimeto.Brasatec.DriverCommon;
+using Brimeto.Brasatec.DriverCommon.Connection;
+using Brimeto.Brasatec.DriverManagement;
+using Brimeto.Brasatec.DriverManagement.Android;
+using Brimeto.Brasatec.DriverProxy.Gnss.Bridge;
+using Brimeto.Brasatec.Interfaces;
+using Brimeto.Brasatec.Interfaces.Gnss;
+using Brimeto.Brasatec.Interfaces.Gnss.Positioning;
+using Brimeto.Brasatec.Interfaces.Gnss.Satellites;
+using Brimeto.Brasatec.Interfaces.Subscriptions;
+using Xunit;
+
+namespace Brimeto.Tests.RSeries;
+
+// Issue 8/9 (J21-J23): the RSeries driver over the native driver stand-in (stubs/native), created
+// behind the licence by the driver manager; the receiver replays rseries.scenario.
+public class RSeriesDriverTests
+{
+    static string Scenario([CallerFilePath] string source = "") => Path.Combine(Path.GetDirectoryName(source), "rseries.scenario");
+
+    internal static RSeriesDriver CreateDriver()
+    {
+        // The receiver stand-in reads its scenario beside the native libraries.
+        File.Copy(Scenario(), Path.Combine(AppContext.BaseDirectory, "rseries.scenario"), true);
+        var manager = new NoLicenseManager();
+        var drivers = new List<IDriver>();
+        manager.NewDriver += (s, e) => drivers.Add(e.Driver);
+        manager.RegisterDriverAssembly(typeof(RSeriesDriver).Assembly);
+        return Assert.Single(drivers.OfType<RSeriesDriver>());
+    }
+
+    internal static ProxyGnssSensor Connect(RSeriesDriver driver, List<ConnectionState> states = null)
+    {
+        var sensor = Assert.IsType<ProxyGnssSensor>(driver.CreateSensor());
+        if (states != null) sensor.ConnectionStateChanged += (s, e) => states.Add(e.ConnectionState);
+        var ip = (ConnectionParameterIPSettings)sensor.CreateConnectionParameter(ConnectionParameterType.IPSettings);
+        ip.Host = "127.0.0.1";
+        ip.Port = 5017;
+        sensor.Connect(new ConnectionSettings(ip));
+        return sensor;
+    }
+
+    [Fact]
+    public void DriverManagerCreatesTheRSeriesDriverBehindTheLicence()
+    {
+        var driver = CreateDriver();
+        Assert.IsType<NoLicenseLicense>(driver.License);
+        // The information comes from the driver library the native driver manager loaded.
+        Assert.Equal("Brimeto RSeries Proxy Driver", driver.Information.DisplayName);
+        Assert.Equal("BrimetoRSeries", driver.Information.LicenseName);
+        Assert.Equal(new Guid("FD3E1328-C5FA-4B5F-86CC-41F0F63BE07E"), driver.Information.UniqueId);
+    }
+
+    [Fact]
+    public void ConnectsRaisesStatesAndDisconnects()
+    {
+        var states = new List<ConnectionState>();
+        var sensor = Connect(CreateDriver(), states);
+        Assert.Equal(ConnectionState.Connected, sensor.ConnectionState);
+        Assert.Contains(ConnectionType.WiFi, sensor.ListSupportedConnectionTypes());
+        sensor.Disconnect();
+        Assert.Equal(new[] { ConnectionState.Connecting, ConnectionState.Connected, ConnectionState.Disconnecting, ConnectionState.Disconnected }, states);
+        Assert.Throws<NotConnectedException>(() => sensor.GetInterface<IBrasatecPositioning>());
+    }
+
+    [Fact]
+    public void ConnectingWhereNoReceiverAnswersFails()
+    {
+        var sensor = Assert.IsType<ProxyGnssSensor>(CreateDriver().CreateSensor());
+        var ip = (ConnectionParameterIPSettings)sensor.CreateConnectionParameter(ConnectionParameterType.IPSettings);
+        ip.Host = "127.0.0.1";
+        ip.Port = 5018;
+        Assert.Contains("No receiver answers at 127.0.0.1:5018", Assert.Throws<ApplicationException>(() => sensor.Connect(new ConnectionSettings(ip))).Message);
+        Assert.Equal(ConnectionState.Disconnected, sensor.ConnectionState);
+    }
+
+    [Fact]
+    public void PositionsCarryTheScenarioEpochs()
+    {
+        var sensor = Connect(CreateDriver());
+        var positioning = sensor.GetInterface<IBrasatecPositioning>();
+        Assert.Contains(PositioningParameterType.PositionRate, positioning.ListSupportedPositioningParameterTypes());
+        var settings = new PositioningSettings();
+        var epochs = new BlockingCollection<IObservationContainer>();
+        positioning.NewPositioningObservations += (s, e) => epochs.Add(e.Observations);
+        positioning.StartPositioning(settings);
+        var first = Next(epochs);
+        var third = Next(epochs, 1);
+        positioning.StopPositioning();
+        var coordinates = Assert.Single(first.GetObservations().OfType<ICoordinateObservation>()).Coordinates;
+        Assert.Equal((47.3769, 8.5417, 408.25), (coordinates.Latitude, coordinates.Longitude, coordinates.Height));
+        Assert.Equal(SolutionType.RtkFixed, Assert.Single(first.GetObservations().OfType<ISolutionTypeObservation>()).SolutionType);
+        Assert.Equal(SolutionType.RtkFloat, Assert.Single(third.GetObservations().OfType<ISolutionTypeObservation>()).SolutionType);
+        Assert.Equal(0.8, Assert.Single(first.GetObservations().OfType<IDilutionOfPrecisionObservation>()).HDOP);
+    }
+
+    [Fact]
+    public void SatellitesFollowTheMaskAndTheEnabledFlag()
+    {
+        var sensor = Connect(CreateDriver());
+        var satellites = sensor.GetInterface<IBrasatecSatellites>();
+        var updates = new BlockingCollection<ISatelliteContainer>();
+        satellites.SatellitesUpdate += (s, e) => updates.Add(e.Satellites);
+        satellites.StartSatelliteStreaming();
+        var all = Next(updates).Satellites.ToList();
+        // Above the 10 degree mask: GPS 29 at 8 degrees is left out.
+        Assert.Equal(new[] { 5, 12, 3, 11 }, all.Select(s => s.Number));
+        satellites.SetSatelliteEnabled(all[0], false);
+        Assert.False(Next(updates, 2).Satellites.First().Enabled);
+        satellites.StopSatelliteStreaming();
+    }
+
+    [Fact]
+    public void UnsupportedInterfacesAreNull()
+    {
+        var sensor = Connect(CreateDriver());
+        Assert.Null(sensor.GetInterface<IBrasatecInterfaceNobodyOffers>());
+    }
+
+    interface IBrasatecInterfaceNobodyOffers : IBrasatecInterface { }
+
+    static T Next<T>(BlockingCollection<T> items, int skip = 0)
+    {
+        T item = default;
+        for (var i = 0; i <= skip; i++)
+            Assert.True(items.TryTake(out item, TimeSpan.FromSeconds(5)), "no update within 5 s");
+        return item;
+    }
+
+    class NoLicenseManager : DriverManagerBase
+    {
+        public NoLicenseManager() : base(new AndroidIsvDetails("ISV", "APP-RSERIES"))
+        {
+            AppLicenseCreator = isv => new NoLicenseLicense(isv.ApplicationId, "LICENSE-RSERIES");
+        }
+
+        public override string GetHostSerial() => string.Empty;
+        protected override void RefreshLicense() { }
+        protected override void AddDefaultEventHandlers() { }
+    }
+}
