@@ -168,3 +168,64 @@ void *CSharp_IBrasatecSensorPropertiesProxy_getProperty(void *self, int type) {
   else return NULL;
   return p;
 }
+
+/* ---- bridge: the receiver reaches the controller through a bridge it is told to use ---- */
+
+static const char *bridge_tags[] = { "IBridgeConnectedPropertyProxy", "IBridgePowerLevelPropertyProxy", "IBridgePowerSourcePropertyProxy",
+                                     "IBridgePowerStatePropertyProxy", "IBridgeSerialNumberPropertyProxy", "IBridgeFirmwarePropertyProxy",
+                                     "IBridgeVersionPropertyProxy", "IBridgeConnectionTypePropertyProxy" };
+
+void *CSharp_IBrasatecBridgeProxy_listSupportedBridgePropertyTypes(void *self) {
+  void *v = obj_new("BridgePropertyTypeVector");
+  (void)self;
+  vec_add_int(v, BridgePropertyTypeProxy_BPT_Connection);
+  return v;
+}
+
+unsigned int CSharp_IBrasatecBridgeProxy_isSupported(void *self, int type) {
+  (void)self;
+  return type == BridgePropertyTypeProxy_BPT_Connection;
+}
+
+void *CSharp_IBrasatecBridgeProxy_getProperty(void *self, int type) {
+  char name[32];
+  void *p;
+  if (type < 0 || type > BridgePropertyTypeProxy_BPT_ConnectionType) return NULL;
+  snprintf(name, sizeof name, "Property%d", type);
+  p = get_obj(self, name, bridge_tags[type]);
+  set_int(p, "BridgePropertyType", type);
+  return p;
+}
+
+/* The connected property changes and the listeners hear of it; a bridge that comes up reports its SSID. */
+static void set_bridge(void *self, const char *address, int connected) {
+  void *property = CSharp_IBrasatecBridgeProxy_getProperty(self, BridgePropertyTypeProxy_BPT_Connection);
+  Obj *event = obj_new("BridgePropertyEventProxy");
+  void *v;
+  int i;
+  set_int(property, "Value", connected);
+  set_ptr(event, "BridgeProperty", property);
+  v = vec_of(self, "BridgePropertyChangedListener", "Listeners");
+  for (i = 0; i < vec_size(v); i++) {
+    Obj *l = obj_of(vec_at(v, i).p);
+    if (l && !l->deleted && l->cb[0]) ((cb_p)l->cb[0])(l, event);
+  }
+  if (!connected) return;
+  v = vec_of(self, "BridgeUpdateListener", "Listeners");
+  for (i = 0; i < vec_size(v); i++) {
+    Obj *l = obj_of(vec_at(v, i).p);
+    if (l && !l->deleted && l->cb[0]) ((cb_s)l->cb[0])(l, address);
+  }
+}
+
+void CSharp_IBrasatecBridgeProxy_EnableBridge(void *self, const char *address) {
+  if (!address || !*address) { stub_throw(MODULE, "No bridge address"); return; }
+  set_str(self, "Address", address);
+  set_bridge(self, address, 1);
+}
+
+void CSharp_IBrasatecBridgeProxy_DisableBridge(void *self) {
+  char *address = get_str(self, "Address");
+  set_bridge(self, address, 0);
+  free(address);
+}

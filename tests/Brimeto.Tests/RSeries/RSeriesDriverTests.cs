@@ -13,6 +13,7 @@ using Brimeto.Brasatec.DriverManagement;
 using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.DriverProxy.Gnss.Bridge;
 using Brimeto.Brasatec.Interfaces;
+using Brimeto.Brasatec.Interfaces.Bridge;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.Positioning;
 using Brimeto.Brasatec.Interfaces.Gnss.Satellites;
@@ -117,6 +118,22 @@ public class RSeriesDriverTests
         satellites.SetSatelliteEnabled(all[0], false);
         Assert.False(Next(updates, 2).Satellites.First().Enabled);
         satellites.StopSatelliteStreaming();
+    }
+
+    [Fact]
+    public void BridgeReportsItsSsidAndConnection()
+    {
+        var bridge = Connect(CreateDriver()).GetInterface<IBrasatecBridge>();
+        var updates = new BlockingCollection<BridgeUpdateEventArgs>();
+        var changes = new BlockingCollection<BridgePropertyEventArgs>();
+        bridge.BridgeUpdate += (s, e) => updates.Add(e);
+        bridge.BridgePropertyChanged += (s, e) => changes.Add(e);
+        bridge.EnableBridge("Bridge-0042");
+        var update = Next(updates);
+        Assert.Equal(("Bridge-0042", true), (update.SSID, update.IsBridge));
+        Assert.True(Assert.IsAssignableFrom<IBridgeConnectedProperty>(Next(changes).BridgeProperty).Value);
+        bridge.DisableBridge();
+        Assert.False(Assert.IsAssignableFrom<IBridgeConnectedProperty>(Next(changes).BridgeProperty).Value);
     }
 
     [Fact]
