@@ -33,6 +33,13 @@ namespace ReceiverService
 
         bool RtkActive => caster != null && CorrectionBytes > 0;
 
+        /// <summary>The setting of the stand-ins: hosts other than the loopback are reached here.</summary>
+        public void RedirectTo(string host, int port)
+        {
+            scenario.RedirectHost = host;
+            scenario.RedirectPort = port;
+        }
+
         bool SatelliteEnabled(SatelliteType type, int prn) =>
             (!typeEnabled.TryGetValue(type, out bool on) || on) && !disabledSatellites.Contains((type, prn));
 
@@ -287,7 +294,7 @@ namespace ReceiverService
                 case ServiceMethodID.MethodRestartT0XLogging:
                     string asked = request.MethodID == ServiceMethodID.MethodStartT0XLogging ? request.StartT0XLogging.T0XPath : request.RestartT0XLogging.T0XPath;
                     string name = Path.GetFileName(asked);
-                    LogPath = Path.Combine(FilesFolder, name.Length > 0 ? name : "log.T04");
+                    LogPath = Path.Combine(FilesFolder, name.Length > 0 ? name : "log.t04");
                     lock (gate)
                     {
                         log?.Dispose();

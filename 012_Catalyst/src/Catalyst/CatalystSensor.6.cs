@@ -291,11 +291,13 @@ namespace Catalyst
 		}
 
 		/// <summary>
-		/// Stops whatever correction stream runs, so the receiver leaves RTK.
+		/// Stops whatever correction stream runs (RTK, RTX via IP or L-band), so the receiver leaves RTK.
 		/// </summary>
 		public void MakeSureExitRTKMode()
 		{
 			StopRtkSession();
+			InvokeServiceMethod(new ServiceMethod { StopRtxViaIp = new StopRtxViaIp() }, ServiceMethodID.MethodStopRtxIp);
+			InvokeServiceMethod(new ServiceMethod { StopRtxViaLBand = new StopRtxViaLBand() }, ServiceMethodID.MethodStopRtxLband);
 			configurationStore.RtkConfiguration = null;
 			correctionHubStarted = false;
 		}

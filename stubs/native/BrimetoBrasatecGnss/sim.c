@@ -223,6 +223,8 @@ void *CSharp_IBrasatecSatellitesProxy_createSatelliteMaskParameter(void *self, i
   if (type == SatelliteMaskParameterTypeProxy_MinElevation) {
     p = obj_new("ISatelliteMaskParameterMinElevationProxy");
     set_dbl(p, "MinElevation", 10);
+    set_dbl(p, "MinElevationMinimum", 0);
+    set_dbl(p, "MinElevationMaximum", 90);
   } else {
     for (i = 0; i < SYSTEMS && track_types[i] != type; i++) ;
     if (i == SYSTEMS) { stub_throw(MODULE, "Unsupported satellite mask parameter"); return NULL; }

@@ -17,6 +17,8 @@ using Brimeto.Brasatec.Interfaces.Bridge;
 using Brimeto.Brasatec.Interfaces.Gnss;
 using Brimeto.Brasatec.Interfaces.Gnss.Positioning;
 using Brimeto.Brasatec.Interfaces.Gnss.Satellites;
+using Brimeto.Brasatec.Interfaces.Gnss.SensorProperties;
+using Brimeto.Brasatec.Interfaces.SensorProperties;
 using Brimeto.Brasatec.Interfaces.Subscriptions;
 using Xunit;
 
@@ -74,6 +76,17 @@ public class RSeriesDriverTests
     }
 
     [Fact]
+    public void SensorPropertiesComeFromTheReceiver()
+    {
+        var feature = Connect(CreateDriver()).GetInterface<IBrasatecSensorProperties>();
+        // IBrasatecSensorProperties has no members yet: the list is read where the driver keeps it.
+        var properties = (IEnumerable<ISensorProperty>)feature.GetType().GetProperty("Properties",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(feature);
+        Assert.Equal(672, properties.OfType<ISensorNumberOfChannelsProperty>().Single().Value);
+        Assert.Equal(1034, properties.OfType<ISensorReceiverIdProperty>().Single().Value);
+    }
+
+    [Fact]
     public void ConnectingWhereNoReceiverAnswersFails()
     {
         var sensor = Assert.IsType<ProxyGnssSensor>(CreateDriver().CreateSensor());
@@ -102,6 +115,14 @@ public class RSeriesDriverTests
         Assert.Equal(SolutionType.RtkFixed, Assert.Single(first.GetObservations().OfType<ISolutionTypeObservation>()).SolutionType);
         Assert.Equal(SolutionType.RtkFloat, Assert.Single(third.GetObservations().OfType<ISolutionTypeObservation>()).SolutionType);
         Assert.Equal(0.8, Assert.Single(first.GetObservations().OfType<IDilutionOfPrecisionObservation>()).HDOP);
+
+        var tilted = sensor.GetInterface<IBrasatecTiltedMeasurementBeta>();
+        tilted.NewPositioningObservations += (s, e) => epochs.Add(e.Observations);
+        while (epochs.TryTake(out _)) { }
+        tilted.StartPositioning();
+        var tilt = Assert.Single(Next(epochs).GetObservations().OfType<ITiltObservation>());
+        tilted.StopPositioning();
+        Assert.Equal((-0.75, 1.5), (tilt.Pitch, tilt.Roll));
     }
 
     [Fact]
@@ -117,6 +138,10 @@ public class RSeriesDriverTests
         Assert.Equal(new[] { 5, 12, 3, 11 }, all.Select(s => s.Number));
         satellites.SetSatelliteEnabled(all[0], false);
         Assert.False(Next(updates, 2).Satellites.First().Enabled);
+        var mask = satellites.GetSatelliteMask();
+        mask.Parameters.OfType<ISatelliteMaskParameterMinElevation>().Single().MinElevation = 40;
+        satellites.SetSatelliteMask(mask);
+        Assert.Equal(new[] { 5, 3 }, Next(updates, 2).Satellites.Select(s => s.Number));
         satellites.StopSatelliteStreaming();
     }
 
