@@ -342,7 +342,7 @@ namespace TransformationFactory
             result.targetEpochUsed = ret.Epoch;
             // Success depends only on the error code, so a call can succeed while some fields are
             // still NaN.
-            result.success = ret.Error == TDDTransformation.TDDTransformationError.ERR_NO_ERROR;
+            result.success = ret.Error == TDDTransformation.TDDTransformationError.TDDTransformationErrorNone;
             return result;
         }
 
