@@ -7,6 +7,7 @@
  *   epoch <gpsSeconds> <lat> <lon> <height> <hPrec> <vPrec> <hdop> <vdop> <pdop> <solution> <satellites>
  *   satellite <system> <prn> <azimuth> <elevation> <snr1> <snr2> <used 0|1>
  *   tilt <x> <y>
+ * Each feature may read lines of its own keyword with scenario_each().
  * solution: autonomous, sbas, differential, rtkfloat, rtkfixed, rtx; system: gps, glonass, galileo, beidou, qzss, sbas. */
 #ifndef SCENARIO_H
 #define SCENARIO_H
@@ -60,6 +61,23 @@ static int scenario_load(void) {
   }
   fclose(f);
   scenario.loaded = 1;
+  return 0;
+}
+
+/* Calls fn with the rest of each scenario line that starts with the keyword (for the features' own lines);
+ * returns -1 when there is no scenario. */
+static int scenario_each(const char *keyword, void (*fn)(const char *rest, void *ctx), void *ctx) {
+  char path[600], line[400];
+  size_t n = strlen(keyword);
+  FILE *f;
+  scenario_path(path, sizeof path);
+  f = fopen(path, "r");
+  if (!f) return -1;
+  while (fgets(line, sizeof line, f)) {
+    line[strcspn(line, "\r\n")] = 0;
+    if (!strncmp(line, keyword, n) && line[n] == ' ') fn(line + n + 1, ctx);
+  }
+  fclose(f);
   return 0;
 }
 

@@ -101,6 +101,26 @@ typedef void (*cb_s)(void *, const char *);
 typedef char *(*cb_ret_s)(void *, void *);
 typedef unsigned int (*cb_ret_b_s)(void *, const char *);
 
+/* Feature listeners: each listener object of the named vector gets the update, or the streaming state. */
+static void notify(void *feature, const char *listeners, void *update) {
+  void *v = vec_of(feature, "StreamingStateChangedListener", "Listeners");
+  int i;
+  for (i = 0; i < vec_size(v); i++) {
+    Obj *l = obj_of(vec_at(v, i).p);
+    if (l && !l->deleted && l->cb[0]) ((cb_p)l->cb[0])(l, update);
+  }
+}
+
+static void set_streaming_state(void *feature, int state) {
+  void *v = vec_of(feature, "StreamingStateChangedListener", "Listeners");
+  int i;
+  set_int(feature, "StreamingState", state);
+  for (i = 0; i < vec_size(v); i++) {
+    Obj *l = obj_of(vec_at(v, i).p);
+    if (l && !l->deleted && l->cb[0]) ((cb_i)l->cb[0])(l, state);
+  }
+}
+
 /* Exception callbacks registered by each SWIG module of this library. */
 typedef void (*exc_cb)(const char *);
 typedef void (*exc_arg_cb)(const char *, const char *);

@@ -102,7 +102,7 @@ namespace Catalyst
 
                 if (m_Catalyst.SupportsDirectIP() == true)
                 {
-                    yield return CorrectionDataSourceType.DirectIP;
+                    yield return CorrectionDataSourceType.ExternalCorrectionProviderViaTcp;
                 }
 
                 if (m_Catalyst.SupportsBrimetoHubCorrection() == true)
@@ -188,7 +188,7 @@ namespace Catalyst
                 return new CorrectionDataSourceNTRIPSettings(SupportedCorrectionFormats());
             }
 
-            if (correctionDataSourceType == CorrectionDataSourceType.DirectIP)
+            if (correctionDataSourceType == CorrectionDataSourceType.ExternalCorrectionProviderViaTcp)
             {
                 return new CorrectionDataSourceDirectIPSettings(SupportedCorrectionFormats());
             }
@@ -281,7 +281,7 @@ namespace Catalyst
                             {
                                 StartSurveyOverInternet(rtkSurveySettings);
                             }
-                            else if (m_CurrentSurveySettings.CorrectionDataSource.Type == CorrectionDataSourceType.DirectIP)
+                            else if (m_CurrentSurveySettings.CorrectionDataSource.Type == CorrectionDataSourceType.ExternalCorrectionProviderViaTcp)
                             {
                                 StartOverDirectIP((CorrectionDataSourceDirectIPSettings)m_CurrentSurveySettings.CorrectionDataSource);
                             }

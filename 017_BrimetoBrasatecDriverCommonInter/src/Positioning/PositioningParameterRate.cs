@@ -10,18 +10,19 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Positioning
 	public class PositioningParameterRate : IPositioningParameter
 	{
 		private readonly PositionRate[] _supportedRates;
+		private PositionRate _rate;
 
 		public PositioningParameterRate(params PositionRate[] supportedRates)
 		{
 			_supportedRates = supportedRates;
 			if (supportedRates.Length > 0)
-				Rate = supportedRates[0];
+				_rate = supportedRates[0];
 		}
 
 		public PositioningParameterType Type => PositioningParameterType.PositionRate;
 
 		public IEnumerable<PositionRate> ListSupportedRates() => _supportedRates;
 
-		public virtual PositionRate Rate { get; set; }
+		public virtual PositionRate Rate { get => _rate; set => _rate = value; }
 	}
 }

@@ -19,25 +19,6 @@ const char *BrimetoDriver_describe(const char *key) {
   return "";
 }
 
-static void notify(void *feature, const char *listeners, void *update) {
-  void *v = vec_of(feature, listeners, "Listeners");
-  int i;
-  for (i = 0; i < vec_size(v); i++) {
-    Obj *l = obj_of(vec_at(v, i).p);
-    if (l && !l->deleted && l->cb[0]) ((cb_p)l->cb[0])(l, update);
-  }
-}
-
-static void set_streaming_state(void *feature, int state) {
-  void *v = vec_of(feature, "StreamingStateChangedListener", "Listeners");
-  int i;
-  set_int(feature, "StreamingState", state);
-  for (i = 0; i < vec_size(v); i++) {
-    Obj *l = obj_of(vec_at(v, i).p);
-    if (l && !l->deleted && l->cb[0]) ((cb_i)l->cb[0])(l, state);
-  }
-}
-
 static int solution_code(const char *s) {
   if (!strcmp(s, "sbas")) return SolutionTypeProxy_ST_SBAS;
   if (!strcmp(s, "differential")) return SolutionTypeProxy_ST_Differential;
