@@ -103,7 +103,7 @@ typedef unsigned int (*cb_ret_b_s)(void *, const char *);
 
 /* Feature listeners: each listener object of the named vector gets the update, or the streaming state. */
 static void notify(void *feature, const char *listeners, void *update) {
-  void *v = vec_of(feature, "StreamingStateChangedListener", "Listeners");
+  void *v = vec_of(feature, listeners, "Listeners");
   int i;
   for (i = 0; i < vec_size(v); i++) {
     Obj *l = obj_of(vec_at(v, i).p);

@@ -1,6 +1,7 @@
 using Xunit;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using Android.App;
 using Android.Content;
 using Android.OS;
 using Brimeto.Brasatec;
@@ -77,6 +78,14 @@ internal sealed class CatalystHost : IDisposable
         bool ready = (bool) connector.Call("CheckServiceReady", started);
         typeof(SensorBase).GetProperty("ConnectionState").SetValue(sensor, ready ? ConnectionState.Connected : ConnectionState.Disconnected);
         connector.Call("SignalStarted");
+    }
+
+    /// <summary>The frame database the driver's transformation factory reads, in the app's GeoData folder.</summary>
+    public static void CopyGeoData()
+    {
+        string geoData = Path.Combine(Application.Context.GetExternalFilesDir(null).AbsolutePath, "GeoData");
+        Directory.CreateDirectory(geoData);
+        File.Copy(Path.Combine(Here, "GeoData", "TimeDependentTransformationDatabase.xml"), Path.Combine(geoData, "TimeDependentTransformationDatabase.xml"), true);
     }
 
     public static object Get(object o, string field) => o.GetType().GetField(field, All).GetValue(o);

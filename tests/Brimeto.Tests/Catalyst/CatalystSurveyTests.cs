@@ -100,11 +100,22 @@ public class CatalystSurveyTests
             return ntrip;
         }
         var internet = rtk.CreateLinkParameter(LinkParameterType.ControllerInternet);
-        rtk.StartSurvey(new SurveySettings { LinkParameter = internet, CorrectionDataSource = Ntrip("rover-2101") });
+        // RTK positions from ITRF2014 to ETRF2000 at 2020.0 (J20: 017's CoordinateTransformation in the positioning).
+        CatalystHost.CopyGeoData();
+        var datum = (DatumTransformationTimeDependent) rtk.CreateDatumTransformation(false);
+        (datum.SourceFrame.ReferenceFrameId, datum.SourceFrame.ReferenceFrameEpoch, datum.SourceFrame.Epoch) = (19, ReferenceFrameEpoch.Value, 2020.0);
+        (datum.TargetFrame.ReferenceFrameId, datum.TargetFrame.ReferenceFrameEpoch, datum.TargetFrame.Epoch) = (4, ReferenceFrameEpoch.Value, 2020.0);
+        rtk.StartSurvey(new SurveySettings { LinkParameter = internet, CorrectionDataSource = Ntrip("rover-2101"), DatumTransformation = datum });
         Assert.Equal(SurveyState.Running, rtk.SurveyState);
         Assert.Equal("STUTT00", host.Receiver.LastMountPoint);
         Assert.True(Next(received, b => b > 0) > 0);
-        Next(positions, p => p.GetObservation(ObservationType.SolutionType).SolutionType == SolutionType.Rtk);
+        var fix = Next(positions, p => p.GetObservation(ObservationType.SolutionType).SolutionType == SolutionType.Rtk).GetObservation(ObservationType.Coordinate).Coordinates;
+        using (var itrf = new Brimeto.ITRF.ITRFTransformer())
+        {
+            var expected = new[] { 48.7801231, 48.7801236, 48.7801240 }.Select(lat => itrf.Transform("ITRF2014", null, 2020.0, lat, 9.18021, 312.5, "ETRF2000", 2020.0, out var l, out _, out _) ? l : 0);
+            Assert.Contains(expected, l => Math.Abs(l - fix.Latitude) < 2e-7);
+            Assert.All(new[] { 48.7801231, 48.7801236, 48.7801240 }, lat => Assert.True(Math.Abs(lat - fix.Latitude) > 1e-6, "not transformed"));
+        }
         ((BrasatecRtkInitializationBase) host.Sensor.GetInterface<IBrasatecRtkInitialization>()).Reset();
         Assert.Contains(ServiceMethodID.MethodResetRtk, host.Receiver.Requests);
         rtk.EndSurvey();

@@ -116,9 +116,7 @@ public class CatalystTests
     [Fact]
     public void TransformationFactoryMovesAPositionBetweenFrames()
     {
-        string geoData = Path.Combine(Application.Context.GetExternalFilesDir(null).AbsolutePath, "GeoData");
-        Directory.CreateDirectory(geoData);
-        File.Copy(Path.Combine(CatalystHost.Here, "GeoData", "TimeDependentTransformationDatabase.xml"), Path.Combine(geoData, "TimeDependentTransformationDatabase.xml"), true);
+        CatalystHost.CopyGeoData();
         using var host = new CatalystHost(Licence());
         var factory = ((ITransformationFactoryContainer) host.Driver).TransformationFactory;
         Assert.Equal(19, factory.GetReferenceFrameIDFromISOId(175));
