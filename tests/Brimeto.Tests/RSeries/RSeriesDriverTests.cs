@@ -103,7 +103,11 @@ public class RSeriesDriverTests
         var sensor = Connect(CreateDriver());
         var positioning = sensor.GetInterface<IBrasatecPositioning>();
         Assert.Contains(PositioningParameterType.PositionRate, positioning.ListSupportedPositioningParameterTypes());
-        var settings = new PositioningSettings();
+        var rate = Assert.IsAssignableFrom<Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Positioning.PositioningParameterRate>(
+            positioning.CreatePositioningParameter(PositioningParameterType.PositionRate));
+        Assert.Contains(PositionRate.Hz10, rate.ListSupportedRates());
+        rate.Rate = PositionRate.Hz10;
+        var settings = new PositioningSettings(rate);
         var epochs = new BlockingCollection<IObservationContainer>();
         positioning.NewPositioningObservations += (s, e) => epochs.Add(e.Observations);
         positioning.StartPositioning(settings);
