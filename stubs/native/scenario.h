@@ -7,6 +7,13 @@
  *   epoch <gpsSeconds> <lat> <lon> <height> <hPrec> <vPrec> <hdop> <vdop> <pdop> <solution> <satellites>
  *   satellite <system> <prn> <azimuth> <elevation> <snr1> <snr2> <used 0|1>
  *   tilt <x> <y>
+ *   storagememory <bytes>; storedfile <name> <created s since 1970> <bytes> (files.c)
+ *   logsessiontypes <static|staticcontroller|faststatic|faststaticcontroller|scheduled|continue|check>...; logsession <name> <start> <seconds> <interval> (datalog.c)
+ *   antenna <internal|external> <id> <serial> <radius> <mark to phase centre> <height> <method> <methods...> (antenna.c)
+ *   bubble calibration <last s since 1970> <limit days>; bubble tilt <x> <y> (bubble.c)
+ *   imu modes <off|surveypole|offroadvehicle>...; imu calibration <last> <limit days>; imu pole <m>; imu sample <yaw> <pitch> <roll> (inertial.c)
+ *   calibration <bias|misalignment|misalignmentreset> <step description> (calibration.c)
+ *   rtk link <link> <source>...; rtk xfill <source>...; rtk rtxcaster <host> <port> <user> <password> (rtk.c)
  * Each feature may read lines of its own keyword with scenario_each().
  * solution: autonomous, sbas, differential, rtkfloat, rtkfixed, rtx; system: gps, glonass, galileo, beidou, qzss, sbas. */
 #ifndef SCENARIO_H

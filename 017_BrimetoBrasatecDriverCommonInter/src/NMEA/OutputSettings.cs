@@ -8,12 +8,15 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.NMEA
     /// </summary>
     public class OutputSettings : INmeaOutputSettings
     {
+        private NmeaDevicePort _devicePort;
+
         public OutputSettings(NmeaDevicePort devicePort)
         {
-            DevicePort = devicePort;
+            // The field, not the virtual setter: a subclass's setter runs before its own constructor.
+            _devicePort = devicePort;
         }
 
-        public virtual NmeaDevicePort DevicePort { get; set; }
+        public virtual NmeaDevicePort DevicePort { get { return _devicePort; } set { _devicePort = value; } }
 
         public virtual int Baudrate { get; set; }
 

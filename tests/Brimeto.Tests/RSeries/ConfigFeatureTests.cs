@@ -1,0 +1,232 @@
+using System.Collections.Concurrent;
+using Brimeto.Brasatec;
+using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.NMEA;
+using Brimeto.Brasatec.Interfaces;
+using Brimeto.Brasatec.Interfaces.Corrections;
+using Brimeto.Brasatec.Interfaces.Gnss;
+using Brimeto.Brasatec.Interfaces.Gnss.NMEAOutput;
+using Brimeto.Brasatec.Interfaces.Gnss.RadioConfigurationGnss;
+using Brimeto.Brasatec.Interfaces.Gnss.RtkInitialization;
+using Brimeto.Brasatec.Interfaces.Gnss.RtxQuickStart;
+using Brimeto.Brasatec.Interfaces.Gnss.Subscriptions;
+using Brimeto.Brasatec.Interfaces.Subscriptions;
+using Xunit;
+using Beta = Brimeto.Brasatec.Interfaces.RadioConfigurationBeta;
+using static Brimeto.Tests.RSeries.RSeriesDriverTests;
+
+namespace Brimeto.Tests.RSeries;
+
+// Issue 10 (J28): NMEA output, radio configuration, option codes, subscriptions, RTX quick start, RTK
+// initialization and correction values of the RSeries driver, behind the licence, over the native
+// stand-in's configuration features (stubs/native/*/config.c) and the scenario's own lines.
+public class ConfigFeatureTests
+{
+    // The receiver's clock is the first scenario epoch (GPS 1418400000 s) in UTC.
+    static readonly DateTime ReceiverNow = DateTimeOffset.FromUnixTimeSeconds(1418400000L + 315964800 - 18).UtcDateTime;
+
+    [Fact]
+    public void NmeaOutputStreamsTheEpochsAndAnRtkResetDropsTheFix()
+    {
+        var sensor = Connect(Driver());
+        var nmea = sensor.GetInterface<IBrasatecNmeaOutputBeta>();
+        Assert.Equal(new[] { NmeaDevicePort.ControllerEvent, NmeaDevicePort.SerialOne, NmeaDevicePort.BluetoothOne }.OrderBy(p => p), nmea.ListSupportedNmeaDevicePort().OrderBy(p => p));
+        var sentences = new BlockingCollection<string[]>();
+        nmea.NmeaOutputEvent += (s, e) => sentences.Add(e.Output.Split('*')[0].Split(','));
+        var settings = nmea.CreateNmeaOutputSettings(NmeaDevicePort.ControllerEvent);
+        settings.GGAOutputRate = OutputRate.OneHz;
+        nmea.ConfigureNmeaOutput(settings);
+        var gga = Next(sentences);
+        Assert.Equal(new[] { "$GPGGA", "155942.00", "4722.61400", "N", "00832.50200", "E", "4", "14" }, gga.Take(8));
+        // Epochs 1 and 2 of the scenario are fixed: after a reset they are reported float for a while.
+        var rtk = sensor.GetInterface<IBrasatecRtkInitialization>();
+        rtk.EndReset(rtk.BeginReset(null));
+        Assert.Contains(Enumerable.Range(0, 8).Select(_ => Next(sentences)), s => s[2] != "4722.62600" && s[6] == "5");
+        settings.GGAOutputRate = OutputRate.Off;
+        nmea.ConfigureNmeaOutput(settings);
+
+        // A serial port keeps what it was told and reads it back.
+        var serial = nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialOne);
+        (serial.Baudrate, serial.Parity, serial.ZDAOutputRate) = (38400, Parity.Even, OutputRate.TenSeconds);
+        nmea.ConfigureNmeaOutput(serial);
+        serial = nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialOne);
+        Assert.Equal((38400, Parity.Even, OutputRate.TenSeconds, OutputRate.Off), (serial.Baudrate, serial.Parity, serial.ZDAOutputRate, serial.GGAOutputRate));
+    }
+
+    [Fact]
+    public void NmeaOutputRefusesWhatTheReceiverCannotDo()
+    {
+        var nmea = Connect(Driver()).GetInterface<IBrasatecNmeaOutputBeta>();
+        var serial = nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialOne);
+        serial.Baudrate = 12345;
+        Assert.Contains("12345 baud", Assert.Throws<ApplicationException>(() => nmea.ConfigureNmeaOutput(serial)).Message);
+        var controller = nmea.CreateNmeaOutputSettings(NmeaDevicePort.ControllerEvent);
+        controller.GSVOutputRate = OutputRate.OneHz;
+        Assert.Contains("does not output GSV", Assert.Throws<ApplicationException>(() => nmea.ConfigureNmeaOutput(controller)).Message);
+        Assert.Throws<ApplicationException>(() => nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialTwo));
+        Assert.Throws<ArgumentException>(() => nmea.ConfigureNmeaOutput(new OutputSettings(NmeaDevicePort.ControllerEvent)));
+    }
+
+    [Fact]
+    public void RadioIsConfiguredThroughTheGnssAndTheBetaInterface()
+    {
+        var sensor = Connect(Driver());
+        var radio = sensor.GetInterface<IBrasatecRadioConfigurationGnss>();
+        Assert.Equal(new[] { RadioProtocolType.TrimTalk450S, RadioProtocolType.PacificCrestSatel, RadioProtocolType.TrimComm900 }, radio.ListSupportedRadioModes());
+        var first = (IRadioConfigurationBrimeto)Assert.IsAssignableFrom<IRadioConfigurationTrimTalk450S>(radio.GetRadioConfiguration());
+        Assert.Equal((0.5, 9600), (first.OutputPower, first.Speed));
+        Assert.Equal(new[] { 0.5, 1.0 }, Assert.IsAssignableFrom<IRadioConfigurationTrimComm900>(radio.CreateRadioConfiguration(RadioProtocolType.TrimComm900)).ListSupportedOutputPowerModes());
+
+        var satel = (IRadioConfigurationPacificCrest)Assert.IsAssignableFrom<IRadioConfigurationSatel>(radio.CreateRadioConfiguration(RadioProtocolType.PacificCrestSatel));
+        Assert.Equal(4, satel.ListSupportedSensitivityModes().Count());
+        (satel.OutputPower, satel.Speed, satel.Sensitivity, satel.ScramblerOn) = (1, 19200, RadioSensitivityMode.Low, true);
+        radio.SetRadioConfiguration(satel);
+        var now = (IRadioConfigurationPacificCrest)Assert.IsAssignableFrom<IRadioConfigurationSatel>(radio.GetRadioConfiguration());
+        Assert.Equal((1.0, 19200, RadioSensitivityMode.Low, true, true), (now.OutputPower, now.Speed, now.Sensitivity, now.ScramblerOn, now.ErrorCorrectionOn));
+
+        // The Beta interface sees the same radio, and what it sets the Gnss one reads.
+        var beta = sensor.GetInterface<Beta.IBrasatecRadioConfigurationBeta>();
+        Assert.Equal(new[] { Beta.RadioProtocolType.TrimTalk450S, Beta.RadioProtocolType.Satel }, beta.ListSupportedRadioModes());
+        Assert.Equal((Beta.RadioProtocolType.Satel, 1.0), Power(beta.EndGetRadioConfiguration(beta.BeginGetRadioConfiguration(null))));
+        var talk = (Beta.IRadioConfigurationOutputPower)beta.CreateRadioConfiguration(Beta.RadioProtocolType.TrimTalk450S);
+        talk.OutputPower = 2;
+        beta.EndSetRadioConfiguration(beta.BeginSetRadioConfiguration(talk, null));
+        first = (IRadioConfigurationBrimeto)Assert.IsAssignableFrom<IRadioConfigurationTrimTalk450S>(radio.GetRadioConfiguration());
+        Assert.Equal((2.0, 9600), (first.OutputPower, first.Speed));
+    }
+
+    [Fact]
+    public void RadioRefusesSettingsItsProtocolLacks()
+    {
+        var sensor = Connect(Driver());
+        var radio = sensor.GetInterface<IBrasatecRadioConfigurationGnss>();
+        var talk = (IRadioConfigurationBrimeto)radio.CreateRadioConfiguration(RadioProtocolType.TrimTalk450S);
+        Assert.False(talk.IsSupported(3.0));
+        talk.OutputPower = 3;
+        Assert.Contains("Output power 3 W is not supported", Assert.Throws<ApplicationException>(() => radio.SetRadioConfiguration(talk)).Message);
+        talk.OutputPower = 1;
+        talk.Speed = 4800;
+        Assert.Contains("Air link speed 4800", Assert.Throws<ApplicationException>(() => radio.SetRadioConfiguration(talk)).Message);
+        Assert.Contains("no trimmark3 radio", Assert.Throws<ApplicationException>(() => radio.CreateRadioConfiguration(RadioProtocolType.TrimMark3)).Message);
+        Assert.Throws<ArgumentNullException>(() => radio.SetRadioConfiguration(null));
+        Assert.Throws<ArgumentException>(() => radio.SetRadioConfiguration(new OtherRadio()));
+        var beta = sensor.GetInterface<Beta.IBrasatecRadioConfigurationBeta>();
+        Assert.False(beta.IsSupported(Beta.RadioProtocolType.TrimMark2));
+        var satel = (Beta.IRadioConfigurationOutputPower)beta.CreateRadioConfiguration(Beta.RadioProtocolType.Satel);
+        satel.OutputPower = 5;
+        Assert.Throws<ApplicationException>(() => beta.SetRadioConfiguration(satel));
+    }
+
+    [Fact]
+    public void OptionCodesExtendTheSubscriptions()
+    {
+        var sensor = Connect(Driver());
+        var subscriptions = sensor.GetInterface<IBrasatecSubscriptions>();
+        var options = sensor.GetInterface<IBrasatecOptionCode>();
+        const SubscriptionType rtx = (SubscriptionType)SubscriptionTypeGnss.RTX, xfill = (SubscriptionType)SubscriptionTypeGnss.xFill;
+        // The RTX subscription of the scenario ran out before the receiver's date.
+        Assert.Equal(new[] { xfill }, subscriptions.ListSubscriptions());
+        Assert.Equal(new DateTime(2025, 3, 31), subscriptions.GetExpiryDate(xfill));
+        Assert.Equal(new DateTime(2024, 11, 30), subscriptions.GetExpiryDate(rtx));
+        Assert.Contains("no ppp subscription", Assert.Throws<ApplicationException>(() => subscriptions.GetExpiryDate((SubscriptionType)SubscriptionTypeGnss.PPP)).Message);
+
+        options.InstallOptionCode(Code("RTX", 365));
+        Assert.Equal(new[] { rtx, xfill }, subscriptions.ListSubscriptions());
+        Assert.Equal(ReceiverNow.AddDays(365), subscriptions.GetExpiryDate(rtx));
+        options.InstallOptionCode(Code("xfill", 30));
+        Assert.Equal(new DateTime(2025, 4, 30), subscriptions.GetExpiryDate(xfill));
+
+        Assert.Contains("already installed", Assert.Throws<ApplicationException>(() => options.InstallOptionCode(Code("RTX", 365))).Message);
+        Assert.Contains("not valid for receiver 5734R01234", Assert.Throws<ApplicationException>(() => options.InstallOptionCode(Code("RTX", 365).Replace("-365-", "-366-"))).Message);
+        Assert.Contains("not an option code", Assert.Throws<ApplicationException>(() => options.InstallOptionCode("RTX")).Message);
+    }
+
+    [Fact]
+    public void RtxQuickStartRunsWithAnRtxSubscription()
+    {
+        var sensor = Connect(Driver());
+        var quickStart = sensor.GetInterface<IBrasatecRtxQuickStartBeta>();
+        var near = new Coordinates(8.5418, 47.3770, 408.3);
+        Assert.Equal(RtxInitializationState.NonInitializable, quickStart.CurrentState);
+        Assert.Throws<ApplicationException>(() => quickStart.InitRtxReferencePosition(near));
+
+        sensor.GetInterface<IBrasatecOptionCode>().InstallOptionCode(Code("RTX", 30));
+        var states = new BlockingCollection<RtxInitializationState>();
+        quickStart.RtxInitializationStateChanged += (s, e) => states.Add(e.State);
+        Assert.Equal(RtxInitializationState.Initializable, quickStart.CurrentState);
+        Assert.Contains("m from the receiver", Assert.Throws<ApplicationException>(() => quickStart.InitRtxReferencePosition(new Coordinates(8.56, 47.3769, 408))).Message);
+        quickStart.InitRtxReferencePosition(near);
+        quickStart.CancelInitRtxReferencePosition();
+        quickStart.InitRtxReferencePosition(near);
+        quickStart.CompleteInitialization();
+        Assert.Equal(new[] { RtxInitializationState.Initializing, RtxInitializationState.Initializable, RtxInitializationState.Initializing, RtxInitializationState.Initialized },
+            Enumerable.Range(0, 4).Select(_ => Next(states)));
+        Assert.Equal(RtxInitializationState.Initialized, quickStart.CurrentState);
+        Assert.Throws<ApplicationException>(() => quickStart.CompleteInitialization());
+    }
+
+    [Fact]
+    public void CorrectionValuesGiveTheImuAlignmentErrorOnly()
+    {
+        var corrections = Connect(Driver()).GetInterface<IBrasatecCorrectionValues>();
+        Assert.True(corrections.IsSupported<IImuCenteringAlignmentError>());
+        var error = corrections.GetError<IImuCenteringAlignmentError>();
+        Assert.Equal((0.12, -0.05, 0.3), (error.Yaw, error.Pitch, error.Roll));
+        Assert.False(corrections.IsSupported<IInstrumentErrorNobodyReports>());
+        Assert.Throws<NotSupportedException>(() => corrections.GetError<IInstrumentErrorNobodyReports>());
+    }
+
+    [Fact]
+    public void FeaturesRefuseOnceTheReceiverIsDisconnected()
+    {
+        var sensor = Connect(Driver());
+        var nmea = sensor.GetInterface<IBrasatecNmeaOutputBeta>();
+        var radio = sensor.GetInterface<IBrasatecRadioConfigurationGnss>();
+        var beta = sensor.GetInterface<Beta.IBrasatecRadioConfigurationBeta>();
+        var options = sensor.GetInterface<IBrasatecOptionCode>();
+        var subscriptions = sensor.GetInterface<IBrasatecSubscriptions>();
+        var quickStart = sensor.GetInterface<IBrasatecRtxQuickStartBeta>();
+        var rtk = sensor.GetInterface<IBrasatecRtkInitialization>();
+        var corrections = sensor.GetInterface<IBrasatecCorrectionValues>();
+        sensor.Disconnect();
+        Assert.Throws<NotConnectedException>(() => nmea.ListSupportedNmeaDevicePort());
+        Assert.Throws<NotConnectedException>(() => radio.GetRadioConfiguration());
+        Assert.Throws<NotConnectedException>(() => beta.ListSupportedRadioModes());
+        Assert.Throws<NotConnectedException>(() => options.InstallOptionCode(Code("RTX", 1)));
+        Assert.Throws<NotConnectedException>(() => subscriptions.ListSubscriptions());
+        Assert.Throws<NotConnectedException>(() => quickStart.CompleteInitialization());
+        Assert.Throws<NotConnectedException>(() => rtk.EndReset(rtk.BeginReset(null)));
+        Assert.Throws<NotConnectedException>(() => corrections.IsSupported<IImuCenteringAlignmentError>());
+        Assert.Throws<NotConnectedException>(() => sensor.GetInterface<IBrasatecOptionCode>());
+    }
+
+    // CreateDriver copies the scenario beside the libraries; another test class may be copying it at the same moment.
+    static Brimeto.Brasatec.Driver.CarpoBased.Driver.RSeries.Android.RSeriesDriver Driver()
+    {
+        for (var i = 0; ; i++)
+            try { return CreateDriver(); }
+            catch (IOException) when (i < 20) { Thread.Sleep(50); }
+    }
+
+    // The receiver takes OPTION-DAYS-CHECK codes whose check is FNV-1a over "serial/OPTION/DAYS".
+    static string Code(string option, int days)
+    {
+        var h = 2166136261u;
+        foreach (var c in $"5734R01234/{option}/{days}".ToUpperInvariant()) { h ^= c; h *= 16777619u; }
+        return $"{option}-{days}-{h:X8}";
+    }
+
+    static (Beta.RadioProtocolType, double) Power(Beta.IRadioConfigurationBeta c) => (c.Type, ((Beta.IRadioConfigurationOutputPower)c).OutputPower);
+
+    static T Next<T>(BlockingCollection<T> items)
+    {
+        Assert.True(items.TryTake(out var item, TimeSpan.FromSeconds(5)), "no update within 5 s");
+        return item;
+    }
+
+    interface IInstrumentErrorNobodyReports { }
+
+    class OtherRadio : IRadioConfigurationGnss
+    {
+        public RadioProtocolType Type => RadioProtocolType.TrimTalk450S;
+    }
+}

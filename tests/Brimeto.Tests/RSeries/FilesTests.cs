@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using Brimeto.Brasatec;
+using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
+using Brimeto.Brasatec.Interfaces.Gnss.ReceiverFiles;
+using Xunit;
+
+namespace Brimeto.Tests.RSeries;
+
+// Issue 10 (J25): receiver files of the RSeries driver, behind the licence, over the native stand-in's
+// file store (stubs/native/BrimetoBrasatecGnss/files.c) holding the scenario's storedfile lines.
+// In RSeriesDriverTests' collection (xunit's name for a class without one): CreateDriver rewrites the
+// scenario the stand-in reads, so these tests don't run beside it.
+[Collection("Test collection for Brimeto.Tests.RSeries.RSeriesDriverTests")]
+public class FilesTests
+{
+    [Fact]
+    public void FilesAreListedAndImportedWithProgress()
+    {
+        var files = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver()).GetInterface<IBrasatecReceiverFiles>();
+        var list = files.ReadFileList();
+        Assert.Equal(new uint[] { 6000, 2500, 1200 }, list.Files.Select(f => f.Size));
+        Assert.Equal(1048576UL - 9700, list.AvailableMemory);
+        var file = list.Files.First();
+        Assert.Equal(("5734A0710.T02", new DateTime(2014, 12, 12, 15, 43, 20)), (file.FileName, file.Created));
+        var progress = new BlockingCollection<int>();
+        files.FileImportProgress += (s, e) => progress.Add(e.Progress);
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        files.ImportFile(file, folder);
+        var imported = File.ReadAllBytes(Path.Combine(folder, "5734A0710.T02"));
+        Assert.Equal(6000, imported.Length);
+        Assert.StartsWith("1418400000 47.3769000 8.5417000 408.250 rtkfixed 14\n", System.Text.Encoding.ASCII.GetString(imported));
+        var percents = Enumerable.Range(0, 6).Select(i => Next(progress)).ToList();
+        Assert.Equal(new[] { 17, 34, 51, 68, 85, 100 }, percents);
+        Assert.Contains("No file gone.T02", Assert.Throws<ApplicationException>(() => files.ImportFile(new Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Files.ReceiverFileInfo("gone.T02", 0, 0), folder)).Message);
+    }
+
+    [Fact]
+    public void CancelStopsAnImportAndDeletingAllFiles()
+    {
+        var files = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver()).GetInterface<IBrasatecReceiverFiles>();
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        var progress = new BlockingCollection<int>();
+        files.FileImportProgress += (s, e) => { progress.Add(e.Progress); files.CancelImport(); };
+        files.ImportFile(files.ReadFileList().Files.First(), folder);
+        Assert.True(Next(progress) < 100);
+        Assert.False(File.Exists(Path.Combine(folder, "5734A0710.T02")));
+
+        var deleted = new BlockingCollection<int>();
+        EventHandler<DeleteFilesProgressEventArgs> cancel = (s, e) => { deleted.Add(e.Progress); files.CancelDeleteAllFiles(); };
+        files.DeleteFilesProgress += cancel;
+        files.DeleteAllFiles();
+        files.DeleteFilesProgress -= cancel;
+        Assert.Equal(33, Next(deleted));
+        Assert.InRange(files.ReadFileList().Files.Count(), 1, 2);
+        files.DeleteAllFiles();
+        Assert.Empty(files.ReadFileList().Files);
+    }
+
+    [Fact]
+    public void DeleteRefusesUnknownAndLoggedFiles()
+    {
+        var sensor = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver());
+        var files = sensor.GetInterface<IBrasatecReceiverFiles>();
+        var last = files.ReadFileList().Files.Last();
+        files.DeleteFile(last);
+        Assert.DoesNotContain(files.ReadFileList().Files, f => f.FileName == "base.T02");
+        Assert.Contains("No file base.T02", Assert.Throws<ApplicationException>(() => files.DeleteFile(last)).Message);
+        var log = sensor.GetInterface<IBrasatecDataLogSurvey>();
+        log.StartSurvey(new LogSettings(SurveyLogSessionType.Check));
+        var logged = files.ReadFileList().Files.Last();
+        Assert.Contains("is being logged", Assert.Throws<ApplicationException>(() => files.DeleteFile(logged)).Message);
+        files.DeleteAllFiles();
+        Assert.Equal(logged.FileName, Assert.Single(files.ReadFileList().Files).FileName);
+        log.EndSurvey();
+        sensor.Disconnect();
+        Assert.Throws<NotConnectedException>(() => files.ReadFileList());
+        Assert.Throws<NotConnectedException>(() => files.CancelImport());
+    }
+
+    static T Next<T>(BlockingCollection<T> items)
+    {
+        Assert.True(items.TryTake(out var item, TimeSpan.FromSeconds(5)), "no update within 5 s");
+        return item;
+    }
+}
