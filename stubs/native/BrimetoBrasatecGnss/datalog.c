@@ -115,18 +115,20 @@ static void describe(void *list, const char *name, long long start, long long se
   set_dbl(info(list, "ILogIntervalProxy", LoggingInfoTypeProxy_LogInfo_EpochInterval), "Interval", interval);
 }
 
-static void update(Logger *l, int active) {
+enum { ENDED, LOGGING, WAITING };
+
+static void update(Logger *l, int state) {
   Obj *u = obj_new("LogInfoUpdateProxy");
   void *list = get_obj(get_obj(u, "LogInfoContainer", "LogInfoContainerProxy"), "LogInfoList", "LogInfoVector");
   void *fileInfo = obj_new("ReceiverFileInfoProxy");
   long long logged = (long long)(l->epochs * l->interval + 0.5);
   char *name = get_str(l->session, "Name"), *fileName = get_str(l->file, "FileName");
   set_int(info(list, "ILogStateProxy", LoggingInfoTypeProxy_LogInfo_LogState), "LogActivityState",
-          active ? LogActivityStateProxy_LogActivityState_Active : LogActivityStateProxy_LogActivityState_Inactive);
+          state == LOGGING ? LogActivityStateProxy_LogActivityState_Active : LogActivityStateProxy_LogActivityState_Inactive);
   set_int(info(list, "ILogSessionStateProxy", LoggingInfoTypeProxy_LogInfo_SessionState), "SessionState",
-          active ? SessionStateProxy_SessionState_Active : SessionStateProxy_SessionState_Ready);
+          state == LOGGING ? SessionStateProxy_SessionState_Active : state == WAITING ? SessionStateProxy_SessionState_Waiting : SessionStateProxy_SessionState_Ready);
   describe(list, name, l->start, logged, l->interval);
-  if (active && l->duration > 0) set_int(info(list, "ILogTimeToGoProxy", LoggingInfoTypeProxy_LogInfo_LogTimeToGo), "Time", l->duration - logged);
+  if (state != ENDED && l->duration > 0) set_int(info(list, "ILogTimeToGoProxy", LoggingInfoTypeProxy_LogInfo_LogTimeToGo), "Time", l->duration - logged);
   set_str(fileInfo, "FileName", fileName);
   set_int(fileInfo, "Created", get_int(l->file, "Created"));
   set_int(fileInfo, "Size", get_int(l->file, "Size"));
@@ -153,24 +155,25 @@ static void finish(Logger *l) {
   vec_add_ptr(sessions(receiver_of(l->feature)), stored);
   set_int(l->feature, "LoggingActive", 0);
   set_int(l->feature, "CurrentSurveyMotionState", SurveyMotionStateProxy_SurveyMotionState_Roving);
-  update(l, 0);
+  update(l, ENDED);
 }
 
-/* One epoch record of the scenario per interval (in fast static sessions only while a point is measured),
- * until the session ends or its duration is logged. */
+/* One epoch record of the scenario per interval (in fast static sessions only while a point is measured;
+ * in scheduled ones from their start time), until the session ends or its duration is logged. */
 static void *log_loop(void *arg) {
   Logger *l = (Logger *)arg;
   char record[200];
   double slept;
   int fast = obj_of(l->session) && stub_isa(obj_of(l->session)->tag, "IFastStaticSurveyLogSessionProxy");
   while (get_int(l->session, "Running")) {
-    if (!fast || get_int(l->session, "Measuring")) {
-      double t = receiver_gps_time();
-      const Epoch *e = &scenario.epochs[(int)(t - scenario.epochs[0].gps) % scenario.nepochs];
-      int n = snprintf(record, sizeof record, "%.0f %.7f %.7f %.3f %s %d\n", t, e->lat, e->lon, e->h, e->solution, e->sats);
+    double t = receiver_time();
+    if (t < l->start) update(l, WAITING);
+    else if (!fast || get_int(l->session, "Measuring")) {
+      const Epoch *e = &scenario.epochs[(long long)t % scenario.nepochs];
+      int n = snprintf(record, sizeof record, "%.0f %.7f %.7f %.3f %s %d\n", t - 315964800 + 18, e->lat, e->lon, e->h, e->solution, e->sats);
       receiver_file_append(l->file, record, n);
       l->epochs++;
-      update(l, 1);
+      update(l, LOGGING);
       if (l->duration > 0 && l->epochs * l->interval >= l->duration) { finish(l); break; }
     }
     for (slept = 0; slept < l->interval && get_int(l->session, "Running"); slept += 0.01) usleep(10 * 1000);
@@ -217,8 +220,9 @@ void *CSharp_IBrasatecDataLogSurveyProxy_startSurvey(void *self, void *settings)
     stub_throw(MODULE, msg);
     return NULL;
   }
-  l->start = receiver_unix_time(receiver_gps_time());
+  l->start = (long long)receiver_time();
   l->file = receiver_file_create(sensor, fileName, l->start);
+  if ((p = parameter_of(settings, LogParameterTypeProxy_LogParameterType_LogStartTime))) l->start = get_int(p, "StartTime");
   set_int(l->file, "Logging", 1);
   session = obj_new(session_tags[type]);
   session->owner = obj_of(sensor);

@@ -18,18 +18,11 @@ static pthread_mutex_t content_mu = PTHREAD_MUTEX_INITIALIZER;
 
 void *receiver_of(void *feature) { Obj *o = obj_of(feature); return o && o->owner ? o->owner : feature; }
 
-double receiver_gps_time(void) {
-  static struct timespec t0;
+double receiver_time(void) {
   struct timespec now;
-  scenario_load();
-  clock_gettime(CLOCK_MONOTONIC, &now);
-  LOCK();
-  if (!t0.tv_sec) t0 = now;
-  UNLOCK();
-  return (scenario.nepochs ? scenario.epochs[0].gps : 0) + (now.tv_sec - t0.tv_sec) + (now.tv_nsec - t0.tv_nsec) / 1e9;
+  clock_gettime(CLOCK_REALTIME, &now);
+  return now.tv_sec + now.tv_nsec / 1e9;
 }
-
-long long receiver_unix_time(double gps) { return 315964800LL + (long long)gps - 18; }
 
 void receiver_file_append(void *file, const char *bytes, size_t n) {
   Obj *o = obj_of(file);

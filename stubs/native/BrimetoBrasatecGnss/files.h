@@ -15,8 +15,6 @@ void *receiver_file_create(void *sensor, const char *name, long long created);
 void receiver_file_append(void *file, const char *bytes, size_t n);
 void receiver_file_truncate(void *file, long long size);
 void receiver_file_remove(void *sensor, void *file);
-/* The receiver's clock: GPS seconds of the scenario's first epoch plus the time since the library started. */
-double receiver_gps_time(void);
-/* GPS seconds to seconds since 1970 (the GPS epoch 1980-01-06 less 18 leap seconds). */
-long long receiver_unix_time(double gps);
+/* The receiver's clock (the system's): seconds since 1970. */
+double receiver_time(void);
 #endif

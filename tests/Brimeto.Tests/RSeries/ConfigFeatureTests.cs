@@ -40,7 +40,9 @@ public class ConfigFeatureTests
         // Epochs 1 and 2 of the scenario are fixed: after a reset they are reported float for a while.
         var rtk = sensor.GetInterface<IBrasatecRtkInitialization>();
         rtk.EndReset(rtk.BeginReset(null));
-        Assert.Contains(Enumerable.Range(0, 8).Select(_ => Next(sentences)), s => s[2] != "4722.62600" && s[6] == "5");
+        var n = 0;
+        while (Next(sentences) is var s && !(s[2] != "4722.62600" && s[6] == "5"))
+            Assert.True(++n < 60, "no float fix after the reset");
         settings.GGAOutputRate = OutputRate.Off;
         nmea.ConfigureNmeaOutput(settings);
 

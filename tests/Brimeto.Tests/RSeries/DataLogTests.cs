@@ -49,7 +49,7 @@ public class DataLogTests
     }
 
     [Fact]
-    public void FastStaticLogsOnlyStoredPointsAndDurationEndsASession()
+    public void FastStaticLogsOnlyStoredPoints()
     {
         var sensor = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver());
         var log = sensor.GetInterface<IBrasatecDataLogSurvey>();
@@ -71,17 +71,30 @@ public class DataLogTests
         session.StoreMeasurement(point);
         log.EndSurvey();
         Assert.True(FileSize(sensor, "points.T02") > 0);
+    }
 
-        // A session with a duration ends by itself once it is logged.
-        var settings = Settings(log, SurveyLogSessionType.SingleStaticSurvey, "timed.T02");
+    [Fact]
+    public void ScheduledSessionWaitsForItsStartAndEndsAfterItsDuration()
+    {
+        var sensor = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver());
+        var log = sensor.GetInterface<IBrasatecDataLogSurvey>();
+        var settings = Settings(log, SurveyLogSessionType.ScheduledStaticSingleSurvey, "timed.T02");
+        var start = log.CreateLogParameter(LogParameterType.LogStartTime);
+        start.StartTime = DateTime.UtcNow.AddSeconds(2);
+        var due = start.StartTime.AddTicks(-(start.StartTime.Ticks % TimeSpan.TicksPerSecond));
         var duration = log.CreateLogParameter(LogParameterType.LogDuration);
         duration.Duration = 1;
+        settings.Add(start);
         settings.Add(duration);
-        var timed = new BlockingCollection<ILogInfoContainer>();
-        log.StartSurvey(settings).LogInfoUpdate += (s, e) => timed.Add(e.LogInfoContainer);
-        while (Info<ILogState>(Next(timed)).LogActivityState == LogActivityState.Active) { }
+        var updates = new BlockingCollection<ILogInfoContainer>();
+        Assert.IsAssignableFrom<IScheduledStaticSingleSurveyLogSession>(log.StartSurvey(settings)).LogInfoUpdate += (s, e) => updates.Add(e.LogInfoContainer);
+        Assert.Equal(SessionState.Waiting, Info<ILogSessionState>(Next(updates)).SessionState);
+        while (Info<ILogSessionState>(Next(updates)).SessionState == SessionState.Waiting) { }
+        Assert.True(DateTime.UtcNow >= due);
+        while (Info<ILogState>(Next(updates)).LogActivityState == LogActivityState.Active) { }
         Assert.False(log.IsLoggingActive);
-        Assert.Equal(1u, sensor.GetInterface<IBrasatecSessionInfo>().ReadSessionList().Sessions.Select(Info<ILogTime>).Last().Time);
+        var stored = sensor.GetInterface<IBrasatecSessionInfo>().ReadSessionList().Sessions.Last();
+        Assert.Equal((due, 1u), (Info<ILogStartTime>(stored).StartTime, Info<ILogTime>(stored).Time));
     }
 
     [Fact]
