@@ -30,10 +30,17 @@ public class RSeriesDriverTests
 {
     static string Scenario([CallerFilePath] string source = "") => Path.Combine(Path.GetDirectoryName(source), "rseries.scenario");
 
+    static readonly object ScenarioLock = new object();
+    static bool scenarioCopied;
+
     internal static RSeriesDriver CreateDriver()
     {
-        // The receiver stand-in reads its scenario beside the native libraries.
-        File.Copy(Scenario(), Path.Combine(AppContext.BaseDirectory, "rseries.scenario"), true);
+        // The receiver stand-in reads its scenario beside the native libraries: copied there once, before any test reads it.
+        lock (ScenarioLock)
+        {
+            if (!scenarioCopied) File.Copy(Scenario(), Path.Combine(AppContext.BaseDirectory, "rseries.scenario"), true);
+            scenarioCopied = true;
+        }
         var manager = new NoLicenseManager();
         var drivers = new List<IDriver>();
         manager.NewDriver += (s, e) => drivers.Add(e.Driver);
