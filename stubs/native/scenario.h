@@ -13,7 +13,7 @@
  *   bubble calibration <last s since 1970> <limit days>; bubble tilt <x> <y> (bubble.c)
  *   imu modes <off|surveypole|offroadvehicle>...; imu calibration <last> <limit days>; imu pole <m>; imu sample <yaw> <pitch> <roll> (inertial.c)
  *   calibration <bias|misalignment|misalignmentreset> <step description> (calibration.c)
- *   rtk link <link> <source>...; rtk xfill <source>...; rtk rtxcaster <host> <port> <user> <password> (rtk.c)
+ *   rtk link <link> <source>...; rtk xfill <source>... (rtk.c; its RTX caster: rtxcaster.settings beside the scenario)
  *   radio <protocol> <powers,..|-> <speeds,..|-> <sensitivities,..|->; nmeaport <port>...; subscription <type> <yyyy-mm-dd>; imualign <yaw> <pitch> <roll> (config.c)
  * Each feature may read lines of its own keyword with scenario_each().
  * solution: autonomous, sbas, differential, rtkfloat, rtkfixed, rtx; system: gps, glonass, galileo, beidou, qzss, sbas. */

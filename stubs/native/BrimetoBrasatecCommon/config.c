@@ -9,6 +9,7 @@
 #include <math.h>
 #include <time.h>
 #include <ctype.h>
+#include <unistd.h>
 #include "swigenums.h"
 #include "scenario.h"
 
@@ -20,15 +21,21 @@ static void config_read(void) {
   char path[600];
   FILE *f;
   long n;
+  int tries;
   scenario_path(path, sizeof path);
-  f = fopen(path, "r");
-  if (!f) return;
-  fseek(f, 0, SEEK_END);
-  n = ftell(f);
-  rewind(f);
-  config_text = (char *)calloc(1, n + 1);
-  if (fread(config_text, 1, n, f) != (size_t)n) config_text[0] = 0;
-  fclose(f);
+  /* A file caught while it is being copied is empty or cut short (it ends with a newline when whole). */
+  for (tries = 0; tries < 50; tries++, usleep(10 * 1000)) {
+    f = fopen(path, "r");
+    if (!f) return;
+    fseek(f, 0, SEEK_END);
+    n = ftell(f);
+    rewind(f);
+    free(config_text);
+    config_text = (char *)calloc(1, n + 1);
+    if (fread(config_text, 1, n, f) != (size_t)n) config_text[0] = 0;
+    fclose(f);
+    if (n > 0 && config_text[0] && config_text[n - 1] == '\n') return;
+  }
 }
 static void config_each(const char *keyword, void (*fn)(const char *rest, void *ctx), void *ctx) {
   static pthread_once_t once = PTHREAD_ONCE_INIT;

@@ -90,7 +90,7 @@ void *CSharp_IBrasatecDataLogSurveyProxy_createLogParameter(void *self, int type
 
 /* ---- sessions ---- */
 
-typedef struct Logger { void *feature, *session, *file; double interval; long long duration, start; int epochs; } Logger;
+typedef struct Logger { void *feature, *session, *file, *files, *sessions; double interval; long long duration, start; int epochs; } Logger;
 
 static void *parameter_of(void *settings, int type) {
   int i;
@@ -133,7 +133,7 @@ static void update(Logger *l, int state) {
   set_int(fileInfo, "Created", get_int(l->file, "Created"));
   set_int(fileInfo, "Size", get_int(l->file, "Size"));
   set_ptr(info(list, "ILogFileInfoProxy", LoggingInfoTypeProxy_LogInfo_LogFileInfo), "ReceiverFileInfo", fileInfo);
-  set_int(info(list, "IAvailableMemoryProxy", LoggingInfoTypeProxy_LogInfo_AvailableMemory), "Bytes", receiver_available_memory(receiver_of(l->feature)));
+  set_int(info(list, "IAvailableMemoryProxy", LoggingInfoTypeProxy_LogInfo_AvailableMemory), "Bytes", receiver_memory_left(l->files));
   notify(l->session, "LogInfoListener", u);
   free(name);
   free(fileName);
@@ -152,7 +152,7 @@ static void finish(Logger *l) {
   name = get_str(l->session, "Name");
   describe(get_obj(stored, "LogInfoList", "LogInfoVector"), name, l->start, (long long)(l->epochs * l->interval + 0.5), l->interval);
   free(name);
-  vec_add_ptr(sessions(receiver_of(l->feature)), stored);
+  vec_add_ptr(l->sessions, stored);
   set_int(l->feature, "LoggingActive", 0);
   set_int(l->feature, "CurrentSurveyMotionState", SurveyMotionStateProxy_SurveyMotionState_Roving);
   update(l, ENDED);
@@ -232,6 +232,13 @@ void *CSharp_IBrasatecDataLogSurveyProxy_startSurvey(void *self, void *settings)
   set_ptr(session, "LogFileInfo", l->file);
   for (i = 0; i <= LogParameterTypeProxy_LogParameterType_PostProcessingAssessment; i++)
     if (takes_parameter(type, i) && i != LogParameterTypeProxy_LogParameterType_LogFile) vec_add_int(vec_of(session, "SupportedSessionLogParameterTypes", "LogParameterTypeVector"), i);
+  /* Every value the logging thread meets is there before it starts. */
+  l->files = receiver_files(sensor);
+  l->sessions = sessions(sensor);
+  vec_of(session, "LogInfoListener", "Listeners");
+  set_int(session, "MeasureStart", 0);
+  set_int(session, "MeasureEpochs", 0);
+  set_int(session, "StoredPoints", 0);
   set_int(session, "Measuring", 0);
   set_int(session, "Finished", 0);
   set_int(session, "Stopped", 0);

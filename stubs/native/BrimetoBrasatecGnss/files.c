@@ -85,18 +85,19 @@ void *receiver_files(void *sensor) {
 
 static void read_memory(const char *rest, void *total) { sscanf(rest, "%lld", (long long *)total); }
 
-long long receiver_available_memory(void *sensor) {
+long long receiver_memory_left(void *files) {
   static long long memory = -1;
   long long total;
-  void *v = receiver_files(sensor);
   int i;
   LOCK();
   if (memory < 0) { memory = 0; scenario_each("storagememory", read_memory, &memory); }
   total = memory;
   UNLOCK();
-  for (i = 0; i < vec_size(v); i++) total -= get_int(vec_at(v, i).p, "Size");
+  for (i = 0; i < vec_size(files); i++) total -= get_int(vec_at(files, i).p, "Size");
   return total;
 }
+
+long long receiver_available_memory(void *sensor) { return receiver_memory_left(receiver_files(sensor)); }
 
 void *receiver_file_find(void *sensor, const char *name) {
   void *v = receiver_files(sensor);

@@ -10,6 +10,7 @@ void *receiver_of(void *feature);
 void *receiver_files(void *sensor);
 /* The memory left on the receiver: its memory of the scenario less the bytes of its files. */
 long long receiver_available_memory(void *sensor);
+long long receiver_memory_left(void *files);
 void *receiver_file_find(void *sensor, const char *name);
 void *receiver_file_create(void *sensor, const char *name, long long created);
 void receiver_file_append(void *file, const char *bytes, size_t n);

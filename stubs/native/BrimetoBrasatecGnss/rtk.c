@@ -6,7 +6,8 @@
  * receives and reports the survey, connection and xFill states that follow from that.
  *   rtk link <link> <source> ...          a link and the correction data sources usable over it
  *   rtk xfill <source> ...                the sources xFill can bridge
- *   rtk rtxcaster <host> <port> <user> <password>   where the driver reaches its RTX caster
+ * The RTX caster the driver names is reached where rtxcaster.settings beside the scenario points
+ * (<host> <port> <user> <password>; the tests write it for the caster stand-in they start on 127.0.0.1).
  * link: internalinternet, controllerinternet, internalradio, rtxsatellite; source: ntrip, directip,
  * rtxviaip, rtxviasatellite, hub, radiorover. */
 #include "swigstub.h"
@@ -67,17 +68,25 @@ static void offer_line(const char *rest, void *ctx) {
   }
 }
 
-/* The rtk lines, read once (other tests may rewrite the scenario file while the receiver runs). */
-static char rtk_lines[32][200];
-static int rtk_count;
+/* The rtk lines, read once: the scenario file may be being rewritten (each test copies it beside the
+ * library), so it is read until two readings a little apart agree. */
+typedef struct RtkLines { char line[32][200]; int count; } RtkLines;
+static RtkLines rtk_lines;
 static pthread_mutex_t rtk_mu = PTHREAD_MUTEX_INITIALIZER;
-static void rtk_line(const char *rest, void *ctx) { (void)ctx; if (rtk_count < 32) snprintf(rtk_lines[rtk_count++], sizeof rtk_lines[0], "%s", rest); }
+static void rtk_line(const char *rest, void *ctx) { RtkLines *l = (RtkLines *)ctx; if (l->count < 32) snprintf(l->line[l->count++], sizeof l->line[0], "%s", rest); }
 static void rtk_each(void (*fn)(const char *rest, void *ctx), void *ctx) {
   int i;
   pthread_mutex_lock(&rtk_mu);
-  if (!rtk_count) scenario_each("rtk", rtk_line, NULL);
+  for (i = 0; !rtk_lines.count && i < 50; i++) {
+    RtkLines a, b;
+    memset(&a, 0, sizeof a); memset(&b, 0, sizeof b);
+    scenario_each("rtk", rtk_line, &a);
+    usleep(20000);
+    scenario_each("rtk", rtk_line, &b);
+    if (a.count && !memcmp(&a, &b, sizeof a)) rtk_lines = a;
+  }
   pthread_mutex_unlock(&rtk_mu);
-  for (i = 0; i < rtk_count; i++) fn(rtk_lines[i], ctx);
+  for (i = 0; i < rtk_lines.count; i++) fn(rtk_lines.line[i], ctx);
 }
 
 static int offered(const char *keyword, int link, int source, void *vector) {
@@ -87,9 +96,13 @@ static int offered(const char *keyword, int link, int source, void *vector) {
 }
 
 typedef struct RtxCaster { char host[64], user[64], password[64]; int port; } RtxCaster;
-static void rtxcaster_line(const char *rest, void *ctx) {
-  RtxCaster *c = (RtxCaster *)ctx;
-  sscanf(rest, "rtxcaster %63s %d %63s %63s", c->host, &c->port, c->user, c->password);
+static void rtx_caster(RtxCaster *c) {
+  char path[700], *slash;
+  FILE *f;
+  scenario_path(path, 600);
+  slash = strrchr(path, '/');
+  strcpy(slash ? slash + 1 : path, "rtxcaster.settings");
+  if ((f = fopen(path, "r"))) { if (fscanf(f, "%63s %d %63s %63s", c->host, &c->port, c->user, c->password) < 2) c->port = 0; fclose(f); }
 }
 
 void *CSharp_IBrasatecRTKSurveyProxy_listSupportedLinkParameterTypes(void *self) {
@@ -411,7 +424,7 @@ static int open_rtx_ip(void *source, int stream, char *error, size_t en) {
   const char *mount = stream == RTXDataStreamProxy_RTXDataStream_RTXEU ? "RTXEU" : stream == RTXDataStreamProxy_RTXDataStream_RTXNA ? "RTXNA" : "RTXIP";
   int fd;
   memset(&c, 0, sizeof c);
-  rtk_each(rtxcaster_line, &c);
+  rtx_caster(&c);
   connection_status(source, GPRSNtripStartStatusProxy_GPRSNTRIP_StartRTXViaIP);
   fd = ntrip_request(c.host, c.port, mount, c.user, c.password, status, sizeof status);
   if (fd < 0 || !status_ok(status)) { snprintf(error, en, "The RTX caster gives no %s", mount); if (fd >= 0) close(fd); return -1; }

@@ -12,7 +12,7 @@ namespace Brimeto.Tests.RSeries;
 
 // J26: the RTK survey of the RSeries driver (020's BrasatecRtkSurvey) behind the licence; the receiver stand-in
 // (stubs/native/BrimetoBrasatecGnss/rtk.c) reaches the caster stand-in on 127.0.0.1 itself. The RTX caster the driver
-// names is where the scenario's rtxcaster line points: 127.0.0.1:5026.
+// names is where the stand-in's setting rtxcaster.settings points: the caster stand-in on 127.0.0.1.
 public class RtkTests
 {
     static string CasterSettings([CallerFilePath] string source = "") => Path.Combine(Path.GetDirectoryName(source), "rtk-caster.json");
@@ -47,7 +47,7 @@ public class RtkTests
     [Fact]
     public void NtripSurveyAsksForTheMountPointAndFollowsTheCorrections()
     {
-        using var caster = new Caster(CasterSettings()).Start(5026);
+        using var caster = new Caster(CasterSettings()).Start();
         var rtk = Rtk(out _);
         Assert.Equal(new[] { LinkParameterType.InternalInternet, LinkParameterType.ControllerInternet, LinkParameterType.RTXSatellite }, rtk.ListSupportedLinkParameterTypes());
         Assert.Equal(new[] { CorrectionDataSourceType.NTRIP, CorrectionDataSourceType.DirectIP, CorrectionDataSourceType.RTXViaIP, CorrectionDataSourceType.BrimetoHub },
@@ -95,16 +95,17 @@ public class RtkTests
     [Fact]
     public void HubSurveyMonitorChoosesNtripRtxViaIpOrRtxViaSatellite()
     {
-        using var caster = new Caster(CasterSettings()).Start(5026);
+        using var caster = new Caster(CasterSettings()).Start();
         var rtk = Rtk(out _);
         var stations = new BlockingCollection<ReferenceStation>();
         rtk.ReferenceStationUpdated += (s, e) => stations.Add(e.ReferenceStation);
+        File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "rtxcaster.settings"), $"127.0.0.1 {caster.Port} surveyor rover-2101");
         GPRSNtripStartStatus[] Survey(string password)
         {
             // The hub's local NTRIP settings are members of 020's hub settings only.
             var hub = (HubSettings) rtk.CreateCorrectionDataSource(CorrectionDataSourceType.BrimetoHub);
             (hub.CorrectionUserType, hub.UseSurveyMonitor) = (CorrectionUserType.NTRIP, true);
-            (hub.ServerAddress, hub.ServerPort, hub.MountPoint, hub.User, hub.Password) = ("127.0.0.1", 5026, "MUNICH00", "surveyor", password);
+            (hub.ServerAddress, hub.ServerPort, hub.MountPoint, hub.User, hub.Password) = ("127.0.0.1", caster.Port, "MUNICH00", "surveyor", password);
             var statuses = new BlockingCollection<GPRSNtripStartStatus>();
             hub.ConnectionStatusChanged += (s, e) => statuses.Add(e.Status);
             rtk.StartSurvey(Settings(rtk, hub));
@@ -127,7 +128,7 @@ public class RtkTests
     [Fact]
     public void SurveyErrorsOfTheBridgeAndTheReceiver()
     {
-        using var caster = new Caster(CasterSettings()).Start(5026);
+        using var caster = new Caster(CasterSettings()).Start();
         var rtk = Rtk(out var sensor);
         // Links and sources the receiver does not offer, and settings the bridge refuses before the start.
         Assert.Throws<ArgumentException>(() => rtk.CreateLinkParameter(LinkParameterType.InternalRadio));
