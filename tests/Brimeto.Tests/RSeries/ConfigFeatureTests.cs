@@ -27,7 +27,7 @@ public class ConfigFeatureTests
     [Fact]
     public void NmeaOutputStreamsTheEpochsAndAnRtkResetDropsTheFix()
     {
-        var sensor = Connect(Driver());
+        var sensor = Connect(CreateDriver());
         var nmea = sensor.GetInterface<IBrasatecNmeaOutputBeta>();
         Assert.Equal(new[] { NmeaDevicePort.ControllerEvent, NmeaDevicePort.SerialOne, NmeaDevicePort.BluetoothOne }.OrderBy(p => p), nmea.ListSupportedNmeaDevicePort().OrderBy(p => p));
         var sentences = new BlockingCollection<string[]>();
@@ -57,7 +57,7 @@ public class ConfigFeatureTests
     [Fact]
     public void NmeaOutputRefusesWhatTheReceiverCannotDo()
     {
-        var nmea = Connect(Driver()).GetInterface<IBrasatecNmeaOutputBeta>();
+        var nmea = Connect(CreateDriver()).GetInterface<IBrasatecNmeaOutputBeta>();
         var serial = nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialOne);
         serial.Baudrate = 12345;
         Assert.Contains("12345 baud", Assert.Throws<ApplicationException>(() => nmea.ConfigureNmeaOutput(serial)).Message);
@@ -71,7 +71,7 @@ public class ConfigFeatureTests
     [Fact]
     public void RadioIsConfiguredThroughTheGnssAndTheBetaInterface()
     {
-        var sensor = Connect(Driver());
+        var sensor = Connect(CreateDriver());
         var radio = sensor.GetInterface<IBrasatecRadioConfigurationGnss>();
         Assert.Equal(new[] { RadioProtocolType.TrimTalk450S, RadioProtocolType.PacificCrestSatel, RadioProtocolType.TrimComm900 }, radio.ListSupportedRadioModes());
         var first = (IRadioConfigurationBrimeto)Assert.IsAssignableFrom<IRadioConfigurationTrimTalk450S>(radio.GetRadioConfiguration());
@@ -99,7 +99,7 @@ public class ConfigFeatureTests
     [Fact]
     public void RadioRefusesSettingsItsProtocolLacks()
     {
-        var sensor = Connect(Driver());
+        var sensor = Connect(CreateDriver());
         var radio = sensor.GetInterface<IBrasatecRadioConfigurationGnss>();
         var talk = (IRadioConfigurationBrimeto)radio.CreateRadioConfiguration(RadioProtocolType.TrimTalk450S);
         Assert.False(talk.IsSupported(3.0));
@@ -121,7 +121,7 @@ public class ConfigFeatureTests
     [Fact]
     public void OptionCodesExtendTheSubscriptions()
     {
-        var sensor = Connect(Driver());
+        var sensor = Connect(CreateDriver());
         var subscriptions = sensor.GetInterface<IBrasatecSubscriptions>();
         var options = sensor.GetInterface<IBrasatecOptionCode>();
         const SubscriptionType rtx = (SubscriptionType)SubscriptionTypeGnss.RTX, xfill = (SubscriptionType)SubscriptionTypeGnss.xFill;
@@ -145,7 +145,7 @@ public class ConfigFeatureTests
     [Fact]
     public void RtxQuickStartRunsWithAnRtxSubscription()
     {
-        var sensor = Connect(Driver());
+        var sensor = Connect(CreateDriver());
         var quickStart = sensor.GetInterface<IBrasatecRtxQuickStartBeta>();
         var near = new Coordinates(8.5418, 47.3770, 408.3);
         Assert.Equal(RtxInitializationState.NonInitializable, quickStart.CurrentState);
@@ -169,7 +169,7 @@ public class ConfigFeatureTests
     [Fact]
     public void CorrectionValuesGiveTheImuAlignmentErrorOnly()
     {
-        var corrections = Connect(Driver()).GetInterface<IBrasatecCorrectionValues>();
+        var corrections = Connect(CreateDriver()).GetInterface<IBrasatecCorrectionValues>();
         Assert.True(corrections.IsSupported<IImuCenteringAlignmentError>());
         var error = corrections.GetError<IImuCenteringAlignmentError>();
         Assert.Equal((0.12, -0.05, 0.3), (error.Yaw, error.Pitch, error.Roll));
@@ -180,7 +180,7 @@ public class ConfigFeatureTests
     [Fact]
     public void FeaturesRefuseOnceTheReceiverIsDisconnected()
     {
-        var sensor = Connect(Driver());
+        var sensor = Connect(CreateDriver());
         var nmea = sensor.GetInterface<IBrasatecNmeaOutputBeta>();
         var radio = sensor.GetInterface<IBrasatecRadioConfigurationGnss>();
         var beta = sensor.GetInterface<Beta.IBrasatecRadioConfigurationBeta>();
@@ -199,14 +199,6 @@ public class ConfigFeatureTests
         Assert.Throws<NotConnectedException>(() => rtk.EndReset(rtk.BeginReset(null)));
         Assert.Throws<NotConnectedException>(() => corrections.IsSupported<IImuCenteringAlignmentError>());
         Assert.Throws<NotConnectedException>(() => sensor.GetInterface<IBrasatecOptionCode>());
-    }
-
-    // CreateDriver copies the scenario beside the libraries; another test class may be copying it at the same moment.
-    static Brimeto.Brasatec.Driver.CarpoBased.Driver.RSeries.Android.RSeriesDriver Driver()
-    {
-        for (var i = 0; ; i++)
-            try { return CreateDriver(); }
-            catch (IOException) when (i < 20) { Thread.Sleep(50); }
     }
 
     // The receiver takes OPTION-DAYS-CHECK codes whose check is FNV-1a over "serial/OPTION/DAYS".

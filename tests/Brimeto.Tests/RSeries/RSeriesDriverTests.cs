@@ -148,11 +148,13 @@ public class RSeriesDriverTests
         // Above the 10 degree mask: GPS 29 at 8 degrees is left out.
         Assert.Equal(new[] { 5, 12, 3, 11 }, all.Select(s => s.Number));
         satellites.SetSatelliteEnabled(all[0], false);
-        Assert.False(Next(updates, 2).Satellites.First().Enabled);
+        while (updates.TryTake(out _)) { }
+        Assert.False(Next(updates, 1).Satellites.First().Enabled);
         var mask = satellites.GetSatelliteMask();
         mask.Parameters.OfType<ISatelliteMaskParameterMinElevation>().Single().MinElevation = 40;
         satellites.SetSatelliteMask(mask);
-        Assert.Equal(new[] { 5, 3 }, Next(updates, 2).Satellites.Select(s => s.Number));
+        while (updates.TryTake(out _)) { }
+        Assert.Equal(new[] { 5, 3 }, Next(updates, 1).Satellites.Select(s => s.Number));
         satellites.StopSatelliteStreaming();
     }
 
