@@ -68,30 +68,9 @@ static void offer_line(const char *rest, void *ctx) {
   }
 }
 
-/* The rtk lines, read once: the scenario file may be being rewritten (each test copies it beside the
- * library), so it is read until two readings a little apart agree. */
-typedef struct RtkLines { char line[32][200]; int count; } RtkLines;
-static RtkLines rtk_lines;
-static pthread_mutex_t rtk_mu = PTHREAD_MUTEX_INITIALIZER;
-static void rtk_line(const char *rest, void *ctx) { RtkLines *l = (RtkLines *)ctx; if (l->count < 32) snprintf(l->line[l->count++], sizeof l->line[0], "%s", rest); }
-static void rtk_each(void (*fn)(const char *rest, void *ctx), void *ctx) {
-  int i;
-  pthread_mutex_lock(&rtk_mu);
-  for (i = 0; !rtk_lines.count && i < 50; i++) {
-    RtkLines a, b;
-    memset(&a, 0, sizeof a); memset(&b, 0, sizeof b);
-    scenario_each("rtk", rtk_line, &a);
-    usleep(20000);
-    scenario_each("rtk", rtk_line, &b);
-    if (a.count && !memcmp(&a, &b, sizeof a)) rtk_lines = a;
-  }
-  pthread_mutex_unlock(&rtk_mu);
-  for (i = 0; i < rtk_lines.count; i++) fn(rtk_lines.line[i], ctx);
-}
-
 static int offered(const char *keyword, int link, int source, void *vector) {
   Offer o = { keyword, link, source, vector, 0 };
-  rtk_each(offer_line, &o);
+  scenario_each("rtk", offer_line, &o);
   return o.found;
 }
 

@@ -19,10 +19,7 @@ public class RtkTests
 
     static IBrasatecRtkSurvey Rtk(out ProxyGnssSensor sensor)
     {
-        // CreateDriver copies the scenario; another test class may be copying it at the same moment.
-        for (var i = 0; ; i++)
-            try { sensor = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver()); break; }
-            catch (IOException) when (i < 10) { Thread.Sleep(50); }
+        sensor = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver());
         return sensor.GetInterface<IBrasatecRtkSurvey>();
     }
 
