@@ -12,9 +12,6 @@ namespace Brimeto.Tests.RSeries;
 
 // Issue 10 (J24): data logging and session info of the RSeries driver, behind the licence, over the
 // native stand-in's logging (stubs/native/BrimetoBrasatecGnss/datalog.c) and the scenario's sessions.
-// In RSeriesDriverTests' collection (xunit's name for a class without one): CreateDriver rewrites the
-// scenario the stand-in reads, so these tests don't run beside it.
-[Collection("Test collection for Brimeto.Tests.RSeries.RSeriesDriverTests")]
 public class DataLogTests
 {
     [Fact]

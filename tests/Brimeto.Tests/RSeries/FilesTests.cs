@@ -11,9 +11,6 @@ namespace Brimeto.Tests.RSeries;
 
 // Issue 10 (J25): receiver files of the RSeries driver, behind the licence, over the native stand-in's
 // file store (stubs/native/BrimetoBrasatecGnss/files.c) holding the scenario's storedfile lines.
-// In RSeriesDriverTests' collection (xunit's name for a class without one): CreateDriver rewrites the
-// scenario the stand-in reads, so these tests don't run beside it.
-[Collection("Test collection for Brimeto.Tests.RSeries.RSeriesDriverTests")]
 public class FilesTests
 {
     [Fact]
