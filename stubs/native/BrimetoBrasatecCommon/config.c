@@ -4,7 +4,7 @@
  *   radio <protocol> <powers W,..|-> <speeds,..|-> <sensitivities|->
  *   subscription <type> <yyyy-mm-dd>
  *   imualign <yaw> <pitch> <roll>          (IMU centering alignment error, degrees)
- * The radio in use and the options installed by option code are kept on the sensor by either module. */
+ * The radio in use is kept on the sensor by either module. */
 #include "swigstub.h"
 #include <math.h>
 #include <time.h>
@@ -152,7 +152,7 @@ unsigned int CSharp_IRadioConfigurationOutputPowerProxy_isOutputPowerSupported(v
   return 0;
 }
 
-/* ---- subscriptions: the scenario's and those installed by option code, as of the receiver's clock ---- */
+/* ---- subscriptions: the scenario's, as of the receiver's clock ---- */
 
 static const char *subscriptions[] = { "rtx", "rtxfast", "fieldpointrtx", "rangepointrtx", "viewpointrtx", "xfill", "ppp", "instrument" };
 #define SUBSCRIPTIONS 8
@@ -177,10 +177,9 @@ static void subscription_line(const char *rest, void *ctx) {
 
 static long long subscription_expiry(void *sensor, int type) {
   SubQuery q = { type, 0 };
-  char key[32];
+  (void)sensor;
   config_each("subscription", subscription_line, &q);
-  snprintf(key, sizeof key, "Installed%d", type);
-  return get_int(sensor, key) > q.expiry ? get_int(sensor, key) : q.expiry;
+  return q.expiry;
 }
 
 /* The subscriptions running at the receiver's time. */

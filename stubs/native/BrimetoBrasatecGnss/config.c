@@ -1,12 +1,12 @@
 /* Stand-in for the configuration features of the RSeries driver library (BrimetoBrasatecGnss): NMEA
- * output computed from the scenario epochs, the receiver's radio, option codes (accepted by a check
- * computed from the receiver's serial), RTX quick start and RTK initialization reset. Reads its own
+ * output computed from the scenario epochs, the receiver's radio, option codes (a purchase check: always
+ * refused), RTX quick start and RTK initialization reset. Reads its own
  * scenario lines (scenario.h):
  *   radio <protocol> <powers W,..|-> <speeds,..|-> <sensitivities high,medium,low,off|->
  *   nmeaport <controller|serial1|serial2|bluetooth1|bluetooth2|bluetooth3>...
  *   subscription <rtx|rtxfast|fieldpointrtx|rangepointrtx|viewpointrtx|xfill|ppp|instrument> <yyyy-mm-dd>
  * protocol: trimtalk450s, trimmark3, trimmark2, tt450shw, transparent, transparentfst, satel, trimcomm900.
- * Receiver state the Common module also reads (radio in use, installed options) is kept on the sensor. */
+ * Receiver state the Common module also reads (radio in use) is kept on the sensor. */
 #include "swigstub.h"
 #include <math.h>
 #include <time.h>
@@ -252,49 +252,20 @@ static void subscription_line(const char *rest, void *ctx) {
   if (timegm(&tm) > q->expiry) q->expiry = timegm(&tm);
 }
 
-/* The expiry of the subscription: the later of the scenario's and the installed options'; 0 without one. */
+/* The expiry of the subscription in the scenario; 0 without one. */
 static long long subscription_expiry(void *sensor, int type) {
   SubQuery q = { type, 0 };
-  char key[32];
+  (void)sensor;
   config_each("subscription", subscription_line, &q);
-  snprintf(key, sizeof key, "Installed%d", type);
-  return get_int(sensor, key) > q.expiry ? get_int(sensor, key) : q.expiry;
+  return q.expiry;
 }
 
-/* The check part of an option code: FNV-1a over the receiver's serial, the option and its days. */
-static unsigned int option_check(const char *serial, const char *option, int days) {
-  char text[128];
-  unsigned int h = 2166136261u;
-  const char *p;
-  snprintf(text, sizeof text, "%s/%s/%d", serial, option, days);
-  for (p = text; *p; p++) { h ^= (unsigned char)toupper((unsigned char)*p); h *= 16777619u; }
-  return h;
-}
-
-/* Codes read OPTION-DAYS-CHECK; a code is taken once and extends the option by its days. */
+/* An option code unlocks a paid receiver option: the stand-in, like the licence servers, refuses every code. */
 void CSharp_IBrasatecOptionCodeProxy_installOptionCode(void *self, const char *code) {
-  char option[32], check[16], msg[200], key[48];
-  int days, type;
-  void *sensor = sensor_of(self);
-  long long from;
-  scenario_load();
-  if (!code || sscanf(code, "%31[^-]-%d-%15s", option, &days, check) != 3 || days <= 0) {
-    snprintf(msg, sizeof msg, "'%s' is not an option code", code ? code : "");
-    stub_throw(MODULE, msg);
-    return;
-  }
-  type = subscription_index(option);
-  if (type < 0 || strtoul(check, NULL, 16) != option_check(scenario.serial, option, days) || strlen(check) != 8) {
-    snprintf(msg, sizeof msg, "Option code %s is not valid for receiver %s", code, scenario.serial);
-    stub_throw(MODULE, msg);
-    return;
-  }
-  snprintf(key, sizeof key, "Code%s", check);
-  if (get_int(sensor, key)) { snprintf(msg, sizeof msg, "Option code %s is already installed", code); stub_throw(MODULE, msg); return; }
-  set_int(sensor, key, 1);
-  from = subscription_expiry(sensor, type) > receiver_now() ? subscription_expiry(sensor, type) : receiver_now();
-  snprintf(key, sizeof key, "Installed%d", type);
-  set_int(sensor, key, from + days * 86400LL);
+  char msg[200];
+  (void)self;
+  snprintf(msg, sizeof msg, "Option code '%s' refused: this receiver installs no option code", code ? code : "");
+  stub_throw(MODULE, msg);
 }
 
 /* ---- RTX quick start ---- */

@@ -22,7 +22,6 @@ namespace Brimeto.Tests.RSeries;
 public class ConfigFeatureTests
 {
     // The receiver's clock is the first scenario epoch (GPS 1418400000 s) in UTC.
-    static readonly DateTime ReceiverNow = DateTimeOffset.FromUnixTimeSeconds(1418400000L + 315964800 - 18).UtcDateTime;
 
     [Fact]
     public void NmeaOutputStreamsTheEpochsAndAnRtkResetDropsTheFix()
@@ -119,27 +118,19 @@ public class ConfigFeatureTests
     }
 
     [Fact]
-    public void OptionCodesExtendTheSubscriptions()
+    public void SubscriptionsRunAndOptionCodesAreRefused()
     {
         var sensor = Connect(CreateDriver());
         var subscriptions = sensor.GetInterface<IBrasatecSubscriptions>();
-        var options = sensor.GetInterface<IBrasatecOptionCode>();
         const SubscriptionType rtx = (SubscriptionType)SubscriptionTypeGnss.RTX, xfill = (SubscriptionType)SubscriptionTypeGnss.xFill;
-        // The RTX subscription of the scenario ran out before the receiver's date.
-        Assert.Equal(new[] { xfill }, subscriptions.ListSubscriptions());
-        Assert.Equal(new DateTime(2025, 3, 31), subscriptions.GetExpiryDate(xfill));
-        Assert.Equal(new DateTime(2024, 11, 30), subscriptions.GetExpiryDate(rtx));
-        Assert.Contains("no ppp subscription", Assert.Throws<ApplicationException>(() => subscriptions.GetExpiryDate((SubscriptionType)SubscriptionTypeGnss.PPP)).Message);
-
-        options.InstallOptionCode(Code("RTX", 365));
+        // The RTX Fast subscription of the scenario ran out before the receiver's date.
         Assert.Equal(new[] { rtx, xfill }, subscriptions.ListSubscriptions());
-        Assert.Equal(ReceiverNow.AddDays(365), subscriptions.GetExpiryDate(rtx));
-        options.InstallOptionCode(Code("xfill", 30));
-        Assert.Equal(new DateTime(2025, 4, 30), subscriptions.GetExpiryDate(xfill));
-
-        Assert.Contains("already installed", Assert.Throws<ApplicationException>(() => options.InstallOptionCode(Code("RTX", 365))).Message);
-        Assert.Contains("not valid for receiver 5734R01234", Assert.Throws<ApplicationException>(() => options.InstallOptionCode(Code("RTX", 365).Replace("-365-", "-366-"))).Message);
-        Assert.Contains("not an option code", Assert.Throws<ApplicationException>(() => options.InstallOptionCode("RTX")).Message);
+        Assert.Equal(new DateTime(2025, 3, 31), subscriptions.GetExpiryDate(xfill));
+        Assert.Equal(new DateTime(2024, 11, 30), subscriptions.GetExpiryDate((SubscriptionType)SubscriptionTypeGnss.RTXFast));
+        Assert.Contains("no ppp subscription", Assert.Throws<ApplicationException>(() => subscriptions.GetExpiryDate((SubscriptionType)SubscriptionTypeGnss.PPP)).Message);
+        // An option code is a purchase check: the receiver stand-in refuses every one.
+        Assert.Contains("refused", Assert.Throws<ApplicationException>(() => sensor.GetInterface<IBrasatecOptionCode>().InstallOptionCode("RTXFAST-365-0A1B2C3D")).Message);
+        Assert.Equal(new[] { rtx, xfill }, subscriptions.ListSubscriptions());
     }
 
     [Fact]
@@ -148,10 +139,6 @@ public class ConfigFeatureTests
         var sensor = Connect(CreateDriver());
         var quickStart = sensor.GetInterface<IBrasatecRtxQuickStartBeta>();
         var near = new Coordinates(8.5418, 47.3770, 408.3);
-        Assert.Equal(RtxInitializationState.NonInitializable, quickStart.CurrentState);
-        Assert.Throws<ApplicationException>(() => quickStart.InitRtxReferencePosition(near));
-
-        sensor.GetInterface<IBrasatecOptionCode>().InstallOptionCode(Code("RTX", 30));
         var states = new BlockingCollection<RtxInitializationState>();
         quickStart.RtxInitializationStateChanged += (s, e) => states.Add(e.State);
         Assert.Equal(RtxInitializationState.Initializable, quickStart.CurrentState);
@@ -193,20 +180,12 @@ public class ConfigFeatureTests
         Assert.Throws<NotConnectedException>(() => nmea.ListSupportedNmeaDevicePort());
         Assert.Throws<NotConnectedException>(() => radio.GetRadioConfiguration());
         Assert.Throws<NotConnectedException>(() => beta.ListSupportedRadioModes());
-        Assert.Throws<NotConnectedException>(() => options.InstallOptionCode(Code("RTX", 1)));
+        Assert.Throws<NotConnectedException>(() => options.InstallOptionCode("RTX-1-0A1B2C3D"));
         Assert.Throws<NotConnectedException>(() => subscriptions.ListSubscriptions());
         Assert.Throws<NotConnectedException>(() => quickStart.CompleteInitialization());
         Assert.Throws<NotConnectedException>(() => rtk.EndReset(rtk.BeginReset(null)));
         Assert.Throws<NotConnectedException>(() => corrections.IsSupported<IImuCenteringAlignmentError>());
         Assert.Throws<NotConnectedException>(() => sensor.GetInterface<IBrasatecOptionCode>());
-    }
-
-    // The receiver takes OPTION-DAYS-CHECK codes whose check is FNV-1a over "serial/OPTION/DAYS".
-    static string Code(string option, int days)
-    {
-        var h = 2166136261u;
-        foreach (var c in $"5734R01234/{option}/{days}".ToUpperInvariant()) { h ^= c; h *= 16777619u; }
-        return $"{option}-{days}-{h:X8}";
     }
 
     static (Beta.RadioProtocolType, double) Power(Beta.IRadioConfigurationBeta c) => (c.Type, ((Beta.IRadioConfigurationOutputPower)c).OutputPower);
