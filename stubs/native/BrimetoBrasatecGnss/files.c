@@ -179,7 +179,7 @@ void CSharp_IBrasatecReceiverFilesProxy_importFile(void *self, void *info, const
     done += n;
     percent = len ? (int)(done * 100 / len) : 100;
     if (percent != last) progress(self, "FileImportProgressListener", "FileImportProgressProxy", last = percent);
-    usleep(50 * 1000);
+    usleep(100 * 1000);
   }
   fclose(out);
   free(copy.data);
@@ -214,7 +214,7 @@ void CSharp_IBrasatecReceiverFilesProxy_deleteAllFiles(void *self) {
     if (get_int(f, "Logging")) { i++; continue; }
     receiver_file_remove(sensor, f);
     progress(self, "DeleteFilesProgressListener", "DeleteFilesProgressProxy", ++deleted * 100 / total);
-    usleep(50 * 1000);
+    usleep(200 * 1000);
   }
 }
 

@@ -449,6 +449,7 @@ void CSharp_IBrasatecRTKSurveyProxy_startSurvey(void *self, void *settings) {
   Survey *s;
   if (get_ptr(self, "Survey")) { stub_throw(MODULE, "A survey is running"); return; }
   if (!offered("link", linkType, type, NULL)) { stub_throw(MODULE, "The correction data source cannot be used over this link"); return; }
+  set_int(self, "CancelStart", 0);
   survey_state(self, SurveyStateProxy_SurveyState_Starting);
   connection_status(source, GPRSNtripStartStatusProxy_GPRSNTRIP_Prepare);
   if (type == CorrectionDataSourceTypeProxy_CorrectionDataSourceType_NTRIP) {
@@ -468,6 +469,11 @@ void CSharp_IBrasatecRTKSurveyProxy_startSurvey(void *self, void *settings) {
   } else if (type == CorrectionDataSourceTypeProxy_CorrectionDataSourceType_BrimetoHub) {
     fd = open_hub(source, error, sizeof error);
   } else fd = -2; /* RTX over the satellite, radio: nothing to open on this side */
+  if (fd != -1 && get_int(self, "CancelStart")) {
+    if (fd >= 0) close(fd);
+    fd = -1;
+    snprintf(error, sizeof error, "The survey start was cancelled");
+  }
   if (fd == -1) {
     survey_state(self, SurveyStateProxy_SurveyState_NotRunning);
     stub_throw(MODULE, error);
@@ -482,7 +488,10 @@ void CSharp_IBrasatecRTKSurveyProxy_startSurvey(void *self, void *settings) {
   if (fd >= 0) pthread_create(&s->thread, NULL, correction_loop, s);
 }
 
-void CSharp_IBrasatecRTKSurveyProxy_cancelStartSurvey(void *self) { (void)self; }
+/* A start still under way (e.g. waiting for the mount point) gives up once its source answers. */
+void CSharp_IBrasatecRTKSurveyProxy_cancelStartSurvey(void *self) {
+  if (get_int(self, "SurveyState") == SurveyStateProxy_SurveyState_Starting) set_int(self, "CancelStart", 1);
+}
 
 void CSharp_IBrasatecRTKSurveyProxy_endSurvey(void *self) {
   Survey *s = (Survey *)get_ptr(self, "Survey");

@@ -141,6 +141,9 @@ public class RtkTests
         var cancelled = Ntrip(rtk, caster, "rover-2101");
         cancelled.MountPointRequested += (s, e) => e.Cancel = true;
         Assert.Equal("No mount point chosen", Assert.Throws<ApplicationException>(() => rtk.StartSurvey(Settings(rtk, cancelled))).Message);
+        var withdrawn = Ntrip(rtk, caster, "rover-2101");
+        withdrawn.MountPointRequested += (s, e) => { rtk.CancelStartSurvey(); e.MountPoint = "MUNICH00"; };
+        Assert.Equal("The survey start was cancelled", Assert.Throws<ApplicationException>(() => rtk.StartSurvey(Settings(rtk, withdrawn))).Message);
         // One survey at a time; nothing without the receiver.
         ntrip.Password = "rover-2101";
         rtk.StartSurvey(settings);
