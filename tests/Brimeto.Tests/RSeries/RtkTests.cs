@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using Brimeto.Brasatec;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk;
@@ -55,7 +56,7 @@ public class RtkTests
         ntrip.MountPointRequested += (s, e) =>
         {
             table = e.LoadSourceTable().ToList();
-            e.MountPoint = table.OrderBy(r => Math.Abs(double.Parse(r[8]) - 47.3769) + Math.Abs(double.Parse(r[9]) - 8.5417)).First()[0];
+            e.MountPoint = table.OrderBy(r => Math.Abs(double.Parse(r[8], CultureInfo.InvariantCulture) - 47.3769) + Math.Abs(double.Parse(r[9], CultureInfo.InvariantCulture) - 8.5417)).First()[0];
         };
         var statuses = new BlockingCollection<GPRSNtripStartStatus>();
         ntrip.ConnectionStatusChanged += (s, e) => statuses.Add(e.Status);
