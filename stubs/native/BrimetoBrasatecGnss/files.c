@@ -214,7 +214,7 @@ void CSharp_IBrasatecReceiverFilesProxy_deleteAllFiles(void *self) {
     if (get_int(f, "Logging")) { i++; continue; }
     receiver_file_remove(sensor, f);
     progress(self, "DeleteFilesProgressListener", "DeleteFilesProgressProxy", ++deleted * 100 / total);
-    usleep(200 * 1000);
+    usleep(300 * 1000);
   }
 }
 

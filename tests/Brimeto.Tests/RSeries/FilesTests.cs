@@ -2,6 +2,8 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Brimeto.Brasatec;
 using Brimeto.Brasatec.Interfaces.Gnss.DataLog;
 using Brimeto.Brasatec.Interfaces.Gnss.ReceiverFiles;
@@ -38,22 +40,19 @@ public class FilesTests
     public void CancelStopsAnImportAndDeletingAllFiles()
     {
         var files = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver()).GetInterface<IBrasatecReceiverFiles>();
-        var folder = Directory.CreateTempSubdirectory().FullName;
-        var progress = new BlockingCollection<int>();
-        files.FileImportProgress += (s, e) => { progress.Add(e.Progress); files.CancelImport(); };
-        files.ImportFile(files.ReadFileList().Files.First(), folder);
-        Assert.True(Next(progress) < 100);
-        Assert.False(File.Exists(Path.Combine(folder, "5734A0710.T02")));
+        var target = Path.Combine(Directory.CreateTempSubdirectory().FullName, "5734A0710.T02");
+        // Import and delete-all keep the bridge's lock until they end; the cancels reach the receiver meanwhile.
+        var import = Task.Factory.StartNew(() => files.ImportFile(files.ReadFileList().Files.First(), Path.GetDirectoryName(target)), TaskCreationOptions.LongRunning);
+        while (!File.Exists(target)) Thread.Sleep(5);
+        files.CancelImport();
+        import.Wait();
+        Assert.False(File.Exists(target));
 
-        var deleted = new BlockingCollection<int>();
-        EventHandler<DeleteFilesProgressEventArgs> cancel = (s, e) => { deleted.Add(e.Progress); files.CancelDeleteAllFiles(); };
-        files.DeleteFilesProgress += cancel;
-        files.DeleteAllFiles();
-        files.DeleteFilesProgress -= cancel;
-        Assert.Equal(33, Next(deleted));
-        Assert.InRange(files.ReadFileList().Files.Count(), 1, 2);
-        files.DeleteAllFiles();
-        Assert.Empty(files.ReadFileList().Files);
+        var deleteAll = Task.Factory.StartNew(files.DeleteAllFiles, TaskCreationOptions.LongRunning);
+        Thread.Sleep(100);
+        files.CancelDeleteAllFiles();
+        deleteAll.Wait();
+        Assert.Equal(2, files.ReadFileList().Files.Count());
     }
 
     [Fact]
@@ -69,8 +68,11 @@ public class FilesTests
         log.StartSurvey(new LogSettings(SurveyLogSessionType.Check));
         var logged = files.ReadFileList().Files.Last();
         Assert.Contains("is being logged", Assert.Throws<ApplicationException>(() => files.DeleteFile(logged)).Message);
+        var deleted = new BlockingCollection<int>();
+        files.DeleteFilesProgress += (s, e) => deleted.Add(e.Progress);
         files.DeleteAllFiles();
         Assert.Equal(logged.FileName, Assert.Single(files.ReadFileList().Files).FileName);
+        Assert.Equal((33, 66), (Next(deleted), Next(deleted)));
         log.EndSurvey();
         sensor.Disconnect();
         Assert.Throws<NotConnectedException>(() => files.ReadFileList());
