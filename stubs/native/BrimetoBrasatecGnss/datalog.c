@@ -159,7 +159,7 @@ static void finish(Logger *l) {
 }
 
 /* One epoch record of the scenario per interval (in fast static sessions only while a point is measured;
- * in scheduled ones from their start time), until the session ends or its duration is logged. */
+ * in scheduled ones from their start time), until the session ends, its duration is logged or the memory is full. */
 static void *log_loop(void *arg) {
   Logger *l = (Logger *)arg;
   char record[200];
@@ -171,6 +171,7 @@ static void *log_loop(void *arg) {
     else if (!fast || get_int(l->session, "Measuring")) {
       const Epoch *e = &scenario.epochs[(long long)t % scenario.nepochs];
       int n = snprintf(record, sizeof record, "%.0f %.7f %.7f %.3f %s %d\n", t - 315964800 + 18, e->lat, e->lon, e->h, e->solution, e->sats);
+      if (receiver_memory_left(l->files) < n) { finish(l); break; } /* the memory is full */
       receiver_file_append(l->file, record, n);
       l->epochs++;
       update(l, LOGGING);
