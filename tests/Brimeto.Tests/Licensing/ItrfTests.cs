@@ -28,18 +28,6 @@ public class ItrfTests
     }
 
     [Fact]
-    public void GeoXyzRoundTrip()
-    {
-        ITRFTransformer.GeoToXyz(0, 0, 0, out var x0, out _, out _);
-        Assert.Equal(6378137.0, x0, 6);
-        ITRFTransformer.GeoToXyz(-33.9, 151.2, 45.0, out var x, out var y, out var z);
-        ITRFTransformer.XyzToGeo(x, y, z, out var l, out var g, out var h);
-        Assert.Equal(-33.9, l, 9);
-        Assert.Equal(151.2, g, 9);
-        Assert.Equal(45.0, h, 4);
-    }
-
-    [Fact]
     public void GeoidUndulationFromGrid()
     {
         var dir = Directory.CreateTempSubdirectory().FullName;

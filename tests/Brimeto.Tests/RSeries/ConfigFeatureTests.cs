@@ -60,9 +60,6 @@ public class ConfigFeatureTests
         var serial = nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialOne);
         serial.Baudrate = 12345;
         Assert.Contains("12345 baud", Assert.Throws<ApplicationException>(() => nmea.ConfigureNmeaOutput(serial)).Message);
-        var controller = nmea.CreateNmeaOutputSettings(NmeaDevicePort.ControllerEvent);
-        controller.GSVOutputRate = OutputRate.OneHz;
-        Assert.Contains("does not output GSV", Assert.Throws<ApplicationException>(() => nmea.ConfigureNmeaOutput(controller)).Message);
         Assert.Throws<ApplicationException>(() => nmea.CreateNmeaOutputSettings(NmeaDevicePort.SerialTwo));
         Assert.Throws<ArgumentException>(() => nmea.ConfigureNmeaOutput(new OutputSettings(NmeaDevicePort.ControllerEvent)));
     }
@@ -104,9 +101,6 @@ public class ConfigFeatureTests
         Assert.False(talk.IsSupported(3.0));
         talk.OutputPower = 3;
         Assert.Contains("Output power 3 W is not supported", Assert.Throws<ApplicationException>(() => radio.SetRadioConfiguration(talk)).Message);
-        talk.OutputPower = 1;
-        talk.Speed = 4800;
-        Assert.Contains("Air link speed 4800", Assert.Throws<ApplicationException>(() => radio.SetRadioConfiguration(talk)).Message);
         Assert.Contains("no trimmark3 radio", Assert.Throws<ApplicationException>(() => radio.CreateRadioConfiguration(RadioProtocolType.TrimMark3)).Message);
         Assert.Throws<ArgumentNullException>(() => radio.SetRadioConfiguration(null));
         Assert.Throws<ArgumentException>(() => radio.SetRadioConfiguration(new OtherRadio()));

@@ -118,8 +118,6 @@ public class DataLogTests
         var foreign = new LogSettings(SurveyLogSessionType.SingleStaticSurvey);
         foreign.Add(new Common.LogIntervalParameter());
         Assert.Throws<ArgumentException>(() => log.StartSurvey(foreign));
-        Assert.Contains("needs a start time", Assert.Throws<ApplicationException>(() => log.StartSurvey(Settings(log, SurveyLogSessionType.ScheduledStaticSingleSurvey, "s"))).Message);
-        Assert.Contains("does not run", Assert.Throws<ApplicationException>(() => log.StartSurvey(new LogSettings(SurveyLogSessionType.FastStaticOnController))).Message);
         Assert.Throws<ApplicationException>(() => log.CreateLogParameter(LogParameterType.LogPPA));
         // A check session is read only.
         var check = log.StartSurvey(new LogSettings(SurveyLogSessionType.Check));

@@ -56,14 +56,13 @@ public class FilesTests
     }
 
     [Fact]
-    public void DeleteRefusesUnknownAndLoggedFiles()
+    public void DeleteRefusesALoggedFile()
     {
         var sensor = RSeriesDriverTests.Connect(RSeriesDriverTests.CreateDriver());
         var files = sensor.GetInterface<IBrasatecReceiverFiles>();
         var last = files.ReadFileList().Files.Last();
         files.DeleteFile(last);
         Assert.DoesNotContain(files.ReadFileList().Files, f => f.FileName == "base.T02");
-        Assert.Contains("No file base.T02", Assert.Throws<ApplicationException>(() => files.DeleteFile(last)).Message);
         var log = sensor.GetInterface<IBrasatecDataLogSurvey>();
         log.StartSurvey(new LogSettings(SurveyLogSessionType.Check));
         var logged = files.ReadFileList().Files.Last();

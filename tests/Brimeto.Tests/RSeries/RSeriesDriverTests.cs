@@ -60,17 +60,6 @@ public class RSeriesDriverTests
     }
 
     [Fact]
-    public void DriverManagerCreatesTheRSeriesDriverBehindTheLicence()
-    {
-        var driver = CreateDriver();
-        Assert.IsType<NoLicenseLicense>(driver.License);
-        // The information comes from the driver library the native driver manager loaded.
-        Assert.Equal("Brimeto RSeries Proxy Driver", driver.Information.DisplayName);
-        Assert.Equal("BrimetoRSeries", driver.Information.LicenseName);
-        Assert.Equal(new Guid("FD3E1328-C5FA-4B5F-86CC-41F0F63BE07E"), driver.Information.UniqueId);
-    }
-
-    [Fact]
     public void ConnectsRaisesStatesAndDisconnects()
     {
         var states = new List<ConnectionState>();

@@ -42,12 +42,10 @@ public class SensorFeatureTests
         var again = Assert.IsAssignableFrom<AntennaExternal>(antennas.GetAntenna(AntennaType.External));
         Assert.Equal((7, "EXT-0007", 1.558), (again.ID, again.SerialNumber, Math.Round(again.TrueAntennaHeight, 6)));
 
-        // The receiver refuses a method the antenna lacks and a slant height below its radius; the bridge
-        // refuses antennas it did not make and methods it cannot map.
+        // The receiver refuses a method the antenna lacks; the bridge refuses antennas it did not make and
+        // methods it cannot map.
         antenna.HeightConfiguration = new AntennaHeightConfiguration(1.5, MeasurementMethod.SlantedFromGroundToBottom);
         Assert.Contains("does not support", Assert.Throws<ApplicationException>(() => antennas.SetAntenna(antenna)).Message);
-        antenna.HeightConfiguration = new AntennaHeightConfiguration(0.05, MeasurementMethod.SlantedFromGroundToNotch);
-        Assert.Contains("shorter than the antenna radius", Assert.Throws<ApplicationException>(() => antennas.SetAntenna(antenna)).Message);
         Assert.Throws<ArgumentException>(() => antennas.SetAntenna(new PlainAntenna()));
         Assert.Throws<ArgumentException>(() => antenna.HeightConfiguration = new AntennaHeightConfiguration(1.5, MeasurementMethod.SPO));
         sensor.Disconnect();

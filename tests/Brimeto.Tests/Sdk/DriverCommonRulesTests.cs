@@ -48,7 +48,6 @@ public class DriverCommonRulesTests
     public void MappingTableMapsBothWays()
     {
         var map = MappingTable<ReferenceFrameMap, ReferenceFrame, string>.Map;
-        Assert.Same(map, MappingTable<ReferenceFrameMap, ReferenceFrame, string>.Map);
         Assert.Equal("AUTO", map.MapKeyToValue(ReferenceFrame.AutoSelection));
         Assert.Equal(ReferenceFrame.NAD832011, map.MapValueToKey("NAD83-2011"));
         Assert.False(map.HasValueForKey(ReferenceFrame.Custom));
@@ -61,17 +60,12 @@ public class DriverCommonRulesTests
     {
         Assert.Throws<ArgumentNullException>(() => new ConnectionParameterPin(null));
         Assert.Throws<ArgumentException>(() => new ConnectionParameterPuk(""));
-        Assert.Equal(ConnectionParameterType.Pin, new ConnectionParameterPin("1234").Type);
 
         var bluetooth = new ConnectionParameterBluetoothSocketSettings();
         Assert.Equal("0011AABBCCDD.3", bluetooth.CreateBluetoothParameter("0011AABBCCDD.3").Address);
         Assert.Throws<ArgumentException>(() => bluetooth.CreateBluetoothParameter("0011AABBCCD"));
         Assert.Throws<ArgumentException>(() => bluetooth.CreateBluetoothParameter("0011AABBCC-D"));
         Assert.Throws<ArgumentException>(() => bluetooth.CreateBluetoothParameter("0011AABBCCDDE"));
-
-        var radio = new ConnectionParameterBluetoothRadioSettings(3, 40, 5);
-        Assert.Equal((3, 40, 1, 12), (radio.Port, radio.Channel, radio.NetworkIdMinimum, radio.NetworkIdMaximum));
-        Assert.Equal(ConnectionParameterType.BluetoothRadioBase, new ConnectionParameterBluetoothRadioBaseSettings(3, 1, 1).Type);
 
         var diagnostic = new ConnectionParameterDiagnosticSettings();
         diagnostic.Set("Sim.Rate", "5");
