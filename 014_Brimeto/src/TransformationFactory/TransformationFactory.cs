@@ -42,7 +42,7 @@ namespace TransformationFactory
             /// </summary>
             protected override void Fill()
             {
-                base.Add( TectonicPlate.Nubian, TDDTransformation.TectonicPlate.Nubia );
+                base.Add( TectonicPlate.Nubia, TDDTransformation.TectonicPlate.Nubia );
                 base.Add( TectonicPlate.Antarctica, TDDTransformation.TectonicPlate.Antarctica );
                 base.Add( TectonicPlate.NorthAmerica, TDDTransformation.TectonicPlate.NorthAmerica );
                 base.Add( TectonicPlate.Lithuania, TDDTransformation.TectonicPlate.Lithuania );
@@ -59,22 +59,22 @@ namespace TransformationFactory
                 base.Add( TectonicPlate.CapeVerde, TDDTransformation.TectonicPlate.CapeVerde );
                 base.Add( TectonicPlate.SouthAmericanSouth, TDDTransformation.TectonicPlate.SouthAmericanSouth );
                 base.Add( TectonicPlate.Scotia, TDDTransformation.TectonicPlate.Scotia );
-                base.Add( TectonicPlate.Caroline, TDDTransformation.TectonicPlate.Carolina );
+                base.Add( TectonicPlate.Carolina, TDDTransformation.TectonicPlate.Carolina );
                 base.Add( TectonicPlate.Caribbean, TDDTransformation.TectonicPlate.Caribbean );
-                base.Add( TectonicPlate.PhilippineSea, TDDTransformation.TectonicPlate.Philippine );
+                base.Add( TectonicPlate.Philippine, TDDTransformation.TectonicPlate.Philippine );
                 base.Add( TectonicPlate.Easter, TDDTransformation.TectonicPlate.Easter );
                 base.Add( TectonicPlate.NorthFiji, TDDTransformation.TectonicPlate.NorthFiji );
                 base.Add( TectonicPlate.Arabian, TDDTransformation.TectonicPlate.Arabian );
-                base.Add( TectonicPlate.JuanFernandez, TDDTransformation.TectonicPlate.Juan );
+                base.Add( TectonicPlate.Juan, TDDTransformation.TectonicPlate.Juan );
                 base.Add( TectonicPlate.Rovuma, TDDTransformation.TectonicPlate.Rovuma );
                 base.Add( TectonicPlate.Somalia, TDDTransformation.TectonicPlate.Somalia );
                 base.Add( TectonicPlate.Okhotsk, TDDTransformation.TectonicPlate.Okhotsk );
                 base.Add( TectonicPlate.SouthFiji, TDDTransformation.TectonicPlate.SouthFiji );
-                base.Add( TectonicPlate.JuanDeFuca, TDDTransformation.TectonicPlate.Juandefuca );
+                base.Add( TectonicPlate.Juandefuca, TDDTransformation.TectonicPlate.Juandefuca );
                 base.Add( TectonicPlate.Amur, TDDTransformation.TectonicPlate.Amur );
                 base.Add( TectonicPlate.Altiplano, TDDTransformation.TectonicPlate.Altiplano );
-                base.Add( TectonicPlate.AegeanSea, TDDTransformation.TectonicPlate.Aegean );
-                base.Add( TectonicPlate.BalmoralReef, TDDTransformation.TectonicPlate.Balmoral );
+                base.Add( TectonicPlate.Aegean, TDDTransformation.TectonicPlate.Aegean );
+                base.Add( TectonicPlate.Balmoral, TDDTransformation.TectonicPlate.Balmoral );
                 base.Add( TectonicPlate.NewHebrides, TDDTransformation.TectonicPlate.NewHebrides );
                 base.Add( TectonicPlate.Amuria, TDDTransformation.TectonicPlate.Amuria );
                 base.Add( TectonicPlate.EastAntarctic, TDDTransformation.TectonicPlate.EastAntarctic );
@@ -98,7 +98,7 @@ namespace TransformationFactory
                 base.Add( TectonicPlate.Yangtze, TDDTransformation.TectonicPlate.Yangtze );
 
                 // Undefined is set to 0 value
-                base.Add( TectonicPlate.Unknown, TDDTransformation.TectonicPlate.Undefined );
+                base.Add( TectonicPlate.Undefined, TDDTransformation.TectonicPlate.Undefined );
 
                 // Target Frame has a special tectonic plate only during transformation (no target frame has this tectonic plate)
                 base.Add( TectonicPlate.TargetFrame, TDDTransformation.TectonicPlate.TargetFrame );
