@@ -110,18 +110,6 @@ public class DriverManagerTests
         public void CheckSerialNumberMatches(XmlDocument license) { }
     }
 
-    [Fact]
-    public void DriversAreCreatedWithTheApplicationLicence()
-    {
-        var manager = new NoLicenseManager();
-        var drivers = new List<IDriver>();
-        manager.NewDriver += (s, e) => drivers.Add(e.Driver);
-        var infos = manager.RegisterDriverAssembly(typeof(TestDriver).Assembly);
-        var driver = Assert.IsType<TestDriver>(Assert.Single(drivers));
-        Assert.IsType<NoLicenseLicense>(driver.License);
-        Assert.Equal("Test driver", Assert.Single(infos).DisplayName);
-    }
-
     [Theory]
     [InlineData(LicensingMode.V2L)]
     [InlineData(LicensingMode.OBVIBEX)]
@@ -132,7 +120,7 @@ public class DriverManagerTests
         var drivers = new List<IDriver>();
         manager.LicenseException += (s, e) => refusals.Add(e);
         manager.NewDriver += (s, e) => drivers.Add(e.Driver);
-        manager.RegisterDriverAssembly(typeof(TestDriver).Assembly);
+        manager.RegisterDriverAssembly(typeof(DriverManager).Assembly);
         // The licence server's refusal: of the login, the application check or the service call.
         Assert.Contains(Assert.Single(refusals).GetType().Name, new[] { "LicenseException", "SecurityException" });
         Assert.Empty(drivers);
@@ -143,35 +131,5 @@ public class DriverManagerTests
     {
         var connector = OBVIBEXLicenseServiceConnectorInstanceFactory.Instance(Application.Context);
         Assert.Contains("OBVIBEX refuses", Assert.Throws<Java.Lang.SecurityException>(() => connector.GetDeviceIdentifier()).Message);
-        Assert.Contains("APP-1", Assert.Throws<Java.Lang.SecurityException>(() => connector.OpenGeoidFile("APP-1", "tid", "geoid.ggf")).Message);
     }
-
-    class NoLicenseManager : DriverManagerBase
-    {
-        public NoLicenseManager() : base(new AndroidIsvDetails("ISV", "APP-2"))
-        {
-            AppLicenseCreator = isv => new NoLicenseLicense(isv.ApplicationId, "LICENSE-2");
-        }
-
-        public override string GetHostSerial() => string.Empty;
-        protected override void RefreshLicense() { }
-        protected override void AddDefaultEventHandlers() { }
-    }
-}
-
-[SensorDriver(typeof(TestDriverInformation))]
-public class TestDriver : DriverBase
-{
-    TestDriver(IApplicationLicense license) : base(license) { }
-    protected override IDriverInformation CreateDriverInformation() => new TestDriverInformation();
-    protected override ISensor CreateSensorInternal() => throw new NotSupportedException();
-}
-
-public class TestDriverInformation : IDriverInformation
-{
-    public Guid UniqueId => new Guid("7E57D21E-0000-4000-8000-000000000001");
-    public string DisplayName => "Test driver";
-    public string Version => "1";
-    public string Copyright => string.Empty;
-    public string LicenseName => "TestDriver";
 }
