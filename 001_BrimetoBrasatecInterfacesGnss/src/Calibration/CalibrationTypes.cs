@@ -35,13 +35,10 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Calibration
     }
 
     /// <summary>
-    /// A requirement of a calibration and whether it is met.
+    /// A requirement of a calibration.
     /// </summary>
     public interface ICalibrationRequirement
     {
-        CalibrationRequirementType Type { get; }
-
-        bool IsFulfilled { get; }
     }
 
     /// <summary>

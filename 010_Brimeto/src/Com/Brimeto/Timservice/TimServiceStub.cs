@@ -3,22 +3,13 @@ using Android.OS;
 
 namespace Com.Brimeto.Timservice {
 	/// <summary>
-	/// Binder stub and proxy of ITimService, in the form of the other AIDL stubs (Brimeto.Obvibex.ITMMServiceStub).
+	/// Binder proxy of ITimService, in the form of the other AIDL stubs (Brimeto.Obvibex.ITMMServiceStub); the app only calls the service.
 	/// </summary>
-	public abstract class TimServiceStub : global::Android.OS.Binder, global::Android.OS.IInterface
-		, ITimService
+	public abstract class TimServiceStub
 	{
 		private const string DESCRIPTOR = "com.brimeto.timservice.ITimService";
 		internal const int TransactionGetSerialNumber = 1;
 		internal const int TransactionGetLicenseFile = 2;
-
-		public abstract string SerialNumber { get; }
-		public abstract string LicenseFile { get; }
-
-		public TimServiceStub()
-		{
-			this.AttachInterface(this, DESCRIPTOR);
-		}
 
 		/// <summary>
 		/// Cast an IBinder object into an ITimService interface,
@@ -36,39 +27,6 @@ namespace Com.Brimeto.Timservice {
 			return new TimServiceStub.Proxy(obj);
 		}
 
-		public global::Android.OS.IBinder AsBinder() {
-			return this;
-		}
-
-		protected override bool OnTransact(int code, global::Android.OS.Parcel data, global::Android.OS.Parcel reply, int flags) {
-			switch (code) {
-				case 1598968902:
-				{
-					reply.WriteString(DESCRIPTOR);
-					return true;
-				}
-
-				case TransactionGetSerialNumber:
-				{
-					data.EnforceInterface(TimServiceStub.DESCRIPTOR);
-					string _result = this.SerialNumber;
-					reply.WriteNoException();
-					reply.WriteString(_result);
-					return true;
-				}
-
-				case TransactionGetLicenseFile:
-				{
-					data.EnforceInterface(TimServiceStub.DESCRIPTOR);
-					string _result = this.LicenseFile;
-					reply.WriteNoException();
-					reply.WriteString(_result);
-					return true;
-				}
-			}
-			return base.OnTransact(code, data, reply, flags);
-		}
-
 		public class Proxy : global::Java.Lang.Object, ITimService
 		{
 			private global::Android.OS.IBinder _remote;
@@ -79,10 +37,6 @@ namespace Com.Brimeto.Timservice {
 
 			public global::Android.OS.IBinder AsBinder() {
 				return this._remote;
-			}
-
-			public string GetInterfaceDescriptor() {
-				return TimServiceStub.DESCRIPTOR;
 			}
 
 			public string SerialNumber {
