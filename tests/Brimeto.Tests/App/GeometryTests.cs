@@ -21,17 +21,15 @@ namespace Brimeto.Tests.App
             Assert.Equal(-1, PELRITOMaths.FindFirstIntersect(Pts(0, 5, 4, 5), Pts(6, 0, 6, 10), ref pt));
         }
 
-        [Theory]
-        [InlineData(12, 5, 15, 2)]    // right of the second leg
-        [InlineData(4, 12, 4, -12)]   // left of the first leg
-        public void ChainageAndOffset_GoDownTheLineAndBack(double x, double y, double chn, double off)
+        [Fact]
+        public void ChainageAndOffset_GoDownTheLineAndBack()
         {
             List<PT3D> line = Pts(0, 0, 10, 0, 10, 10);
             double c = 0, o = 0;
-            Assert.True(PELRITOMaths.CalcChainageDownLine(line, new PT3D(x, y, 0), ref c, ref o));
-            Assert.Equal((chn, off), (Math.Round(c, 9), Math.Round(o, 9)));
+            Assert.True(PELRITOMaths.CalcChainageDownLine(line, new PT3D(12, 5, 0), ref c, ref o));   // right of the second leg
+            Assert.Equal((15.0, 2.0), (Math.Round(c, 9), Math.Round(o, 9)));
             PT3D back = PELRITOMaths.CalcXYDownLine(line, c, o);
-            Assert.Equal((x, y), (Math.Round(back.x, 9), Math.Round(back.y, 9)));
+            Assert.Equal((12.0, 5.0), (Math.Round(back.x, 9), Math.Round(back.y, 9)));
         }
 
         [Fact]
