@@ -13,8 +13,6 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Positioning
 		public PositioningParameterMotionState(params MotionState[] supportedStates)
 		{
 			_supportedStates = supportedStates;
-			if (supportedStates.Length > 0)
-				State = supportedStates[0];
 		}
 
 		public PositioningParameterType Type => PositioningParameterType.MotionState;

@@ -28,7 +28,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Transform {
       base.Add(ReferenceFrame.ITRF2005, "ITRF2005");
       base.Add(ReferenceFrame.ITRF2008, "ITRF2008");
       base.Add(ReferenceFrame.NAD83, "NAD83");
-      // Codes use hyphens where the enum names use underscores, for example REF_FRAME_NAD83_CSRS
+      // Codes use hyphens where the enum names have none, for example NAD83CSRS
       // gives "NAD83-CSRS", so codes cannot be derived from the enum names.
       base.Add(ReferenceFrame.NAD83CSRS, "NAD83-CSRS");
       base.Add(ReferenceFrame.NAD83CORS96, "NAD83-CORS96");
