@@ -38,6 +38,6 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
         IEnumerable<LogParameterType> ListSupportedSurveyLogParameters(SurveyLogSessionType surveyLogSessionType);
 
         /// <summary>Creates a log parameter.</summary>
-        TLogParameter CreateLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : ILogParameter;
+        TLogParameter CreateLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : class, ILogParameter;
     }
 }

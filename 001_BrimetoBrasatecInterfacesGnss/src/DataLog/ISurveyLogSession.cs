@@ -32,7 +32,7 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
         /// <summary>
         /// Creates a log parameter for the session.
         /// </summary>
-        TLogParameter CreateSessionLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : ILogParameter;
+        TLogParameter CreateSessionLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : class, ILogParameter;
 
         /// <summary>
         /// Lists the log parameters the session accepts.

@@ -53,7 +53,7 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
     /// </summary>
     /// <typeparam name="TLogParameter">The log parameter interface.</typeparam>
     public class LogParameterType<TLogParameter> : LogParameterType
-        where TLogParameter : ILogParameter
+        where TLogParameter : class, ILogParameter
     {
         /// <summary>New instance with a name.</summary>
         /// <param name="name">Log parameter type name.</param>

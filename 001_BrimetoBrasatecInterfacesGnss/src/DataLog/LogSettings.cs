@@ -42,7 +42,7 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.DataLog
         /// <summary>
         /// Gets the first log parameter of the given type, or null.
         /// </summary>
-        public TLogParameter GetLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : ILogParameter
+        public TLogParameter GetLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : class, ILogParameter
         {
             return _logParameters.OfType<TLogParameter>().FirstOrDefault(p => p.LogParameterType == logParameterType);
         }

@@ -50,7 +50,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
         /// <summary>
         /// Creates a log parameter of the given type, of the common parameter classes.
         /// </summary>
-        public virtual TLogParameter CreateLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : ILogParameter
+        public virtual TLogParameter CreateLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : class, ILogParameter
         {
             ILogParameter parameter;
             if ((object)logParameterType == LogParameterType.LogAntennaHeight) parameter = new LogAntennaHeightParameter();

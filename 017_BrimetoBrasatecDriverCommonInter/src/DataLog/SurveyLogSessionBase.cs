@@ -23,7 +23,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog
         public abstract IReceiverFileInfo LogFileInfo { get; set; }
 
         /// <inheritdoc/>
-        public abstract TLogParameter CreateSessionLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : ILogParameter;
+        public abstract TLogParameter CreateSessionLogParameter<TLogParameter>(LogParameterType<TLogParameter> logParameterType) where TLogParameter : class, ILogParameter;
 
         /// <inheritdoc/>
         public abstract IEnumerable<LogParameterType> ListSupportedSessionLogParameterTypes();

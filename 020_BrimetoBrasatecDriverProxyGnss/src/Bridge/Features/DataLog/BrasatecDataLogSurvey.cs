@@ -263,34 +263,34 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
             // LogParameterType needs its own distinct generic type for these checks to tell them
             // apart.
             if (logParameterType.GetType() == LogParameterType.LogFile.GetType())
-                return (TLogParameter)(ILogParameter)new LogFileParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFile));
+                return new LogFileParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFile)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogAntennaHeight.GetType())
-                return (TLogParameter)(ILogParameter)new LogAntennaHeightParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogAntennaHeight));
+                return new LogAntennaHeightParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogAntennaHeight)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogDuration.GetType())
-                return (TLogParameter)(ILogParameter)new LogDurationParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDuration));
+                return new LogDurationParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDuration)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogPointCode.GetType())
-                return (TLogParameter)(ILogParameter)new LogPointCodeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointCode));
+                return new LogPointCodeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointCode)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogPointName.GetType())
-                return (TLogParameter)(ILogParameter)new LogPointNameParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointName));
+                return new LogPointNameParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogPointName)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogInterval.GetType())
-                return (TLogParameter)(ILogParameter)new LogIntervalParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogInterval));
+                return new LogIntervalParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogInterval)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogStartTime.GetType())
-                return (TLogParameter)(ILogParameter)new LogStartTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogStartTime));
+                return new LogStartTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogStartTime)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogFastStaticTime.GetType())
-                return (TLogParameter)(ILogParameter)new LogFastStaticTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFastStaticTime));
+                return new LogFastStaticTimeParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogFastStaticTime)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogDiagnostic.GetType())
-                return (TLogParameter)(ILogParameter)new LogDiagnosticParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDiagnostic));
+                return new LogDiagnosticParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_LogDiagnostic)) as TLogParameter;
 
             if (logParameterType.GetType() == LogParameterType.LogPPA.GetType())
-                return (TLogParameter)(ILogParameter)new LogPostProcessingAssessmentParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_PostProcessingAssessment));
+                return new LogPostProcessingAssessmentParameter(_interface.createLogParameter(LogParameterTypeProxy.LogParameterType_PostProcessingAssessment)) as TLogParameter;
 
             // Types not matched above fall back to the base implementation.
             return base.CreateLogParameter<TLogParameter>(logParameterType);
