@@ -5,12 +5,12 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
     /// </summary>
     public enum GSMModemDialStatus
     {
-        Init,
-        Prepare,
-        CheckPin,
-        CheckNetWork,
-        Dialing,
-        Connected,
-        HangingUp
+        GSMModem_Init,
+        GSMModem_Prepare,
+        GSMModem_CheckPin,
+        GSMModem_CheckNetWork,
+        GSMModem_Dialing,
+        GSMModem_Connected,
+        GSMModem_HangingUp
     }
 }

@@ -116,13 +116,13 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         {
             protected override void Fill()
             {
-                Add(GSMModemDialStatus.CheckNetWork, GSMModemDialStatusProxy.GSMModem_CheckNetWork);
-                Add(GSMModemDialStatus.CheckPin, GSMModemDialStatusProxy.GSMModem_CheckPin);
-                Add(GSMModemDialStatus.Connected, GSMModemDialStatusProxy.GSMModem_Connected);
-                Add(GSMModemDialStatus.Dialing, GSMModemDialStatusProxy.GSMModem_Dialing);
-                Add(GSMModemDialStatus.HangingUp, GSMModemDialStatusProxy.GSMModem_HangingUp);
-                Add(GSMModemDialStatus.Init, GSMModemDialStatusProxy.GSMModem_Init);
-                Add(GSMModemDialStatus.Prepare, GSMModemDialStatusProxy.GSMModem_Prepare);
+                Add(GSMModemDialStatus.GSMModem_CheckNetWork, GSMModemDialStatusProxy.GSMModem_CheckNetWork);
+                Add(GSMModemDialStatus.GSMModem_CheckPin, GSMModemDialStatusProxy.GSMModem_CheckPin);
+                Add(GSMModemDialStatus.GSMModem_Connected, GSMModemDialStatusProxy.GSMModem_Connected);
+                Add(GSMModemDialStatus.GSMModem_Dialing, GSMModemDialStatusProxy.GSMModem_Dialing);
+                Add(GSMModemDialStatus.GSMModem_HangingUp, GSMModemDialStatusProxy.GSMModem_HangingUp);
+                Add(GSMModemDialStatus.GSMModem_Init, GSMModemDialStatusProxy.GSMModem_Init);
+                Add(GSMModemDialStatus.GSMModem_Prepare, GSMModemDialStatusProxy.GSMModem_Prepare);
             }
         }
 
