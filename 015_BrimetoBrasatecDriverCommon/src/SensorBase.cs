@@ -39,6 +39,11 @@ namespace Brimeto.Brasatec.DriverCommon
         /// </summary>
         protected virtual Logger Logger => null;
 
+        /// <summary>
+        /// The driver that created this sensor.
+        /// </summary>
+        public DriverBase Driver { get; set; }
+
         /// <inheritdoc/>
         public abstract IEnumerable<ConnectionType> ListSupportedConnectionTypes();
 

@@ -21,11 +21,6 @@ namespace Catalyst
 		/// </summary>
 		private bool correctionHubStarted;
 
-		internal CatalystDriver Driver
-		{
-			get { return driver; }
-		}
-
 		/// <summary>
 		/// The receiver's files whose names match the regular expression; the service is asked for
 		/// the list when enumeration starts.

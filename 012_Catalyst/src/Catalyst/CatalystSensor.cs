@@ -148,6 +148,7 @@ namespace Catalyst
             connector = new ServiceStateManager(this);
 
 			this.driver = driver;
+			Driver = driver;
             connector.Reset();
             sessionManager.Initialize();
             registrationHandler = new ReferenceFrameInfo(this);

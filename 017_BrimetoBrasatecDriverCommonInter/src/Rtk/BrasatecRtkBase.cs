@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Brimeto.Brasatec.DriverManagement.Android;
 using Brimeto.Brasatec.Interfaces.Gnss.Rtk;
 
@@ -163,8 +162,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
         /// </summary>
         protected bool SyncGeodataFiles(SensorBase sensor)
         {
-            var driver = sensor.GetType().GetProperty("Driver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(sensor) as DriverBase;
-            var license = driver?.License as IApplicationLicenseV2;
+            var license = sensor.Driver?.License as IApplicationLicenseV2;
             var coordSystemsFile = license?.SyncGeoidFile?.Invoke("CoordSystemFiles.lst");
             if (string.IsNullOrWhiteSpace(coordSystemsFile))
             {

@@ -49,11 +49,6 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
         /// </summary>
         public string BrimetoId { get; set; }
 
-        /// <summary>
-        /// The driver that created this sensor.
-        /// </summary>
-        public DriverBase Driver { get; set; }
-
         public override IEnumerable<ConnectionType> ListSupportedConnectionTypes()
         {
             return _sensorProxy.listSupportedConnectionTypes().Select(ConnectionTypeMap.Map.MapValueToKey).ToList();
