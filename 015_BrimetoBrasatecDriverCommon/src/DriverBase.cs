@@ -1,8 +1,8 @@
 namespace Brimeto.Brasatec.DriverCommon
 {
     /// <summary>
-    /// Base of the drivers: holds the application licence and creates sensors only when the
-    /// licence allows the driver.
+    /// Base of the drivers: holds the application licence (the driver manager creates a driver only
+    /// when the licence allows it) and creates sensors.
     /// </summary>
     public abstract class DriverBase : IDriver
     {
@@ -28,10 +28,6 @@ namespace Brimeto.Brasatec.DriverCommon
         /// <inheritdoc/>
         public ISensor CreateSensor()
         {
-            if (License == null || !License.IsSensorDriverAllowed(Information.LicenseName))
-            {
-                throw new BrasatecException("The licence does not allow the driver " + Information.LicenseName, -1);
-            }
             return CreateSensorInternal();
         }
 
