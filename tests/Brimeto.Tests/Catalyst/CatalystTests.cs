@@ -25,8 +25,15 @@ namespace Brimeto.Tests.Catalyst;
 [Collection("Catalyst receiver")]
 public class CatalystTests
 {
-    // A licence object the code defines; the Catalyst sensor takes only V2 licences, so its Connect refuses it.
-    internal static IApplicationLicense Licence() => new NoLicenseLicense("CATALYST-TESTS", "F73D10BA-7866-4a45-8C8F-3211698003C6");
+    // The test's own licence, listing the Catalyst driver and GNSS advanced (datum transformations); the Catalyst sensor takes only V2 licences, so its Connect refuses it.
+    internal static IApplicationLicense Licence() => new CatalystLicence();
+
+    class CatalystLicence : IApplicationLicense
+    {
+        public string ApplicationId => "CATALYST-TESTS";
+        public string HostSerialNumber => string.Empty;
+        public bool IsSensorDriverAllowed(string sensorModel) => sensorModel is "BrimetoCatalyst" or "GNSSAdvanced";
+    }
 
     [Fact]
     public void ConnectRefusesWithoutLicenceAndTheServiceLicenceCheckLeavesTheSensorUnlicensed()

@@ -127,6 +127,21 @@ public class DriverManagerTests
     }
 
     [Fact]
+    public void V2LicensingWithoutBrimetoIdAllowsNoDriver()
+    {
+        var manager = new DriverManager(LicensingMode.V2L, "", "APP-1", Application.Context);
+        var refusals = new List<Exception>();
+        var drivers = new List<IDriver>();
+        manager.LicenseException += (s, e) => refusals.Add(e);
+        manager.NewDriver += (s, e) => drivers.Add(e.Driver);
+        manager.RegisterDriverAssembly(typeof(DriverManager).Assembly);
+        // No licence data: each driver of the assembly is refused.
+        Assert.Equal(2, refusals.Count);
+        Assert.All(refusals, e => Assert.StartsWith("The license does not allow the driver", Assert.IsType<Brimeto.Brasatec.LicenseException>(e).Message));
+        Assert.Empty(drivers);
+    }
+
+    [Fact]
     public void ObvibexServiceRefuses()
     {
         var connector = OBVIBEXLicenseServiceConnectorInstanceFactory.Instance(Application.Context);

@@ -41,7 +41,7 @@ public class RSeriesDriverTests
             if (!scenarioCopied) File.Copy(Scenario(), Path.Combine(AppContext.BaseDirectory, "rseries.scenario"), true);
             scenarioCopied = true;
         }
-        var manager = new NoLicenseManager();
+        var manager = new TestLicenceManager();
         var drivers = new List<IDriver>();
         manager.NewDriver += (s, e) => drivers.Add(e.Driver);
         manager.RegisterDriverAssembly(typeof(RSeriesDriver).Assembly);
@@ -137,13 +137,12 @@ public class RSeriesDriverTests
         // Above the 10 degree mask: GPS 29 at 8 degrees is left out.
         Assert.Equal(new[] { 5, 12, 3, 11 }, all.Select(s => s.Number));
         satellites.SetSatelliteEnabled(all[0], false);
-        while (updates.TryTake(out _)) { }
-        Assert.False(Next(updates, 1).Satellites.First().Enabled);
+        // Updates come on the thread pool: one made before the change may still arrive.
+        Until(updates, u => !u.Satellites.First().Enabled);
         var mask = satellites.GetSatelliteMask();
         mask.Parameters.OfType<ISatelliteMaskParameterMinElevation>().Single().MinElevation = 40;
         satellites.SetSatelliteMask(mask);
-        while (updates.TryTake(out _)) { }
-        Assert.Equal(new[] { 5, 3 }, Next(updates, 1).Satellites.Select(s => s.Number));
+        Until(updates, u => u.Satellites.Select(s => s.Number).SequenceEqual(new[] { 5, 3 }));
         satellites.StopSatelliteStreaming();
     }
 
@@ -180,11 +179,26 @@ public class RSeriesDriverTests
         return item;
     }
 
-    class NoLicenseManager : DriverManagerBase
+    static void Until<T>(BlockingCollection<T> items, Func<T, bool> match)
     {
-        public NoLicenseManager() : base(new AndroidIsvDetails("ISV", "APP-RSERIES"))
+        var end = DateTime.UtcNow.AddSeconds(5);
+        while (!match(Next(items)))
+            Assert.True(DateTime.UtcNow < end, "no matching update within 5 s");
+    }
+
+    // The test's own licence: it lists the RSeries driver alone.
+    class RSeriesLicence : IApplicationLicense
+    {
+        public string ApplicationId => "APP-RSERIES";
+        public string HostSerialNumber => string.Empty;
+        public bool IsSensorDriverAllowed(string sensorModel) => sensorModel == "BrimetoRSeries";
+    }
+
+    class TestLicenceManager : DriverManagerBase
+    {
+        public TestLicenceManager() : base(new AndroidIsvDetails("ISV", "APP-RSERIES"))
         {
-            AppLicenseCreator = isv => new NoLicenseLicense(isv.ApplicationId, "LICENSE-RSERIES");
+            AppLicenseCreator = isv => new RSeriesLicence();
         }
 
         public override string GetHostSerial() => string.Empty;

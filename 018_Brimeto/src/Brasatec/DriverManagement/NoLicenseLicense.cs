@@ -1,7 +1,8 @@
 namespace Brimeto.Brasatec.DriverManagement
 {
   /// <summary>
-  /// The licence of an application that needs none: it allows every driver.
+  /// The licence of an application that holds no licence data: it allows only the sensor models that the
+  /// LicenseDirector exempts from the licence check.
   /// </summary>
   public class NoLicenseLicense : IApplicationLicense
   {
@@ -21,7 +22,7 @@ namespace Brimeto.Brasatec.DriverManagement
 
     public bool IsSensorDriverAllowed(string sensorModel)
     {
-      return true;
+      return !LicenseDirector.NeedsLicenseCheck(ApplicationId, sensorModel);
     }
   }
 }
