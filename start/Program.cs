@@ -10,33 +10,50 @@ internal static class Program
             Console.Error.WriteLine("usage: start map|grid|modules|drivers ...");
             return 2;
         }
-        switch (args[0])
+        try
         {
-            case "map":
-                return Map(args);
-            case "grid":
-                return Grid(args);
-            case "modules":
-                return Modules(args);
-            case "drivers":
-                return Drivers(args);
-            default:
-                Console.Error.WriteLine("unknown verb: " + args[0]);
-                return 2;
+            switch (args[0])
+            {
+                case "map":
+                    return Map(args);
+                case "grid":
+                    return Grid(args);
+                case "modules":
+                    return Modules(args);
+                case "drivers":
+                    return Drivers(args);
+                default:
+                    Console.Error.WriteLine("unknown verb: " + args[0]);
+                    return 2;
+            }
+        }
+        catch (Exception e)
+        {
+            Console.Error.WriteLine(e.Message);
+            return 1;
         }
     }
 
-    // map JOBFILE OUT.png CENTRE_X CENTRE_Y UNITS_PER_PIXEL: JobRender draws the job onto an 800x600 bitmap saved as PNG.
+    // map JOBFILE OUT.png CENTRE_X CENTRE_Y UNITS_PER_PIXEL [OVERLAY...]: JobRender draws the job onto an 800x600 bitmap
+    // saved as PNG, over the overlays drawn in the order given (.INX raster tiles, any other a .GRP vector overlay).
     private static int Map(string[] a)
     {
-        if (a.Length != 6)
+        if (a.Length < 6)
         {
-            Console.Error.WriteLine("usage: start map JOBFILE OUT.png CENTRE_X CENTRE_Y UNITS_PER_PIXEL");
+            Console.Error.WriteLine("usage: start map JOBFILE OUT.png CENTRE_X CENTRE_Y UNITS_PER_PIXEL [OVERLAY.GRP|TILES.INX ...]");
             return 2;
         }
         var job = new map.JobRender(a[1], 1f);
         var bmp = Android.Graphics.Bitmap.CreateBitmap(800, 600, Android.Graphics.Bitmap.Config.Argb8888);
         new Android.Graphics.Canvas(bmp).DrawColor(Android.Graphics.Color.White);
+        var overlays = new map.MapRender.clsVectorRender(1f);
+        for (int i = 6; i < a.Length; i++)
+        {
+            if (a[i].EndsWith(".INX", StringComparison.OrdinalIgnoreCase))
+                overlays.DrawRasterOverlay(bmp, a[i], D(a[3]), D(a[4]), D(a[5]), true);
+            else
+                overlays.DrawVectorOverlay(bmp, a[i], D(a[3]), D(a[4]), D(a[5]), true);
+        }
         job.DrawJob(bmp, D(a[3]), D(a[4]), D(a[5]), false);
         using (var png = System.IO.File.Create(a[2]))
         {

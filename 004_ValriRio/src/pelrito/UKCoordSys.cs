@@ -370,10 +370,10 @@ namespace pelrito
 			r = Math.Sqrt(Math.Pow(NGSM, 2.0) - (Math.Pow(NGSM, 2.0) * NGECC));
 			l = (NGSM - r) / (NGSM + r);
 			// This is a first guess of latitude from the northing. The loop refines it until the
-			// meridian arc from calcM matches the northing to within 1 mm.
+			// meridian arc from calcM matches the northing to within 1 mm, whichever side it lies.
 			k = ((ai - NGN) / (NGSM * NGSF)) + NGLAT;
 			o = calcM(l, k);
-			while ((ai - NGN - o) >= 0.001)
+			while (Math.Abs(ai - NGN - o) >= 0.001)
 			{
 				k = ((ai - NGN - o) / (NGSM * NGSF)) + k;
 				o = calcM(l, k);

@@ -3545,15 +3545,6 @@ public class BrimetoBrasatecGnssPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_SatelliteTypeVector_getitem")]
   public static extern int SatelliteTypeVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_TectonicPlateInfoVector")]
-  public static extern void delete_TectonicPlateInfoVector(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TectonicPlateInfoVector_size")]
-  public static extern uint TectonicPlateInfoVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_TectonicPlateInfoVector_getitem")]
-  public static extern global::System.IntPtr TectonicPlateInfoVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("BrimetoBrasatecGnss", EntryPoint="CSharp_delete_ISatelliteVector")]
   public static extern void delete_ISatelliteVector(global::System.Runtime.InteropServices.HandleRef jarg1);
 

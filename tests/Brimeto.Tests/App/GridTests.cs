@@ -71,6 +71,10 @@ namespace Brimeto.Tests.App
             Assert.Equal(52.5, lat, 6);
             Assert.Equal(-1.5, lng, 6);
             Assert.Equal(100.0, alt, 6);
+            // North of 56 degrees the first guess of the latitude overshoots: the way back still ends within 1 mm.
+            var (e2, n2, z2) = Forward(g, 58.2, -4.0, 100);
+            Assert.True(g.ENZToLatLngAlt(e2, n2, z2, out lat, out lng, out alt, null));
+            Assert.InRange(Math.Abs(lat - 58.2) * 111000, 0, 0.001);
         }
 
         // SetCoordSystem documents that an unknown name is not taken up: it still returns true and the system set
