@@ -20,7 +20,7 @@ namespace Brimeto.Brasatec.Interfaces.Gnss.Rtk
         /// <summary>
         /// Gets or sets the RTK features used.
         /// </summary>
-        public IEnumerable<IRtkFeature> Features { get; set; }
+        public IEnumerable<IRtkFeature> Features { get; set; } = new List<IRtkFeature>();
 
         /// <summary>
         /// Gets or sets the datum transformation applied to positions, if any.

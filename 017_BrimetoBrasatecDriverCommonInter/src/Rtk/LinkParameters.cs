@@ -30,9 +30,11 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
     /// </summary>
     public class LinkParameterControllerInternetSettings : ILinkParameter
     {
+        private bool _useSSL;
+
         protected LinkParameterControllerInternetSettings(bool useSSL)
         {
-            UseSSL = useSSL;
+            _useSSL = useSSL;
         }
 
         private readonly Action _reconnect;
@@ -49,7 +51,7 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk
 
         public virtual ITCPCommunicator Communicator { get; set; }
 
-        public virtual bool UseSSL { get; set; }
+        public virtual bool UseSSL { get => _useSSL; set => _useSSL = value; }
 
         public virtual void ReconnectLink()
         {

@@ -324,7 +324,7 @@ static void reference_station(Survey *s, const unsigned char *m) {
   set_dbl(c, "Longitude", atan2(y, x) * 180 / M_PI);
   set_dbl(c, "Height", h);
   set_str(station, "ID", id);
-  name = get_str(s->source, has_field(s->source, "RtxMountPoint") ? "RtxMountPoint" : "MountPoint");
+  name = get_str(s->source, has_field(s->source, "RtxMountPoint") ? "RtxMountPoint" : has_field(s->source, "LocalMountPoint") ? "LocalMountPoint" : "MountPoint");
   set_str(station, "Name", name);
   free(name);
   set_dbl(station, "AntennaHeight", type == 1006 ? bits(m, 152, 16, 0) * 1e-4 : 0);

@@ -1,5 +1,7 @@
 using System.Collections.Concurrent;
 using System.Globalization;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using Brimeto.Brasatec;
 using Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk;
@@ -48,7 +50,7 @@ public class RtkTests
         using var caster = new Caster(CasterSettings()).Start();
         var rtk = Rtk(out _);
         Assert.Equal(new[] { LinkParameterType.InternalInternet, LinkParameterType.ControllerInternet, LinkParameterType.RTXSatellite }, rtk.ListSupportedLinkParameterTypes());
-        Assert.Equal(new[] { CorrectionDataSourceType.NTRIP, CorrectionDataSourceType.DirectIP, CorrectionDataSourceType.RTXViaIP, CorrectionDataSourceType.BrimetoHub },
+        Assert.Equal(new[] { CorrectionDataSourceType.NTRIP, CorrectionDataSourceType.ExternalCorrectionProviderViaTcp, CorrectionDataSourceType.RTXViaIP, CorrectionDataSourceType.BrimetoHub },
             rtk.ListSupportedCorrectionDataSourceTypes(LinkParameterType.InternalInternet));
         var ntrip = Ntrip(rtk, caster, "rover-2101");
         List<string[]> table = null;
@@ -91,6 +93,28 @@ public class RtkTests
     }
 
     [Fact]
+    public void DirectIpSurveyOverTheControllerInternetCountsTheServersBytes()
+    {
+        var server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        var rtk = Rtk(out _);
+        var direct = (CorrectionDataSourceDirectIPSettings) rtk.CreateCorrectionDataSource(CorrectionDataSourceType.ExternalCorrectionProviderViaTcp);
+        (direct.ServerAddress, direct.ServerPort) = ("127.0.0.1", ((IPEndPoint) server.LocalEndpoint).Port);
+        var bytes = new BlockingCollection<uint>();
+        rtk.DataReceived += (s, e) => bytes.Add(e.ReceivedBytes);
+        // Settings without features: the survey runs with none.
+        rtk.StartSurvey(new SurveySettings { LinkParameter = rtk.CreateLinkParameter(LinkParameterType.ControllerInternet), CorrectionDataSource = direct });
+        Assert.Equal(SurveyState.Running, rtk.SurveyState);
+        using (var client = server.AcceptTcpClient())
+        {
+            client.GetStream().Write(new byte[300]);
+            Assert.Equal(300u, Next(bytes));
+        }
+        rtk.EndSurvey();
+        server.Stop();
+    }
+
+    [Fact]
     public void HubSurveyMonitorChoosesNtripRtxViaIpOrRtxViaSatellite()
     {
         using var caster = new Caster(CasterSettings()).Start();
@@ -112,7 +136,7 @@ public class RtkTests
             return result;
         }
         Assert.Equal(new[] { GPRSNtripStartStatus.Prepare, GPRSNtripStartStatus.StartNTRIP, GPRSNtripStartStatus.NTRIPRunning }, Survey("rover-2101"));
-        Assert.Equal("17", Next(stations).Id);
+        Assert.Equal(("17", "MUNICH00"), (Next(stations) is var ntrip ? ntrip.Id : null, ntrip.Name));
         rtk.EndSurvey();
         // The caster refuses the user: RTX from the RTX caster the driver names.
         Assert.Equal(new[] { GPRSNtripStartStatus.Prepare, GPRSNtripStartStatus.StartRTXViaIP, GPRSNtripStartStatus.RTXViaIPRunning }, Survey("wrong"));

@@ -105,7 +105,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                 Add(CorrectionDataSourceType.RTXViaIP, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_RTXViaIP);
                 Add(CorrectionDataSourceType.PPP_Service, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_PPP_Service);
                 Add(CorrectionDataSourceType.NTRIPWithVRSPosition, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_NTRIPWithVRSPosition);
-                Add(CorrectionDataSourceType.DirectIP, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_DirectIP);
+                Add(CorrectionDataSourceType.ExternalCorrectionProviderViaTcp, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_DirectIP);
                 Add(CorrectionDataSourceType.DirectIPBase, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_DirectIPBase);
                 Add(CorrectionDataSourceType.BrimetoHub, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_BrimetoHub);
                 Add(CorrectionDataSourceType.ExternalCorrectionData, CorrectionDataSourceTypeProxy.CorrectionDataSourceType_ExternalCorrectionData);
@@ -636,7 +636,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                     return new CorrectionDataSourcePPPServiceSettings(proxy);
                 case CorrectionDataSourceType.NTRIPWithVRSPosition:
                     return new CorrectionDataSourceNTRIPWithVRSPositionSettings(_proxySensor, proxy);
-                case CorrectionDataSourceType.DirectIP:
+                case CorrectionDataSourceType.ExternalCorrectionProviderViaTcp:
                     return new CorrectionDataSourceDirectIPSettings(_proxySensor, proxy);
                 case CorrectionDataSourceType.DirectIPBase:
                     return new CorrectionDataSourceDirectIPBaseSettings(proxy);
