@@ -136,7 +136,8 @@ public class RtkTests
             return result;
         }
         Assert.Equal(new[] { GPRSNtripStartStatus.Prepare, GPRSNtripStartStatus.StartNTRIP, GPRSNtripStartStatus.NTRIPRunning }, Survey("rover-2101"));
-        Assert.Equal(("17", "MUNICH00"), (Next(stations) is var ntrip ? ntrip.Id : null, ntrip.Name));
+        var station = Next(stations);
+        Assert.Equal(("17", "MUNICH00"), (station.Id, station.Name));
         rtk.EndSurvey();
         // The caster refuses the user: RTX from the RTX caster the driver names.
         Assert.Equal(new[] { GPRSNtripStartStatus.Prepare, GPRSNtripStartStatus.StartRTXViaIP, GPRSNtripStartStatus.RTXViaIPRunning }, Survey("wrong"));
