@@ -6,12 +6,15 @@ using Android.StandIn;
 
 namespace ReceiverService
 {
-    /// <summary>The service component the driver's Intent names; every binding gets the one receiver's binder.</summary>
+    /// <summary>The service component the driver's Intent names; every binding gets the one receiver's binder. Destroyed
+    /// (no binding left), the service forgets its registered clients.</summary>
     [JavaClass("com/brimeto/bluebottle/service/BlueBottleService")]
     [JavaService("com.brimeto.bluebottle/com.brimeto.bluebottle.service.BlueBottleService")]
     public class BlueBottleService : JavaObject
     {
         public JavaObject OnBind(Intent intent) => Receiver.Instance.Binder;
+
+        public void OnDestroy() => Receiver.Instance.Destroy();
     }
 
     /// <summary>The AIDL stub class: asInterface hands back the local binder, as AIDL does in one process.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the receiver service's device, continued: satellite masks, RTK corrections from an NTRIP caster or a
 // direct IP server (hosts other than the loopback are reached at the scenario's redirect address, a setting of the
-// stand-ins), RTX, data logging into its files folder and the receiver file calls.
+// stand-ins) with the reference station read from their RTCM 3 messages 1005/1006, RTX, data logging into its files
+// folder and the receiver file calls.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -22,10 +23,11 @@ namespace ReceiverService
         long correctionBytes;
         DateTime lastCorrection;
         int fixedFromEpoch = int.MaxValue;
+        double[] station; // of the last RTCM 1005/1006: latitude, longitude, height, id, antenna height
         bool rtxViaIp, rtxViaLBand;
         StreamWriter log;
         readonly Dictionary<int, string> openFiles = new Dictionary<int, string>();
-        int nextHandle = 1;
+        int nextHandle = 1, logs;
 
         public long CorrectionBytes => Interlocked.Read(ref correctionBytes);
         public string LogPath { get; private set; }
@@ -103,11 +105,11 @@ namespace ReceiverService
                 var p = Position(e, tow, index >= fixedFromEpoch ? BlueBottleSolutionType.SolutionTypeRtkfixed : BlueBottleSolutionType.SolutionTypeRtkfloat);
                 p.CorrectionAge = (DateTime.UtcNow - lastCorrection).TotalSeconds;
                 p.IsSelected = true;
-                p.IsBaseInfoValid = true;
+                double[] s = station;
+                p.IsBaseInfoValid = s != null;
                 p.BaseName = LastMountPoint ?? "DirectIP";
-                p.BaseLat = e[0];
-                p.BaseLon = e[1];
-                p.BaseHeight = e[2];
+                if (s != null)
+                    (p.BaseLat, p.BaseLon, p.BaseHeight, p.BaseId, p.BaseAntennaHeight) = (s[0], s[1], s[2], (int) s[3], s[4]);
                 return p;
             }
             if (rtxViaIp || rtxViaLBand)
@@ -180,12 +182,17 @@ namespace ReceiverService
                     client.Dispose();
                     return status != null && status.Contains(" 401 ") ? ConnectionStatus.InvalidAuthorization : ConnectionStatus.InvalidMountpoint;
                 }
+                while (ReadLine(stream)?.Length > 0)
+                {
+                    // The answer's header lines, up to the blank line that ends it, are no corrections.
+                }
                 LastMountPoint = ntrip.MountPoint;
             }
             lock (gate)
             {
                 caster = client;
                 correctionBytes = 0;
+                station = null;
                 fixedFromEpoch = epochIndex + 2;
             }
             var reader = new Thread(() => ReadCorrections(client)) { IsBackground = true, Name = "receiver-corrections" };
@@ -196,6 +203,7 @@ namespace ReceiverService
         void ReadCorrections(TcpClient client)
         {
             var buffer = new byte[4096];
+            var rtcm = new List<byte>();
             try
             {
                 NetworkStream stream = client.GetStream();
@@ -203,6 +211,8 @@ namespace ReceiverService
                 int n;
                 while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
                 {
+                    rtcm.AddRange(buffer.Take(n));
+                    ReadStation(rtcm);
                     Interlocked.Add(ref correctionBytes, n);
                     lastCorrection = DateTime.UtcNow;
                 }
@@ -211,6 +221,65 @@ namespace ReceiverService
             {
                 // The session was stopped or the caster went away.
             }
+        }
+
+        /// <summary>Takes the reference station from the RTCM 3 messages 1005/1006 (CRC-24Q checked) in what arrived;
+        /// a message still arriving stays in the list.</summary>
+        void ReadStation(List<byte> rtcm)
+        {
+            int i = 0;
+            for (; i + 3 <= rtcm.Count; i++)
+            {
+                if (rtcm[i] != 0xD3)
+                    continue;
+                int length = (rtcm[i + 1] & 3) << 8 | rtcm[i + 2];
+                if (i + length + 6 > rtcm.Count)
+                    break;
+                byte[] m = rtcm.GetRange(i, length + 6).ToArray();
+                if (Crc24Q(m, length + 3) != (m[length + 3] << 16 | m[length + 4] << 8 | m[length + 5]))
+                    continue;
+                long type = Bits(m, 24, 12, false);
+                if ((type == 1005 || type == 1006) && length >= 19)
+                    station = Station(m, type == 1006);
+                i += length + 5;
+            }
+            rtcm.RemoveRange(0, i);
+        }
+
+        /// <summary>The station of a 1005/1006 message: its WGS84 ECEF position as latitude, longitude (degrees) and
+        /// height, its id and (1006) antenna height.</summary>
+        static double[] Station(byte[] m, bool withAntennaHeight)
+        {
+            const double a = 6378137.0, f = 1 / 298.257223563, e2 = f * (2 - f);
+            double x = Bits(m, 58, 38, true) * 1e-4, y = Bits(m, 98, 38, true) * 1e-4, z = Bits(m, 138, 38, true) * 1e-4;
+            double p = Math.Sqrt(x * x + y * y), lat = Math.Atan2(z, p * (1 - e2)), h = 0;
+            for (int i = 0; i < 10; i++)
+            {
+                double n = a / Math.Sqrt(1 - e2 * Math.Sin(lat) * Math.Sin(lat));
+                h = p / Math.Cos(lat) - n;
+                lat = Math.Atan2(z, p * (1 - e2 * n / (n + h)));
+            }
+            return new[] { lat * 180 / Math.PI, Math.Atan2(y, x) * 180 / Math.PI, h, Bits(m, 36, 12, false), withAntennaHeight ? Bits(m, 176, 16, false) * 1e-4 : 0 };
+        }
+
+        static long Bits(byte[] m, int position, int length, bool signed)
+        {
+            long v = 0;
+            for (int i = position; i < position + length; i++)
+                v = v << 1 | (long) (m[i / 8] >> (7 - i % 8) & 1);
+            return signed && v >= 1L << (length - 1) ? v - (1L << length) : v;
+        }
+
+        static int Crc24Q(byte[] data, int count)
+        {
+            int crc = 0;
+            for (int i = 0; i < count; i++)
+            {
+                crc ^= data[i] << 16;
+                for (int k = 0; k < 8; k++)
+                    crc = (crc & 0x800000) != 0 ? crc << 1 ^ 0x1864CFB : crc << 1;
+            }
+            return crc & 0xFFFFFF;
         }
 
         void StopCorrections()
@@ -294,11 +363,13 @@ namespace ReceiverService
                 case ServiceMethodID.MethodRestartT0XLogging:
                     string asked = request.MethodID == ServiceMethodID.MethodStartT0XLogging ? request.StartT0XLogging.T0XPath : request.RestartT0XLogging.T0XPath;
                     string name = Path.GetFileName(asked);
-                    LogPath = Path.Combine(FilesFolder, name.Length > 0 ? name : "log.t04");
+                    bool restart = request.MethodID == ServiceMethodID.MethodRestartT0XLogging;
+                    // A session sent without a path gets a file of its own; a restarted one goes on in its file.
+                    LogPath = name.Length > 0 ? Path.Combine(FilesFolder, name) : restart && LogPath != null ? LogPath : Path.Combine(FilesFolder, "log" + ++logs + ".t04");
                     lock (gate)
                     {
                         log?.Dispose();
-                        log = new StreamWriter(LogPath, request.MethodID == ServiceMethodID.MethodRestartT0XLogging) { AutoFlush = true };
+                        log = new StreamWriter(LogPath, restart) { AutoFlush = true };
                     }
                     if (request.MethodID == ServiceMethodID.MethodStartT0XLogging)
                         reply.StartT0XLoggingReturnVal = new StartT0xLoggingReturnVal { T0XPath = LogPath };

@@ -21,13 +21,17 @@ namespace ReceiverService
     {
         public static Receiver Instance { get; private set; } = new Receiver(null);
 
-        /// <summary>Starts a fresh receiver with the scenario file and a folder for the files it holds.</summary>
-        public static Receiver Start(string scenarioPath, string filesFolder)
+        /// <summary>Starts a fresh receiver with the scenario file; the files it holds are in the service's own folder,
+        /// Catalyst on the external storage, made anew.</summary>
+        public static Receiver Start(string scenarioPath)
         {
             Instance.StopGnss();
             lock (Instance.gate)
                 Instance.outbox.CompleteAdding();
+            string filesFolder = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "Catalyst");
             Instance = new Receiver(Scenario.Load(scenarioPath)) { FilesFolder = filesFolder };
+            if (Directory.Exists(filesFolder))
+                Directory.Delete(filesFolder, true);
             Directory.CreateDirectory(filesFolder);
             foreach (var (name, size) in Instance.scenario.Files)
                 File.WriteAllBytes(Path.Combine(filesFolder, name), Enumerable.Range(0, size).Select(i => (byte) (i * 7 + name.Length)).ToArray());
@@ -78,6 +82,13 @@ namespace ReceiverService
         {
             lock (gate)
                 callbacks.Remove(callback);
+        }
+
+        /// <summary>The service was destroyed: the client registrations go with it.</summary>
+        public void Destroy()
+        {
+            lock (gate)
+                callbacks.Clear();
         }
 
         public byte[] Answer(byte[] requestBytes)
@@ -152,6 +163,10 @@ namespace ReceiverService
                 return false;
             GnssRunning = true;
             epochIndex = 0;
+            // The third channel tracks one of GLONASS, BeiDou and L-band.
+            typeEnabled[SatelliteType.Glonass] = config.ThirdChannelMode == ThirdChannelMode.Glonass;
+            typeEnabled[SatelliteType.Beidou] = config.ThirdChannelMode == ThirdChannelMode.Beidou;
+            typeEnabled[SatelliteType.Omnistar] = config.ThirdChannelMode == ThirdChannelMode.RtxViaLband;
             Send(new CallBackMessage
             {
                 CallBackMethodID = CallBackMethodID.CallbackBluebottleSensorProperties,

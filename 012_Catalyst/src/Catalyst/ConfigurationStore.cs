@@ -144,7 +144,9 @@ namespace Catalyst
 
         /// <summary>
         /// Chooses the third channel: only one of OmniSTAR (L-band), GLONASS and BeiDou can use
-        /// it. Asking for two of them is refused; a change of the channel needs a restart.
+        /// it. Asking for two of them is refused; only a change to or from L-band needs a restart
+        /// (its power is set when the receiver starts), GLONASS, BeiDou and off are set on the
+        /// running receiver.
         /// </summary>
         internal bool SetGlonass(bool trackOmnistar, bool trackGlonass, bool trackBeiDou, ref bool restart)
         {
@@ -169,7 +171,7 @@ namespace Catalyst
             }
 
             this.ThirdChannelMode = mode;
-            restart = mode != this.ActiveThirdChannelMode;
+            restart = mode != this.ActiveThirdChannelMode && (mode == ThirdChannelMode.RtxViaLband || this.ActiveThirdChannelMode == ThirdChannelMode.RtxViaLband);
             return true;
         }
 

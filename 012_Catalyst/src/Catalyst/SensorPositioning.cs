@@ -142,13 +142,14 @@ namespace Catalyst
             observations.Add(new DilutionOfPrecisionObservation(position.HDop, position.VDop, position.PDop));
             observations.Add(new SatellitesObservation(position.NumOfSatellitesUsedInFix));
             observations.Add(new CorrectionAgeObservation(TimeSpan.FromSeconds(position.CorrectionAge)));
-            observations.Add(new GpsTimeObservation(new DateTime(1980, 1, 6, 0, 0, 0, DateTimeKind.Utc).AddSeconds(gpsTime), 0));
+            DateTime gpsDate = new DateTime(1980, 1, 6, 0, 0, 0, DateTimeKind.Utc).AddSeconds(gpsTime);
+            observations.Add(new GpsTimeObservation(gpsDate, 0));
 
             if (solutionType == SolutionType.Rtk || solutionType == SolutionType.Dgps)
             {
                 sensor.ReferenceFrame.ParseReferenceFrame(sensor.GetVRSReferenceFrame());
             }
-            double epoch = 1980.0 + gpsTime / (365.25 * 86400.0);
+            double epoch = gpsDate.Year + (gpsDate.DayOfYear - 1 + gpsDate.TimeOfDay.TotalDays) / (DateTime.IsLeapYear(gpsDate.Year) ? 366.0 : 365.0);
             ReferenceSystemObservation referenceSystem = sensor.ReferenceFrame.CreateObservation(solutionType, epoch);
             if (referenceSystem != null)
             {

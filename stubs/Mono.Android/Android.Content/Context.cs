@@ -1,8 +1,10 @@
 // Stand-in for Android.Content's Context, Intent, ComponentName, IServiceConnection and Bind (Mono.Android).
 // Context.BindService resolves the Intent to a Java-side service stand-in registered with [JavaService] (see
-// stubs/Mono.Android/StandIn/JavaVM.cs) and posts OnServiceConnected on the stand-in main looper.
+// stubs/Mono.Android/StandIn/JavaVM.cs) and posts OnServiceConnected on the stand-in main looper; UnbindService of
+// the last binding of a service destroys it (its OnDestroy), as Android does with a service bound, not started.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Android.OS;
 using Android.Runtime;
@@ -80,7 +82,7 @@ namespace Android.Content
 
     public abstract partial class Context : Java.Lang.Object
     {
-        readonly Dictionary<IServiceConnection, (JavaObject service, ComponentName name)> bound = new Dictionary<IServiceConnection, (JavaObject, ComponentName)>();
+        static readonly Dictionary<IServiceConnection, (JavaObject service, ComponentName name)> bound = new Dictionary<IServiceConnection, (JavaObject, ComponentName)>();
 
         /// <summary>Binds a stand-in service: false when no stand-in answers the Intent.</summary>
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags)
@@ -101,11 +103,15 @@ namespace Android.Content
 
         public virtual void UnbindService(IServiceConnection conn)
         {
+            (JavaObject service, ComponentName name) unbound;
             lock (bound)
             {
-                if (!bound.Remove(conn))
+                if (!bound.Remove(conn, out unbound))
                     throw new Java.Lang.IllegalArgumentException("Service not registered: " + conn);
+                if (bound.Values.Any(b => b.service.GetType() == unbound.service.GetType()))
+                    return;
             }
+            unbound.service.GetType().GetMethod("OnDestroy")?.Invoke(unbound.service, null);
         }
     }
 }

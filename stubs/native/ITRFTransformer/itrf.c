@@ -96,10 +96,10 @@ static const frame frames[] = {
 typedef struct { const char *name; double w[3]; } plate;
 static const plate plates[] = {
   { "Amur", { -0.131, -0.551, 0.837 } },      { "Antarctica", { -0.248, -0.324, 0.675 } },
-  { "Arabia", { 1.154, -0.136, 1.444 } },     { "Australia", { 1.510, 1.182, 1.215 } },
+  { "Arabian", { 1.154, -0.136, 1.444 } },    { "Australia", { 1.510, 1.182, 1.215 } },
   { "Caribbean", { 0.049, -1.088, 0.664 } },  { "Eurasia", { -0.085, -0.531, 0.770 } },
   { "India", { 1.154, -0.005, 1.454 } },      { "Nazca", { -0.333, -1.544, 1.623 } },
-  { "NorthAmerica", { 0.024, -0.694, -0.063 } }, { "Nubia", { 0.099, -0.614, 0.733 } },
+  { "NorthAmerica", { 0.024, -0.694, -0.063 } }, { "Nubian", { 0.099, -0.614, 0.733 } },
   { "Pacific", { -0.409, 1.047, -2.169 } },   { "SouthAmerica", { -0.270, -0.301, -0.140 } },
   { "Somalia", { -0.121, -0.794, 0.884 } },
 };

@@ -33,8 +33,7 @@ internal sealed class CatalystHost : IDisposable
 
     public CatalystHost(IApplicationLicense licence)
     {
-        string files = Path.Combine(Path.GetTempPath(), "catalyst-" + Guid.NewGuid().ToString("N"));
-        Receiver = Receiver.Start(Path.Combine(Here, "receiver-scenario.txt"), files);
+        Receiver = Receiver.Start(Path.Combine(Here, "receiver-scenario.txt"));
         Driver = (CatalystDriver) Activator.CreateInstance(typeof(CatalystDriver), All, null, new object[] { licence }, null);
         Sensor = Driver.CreateSensor();
     }

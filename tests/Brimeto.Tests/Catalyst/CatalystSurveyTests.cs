@@ -65,11 +65,11 @@ public class CatalystSurveyTests
 
         var elevation = (SatelliteMaskParameterMinElevation) satellites.CreateSatelliteMaskParameter(SatelliteMaskParameterType.MinElevation);
         elevation.MinElevation = 10;
-        satellites.SetSatelliteMask(new SatelliteMask(new ISatelliteMaskParameter[] { elevation, new SatelliteMaskParameterTrackGalileo { TrackGalileo = false } }));
+        satellites.SetSatelliteMask(new SatelliteMask(new ISatelliteMaskParameter[] { elevation, new SatelliteMaskParameterTrackGalileo { TrackGalileo = false }, new SatelliteMaskParameterTrackBeiDou { TrackBeiDou = false } }));
         Assert.Equal(10, host.Receiver.MinElevation);
         satellites.SetSatelliteEnabled(all.First(s => s.SatelliteType == SatelliteType.GPS && s.Number == 5), false);
-        var masked = Next(updates, u => u.Any(s => s.SatelliteType == SatelliteType.GALILEO && !s.Enabled) && u.Any(s => s.Number == 5 && !s.Enabled));
-        Assert.Equal(new[] { 23, 127 }, masked.Where(s => s.Used).Select(s => s.Number).OrderBy(n => n));
+        var masked = Next(updates, u => u.Any(s => s.SatelliteType == SatelliteType.GALILEO && !s.Enabled) && u.Any(s => s.Number == 5 && !s.Enabled) && u.Any(s => s.Number == 23 && !s.Enabled));
+        Assert.Equal(new[] { 127 }, masked.Where(s => s.Used).Select(s => s.Number));
         Assert.Equal(10, ((SatelliteMaskParameterMinElevation) satellites.GetSatelliteMask().Parameters.First()).MinElevation);
         Assert.DoesNotContain(SatelliteMaskParameterType.TrackGalileo, satellites.ListSupportedSatelliteMaskParameterTypes());
 
@@ -90,6 +90,8 @@ public class CatalystSurveyTests
         positioning.StartPositioning(new PositioningSettings());
         var received = new BlockingCollection<uint>();
         rtk.DataReceived += (s, e) => received.Add(e.ReceivedBytes);
+        var stations = new BlockingCollection<ReferenceStation>();
+        rtk.ReferenceStationUpdated += (s, e) => stations.Add(e.ReferenceStation);
 
         // NTRIP without a mount point: the source table is fetched and one is asked for.
         CorrectionDataSourceNTRIPSettings Ntrip(string password, string mountPoint = null)
@@ -108,7 +110,10 @@ public class CatalystSurveyTests
         rtk.StartSurvey(new SurveySettings { LinkParameter = internet, CorrectionDataSource = Ntrip("rover-2101"), DatumTransformation = datum });
         Assert.Equal(SurveyState.Running, rtk.SurveyState);
         Assert.Equal("STUTT00", host.Receiver.LastMountPoint);
-        Assert.True(Next(received, b => b > 0) > 0);
+        Assert.Equal(0u, Next(received, b => b > 0) % 25); // whole RTCM 1005 messages of 25 bytes, none of the caster's answer
+        // The reference station is the mount point's, read from the caster's RTCM 1005 message.
+        var station = Next(stations, r => true);
+        Assert.Equal(("STUTT00", "31", 48.78, 9.18, 310.0), (station.Name, station.Id, Math.Round(station.Coordinates.Latitude, 7), Math.Round(station.Coordinates.Longitude, 7), Math.Round(station.Coordinates.Height, 3)));
         var fix = Next(positions, p => p.GetObservation(ObservationType.SolutionType).SolutionType == SolutionType.Rtk).GetObservation(ObservationType.Coordinate).Coordinates;
         using (var itrf = new Brimeto.ITRF.ITRFTransformer())
         {
@@ -131,6 +136,7 @@ public class CatalystSurveyTests
         var direct = (CorrectionDataSourceDirectIPSettings) rtk.CreateCorrectionDataSource(CorrectionDataSourceType.ExternalCorrectionProviderViaTcp);
         (direct.ServerAddress, direct.ServerPort) = ("127.0.0.1", ((IPEndPoint) server.LocalEndpoint).Port);
         var sending = Task.Run(() => { using var c = server.AcceptTcpClient(); c.GetStream().Write(new byte[300]); Thread.Sleep(3000); });
+        while (received.TryTake(out _)) { } // what the NTRIP session reported
         rtk.StartSurvey(new SurveySettings { LinkParameter = internet, CorrectionDataSource = direct });
         Assert.Equal(300u, Next(received, b => b > 0));
         rtk.EndSurvey();
@@ -175,13 +181,14 @@ public class CatalystSurveyTests
         Assert.True(logger.IsLoggingActive);
         Assert.Throws<OperationNotSupportedException>(() => logger.StartSurvey(Settings(SurveyLogSessionType.StaticPostProcessedSession, "PT2")));
         logger.EndSurvey();
-        string log = File.ReadAllText(host.Receiver.LogPath);
+        string staticLog = host.Receiver.LogPath, log = File.ReadAllText(staticLog);
         Assert.Contains("POINT PT1 DEFAULT 1.8000 0", log);
         Assert.Contains("EPOCH 2300", log);
 
         var fastStatic = (FastStaticSurveyLogSessionBase) logger.StartSurvey(Settings(SurveyLogSessionType.FastStaticSession, null));
         fastStatic.StoreMeasurement(Settings(SurveyLogSessionType.FastStaticSession, "FS1"));
         Assert.Contains("OBSERVATION END 1", File.ReadAllText(host.Receiver.LogPath));
+        Assert.Contains("POINT PT1", File.ReadAllText(staticLog)); // a session without a path has a file of its own
         Assert.Throws<ArgumentException>(() => fastStatic.StoreMeasurement(Settings(SurveyLogSessionType.FastStaticSession, null)));
         logger.EndSurvey();
 
@@ -201,7 +208,6 @@ public class CatalystSurveyTests
         using var host = Connected();
         var files = (BrasatecReceiverFilesBase) host.Sensor.GetInterface<IBrasatecReceiverFiles>();
         string data = host.Sensor.GetType().GetProperty("FirmwareVersion").GetValue(host.Sensor).ToString();
-        Directory.CreateDirectory(data);
         var list = files.ReadFileList().Files.ToList();
         Assert.Equal(new[] { "2300a.t04", "2300b.t04" }, list.Select(f => f.FileName));
         Assert.Equal(9000u, list[1].Size);

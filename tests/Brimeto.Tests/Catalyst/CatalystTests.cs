@@ -64,6 +64,10 @@ public class CatalystTests
         Assert.Equal(ServiceMethodID.MethodStopGnss, host.Receiver.Requests.Last());
         Assert.Throws<NotConnectedException>(() => host.Sensor.GetInterface<IBrasatecPositioning>());
         Assert.Throws<OperationNotSupportedException>(() => host.Sensor.Disconnect());
+
+        // The unbound service was destroyed with its registrations: the same sensor connects again.
+        host.ConnectBehindLicence();
+        Assert.Equal(ConnectionState.Connected, host.Sensor.ConnectionState);
     }
 
     [Fact]
@@ -87,7 +91,8 @@ public class CatalystTests
             latitudes.Add(coordinates.Latitude);
             Assert.True(Math.Abs(9.18021 - coordinates.Longitude) < 1e-5, coordinates.Latitude + " " + coordinates.Longitude);
             Assert.Equal(SolutionType.Autonomous, observations.GetObservation(ObservationType.SolutionType).SolutionType);
-            Assert.Equal(19, observations.GetObservation(ObservationType.ReferenceSystem).ReferenceSystem.Id); // ITRF2014
+            var frame = observations.GetObservation(ObservationType.ReferenceSystem).ReferenceSystem;
+            Assert.Equal((19, 2024.1038), (frame.Id, Math.Round(frame.Epoch, 4))); // ITRF2014 on 8 February 2024
         }
         Assert.Subset(new HashSet<double> { 48.7801231, 48.7801236, 48.7801240 }, latitudes.ToHashSet());
         Assert.Throws<ArgumentException>(() => positioning.CreatePositioningParameter(PositioningParameterType.MotionState));
