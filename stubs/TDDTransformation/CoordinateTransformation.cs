@@ -226,7 +226,8 @@ namespace TDDTransformation
             }
             double srcEpoch = sourceDefinition.Epoch > 0 ? sourceDefinition.Epoch : src.Epoch;
             double dstEpoch = EpochOf(target, dst, gpsTime);
-            string plateName = plate == TectonicPlate.Undefined ? null : plate.ToString();
+            // The ITRF library names the plates as the program's TectonicPlate does (Nubian for this library's Nubia).
+            string plateName = plate == TectonicPlate.Undefined ? null : plate == TectonicPlate.Nubia ? "Nubian" : plate.ToString();
             IntPtr t = Native.CSharp_new_TimeDependentTransformer();
             try
             {
