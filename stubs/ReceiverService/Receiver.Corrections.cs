@@ -236,7 +236,7 @@ namespace ReceiverService
                 if (i + length + 6 > rtcm.Count)
                     break;
                 byte[] m = rtcm.GetRange(i, length + 6).ToArray();
-                if (Crc24Q(m, length + 3) != (m[length + 3] << 16 | m[length + 4] << 8 | m[length + 5]))
+                if (NtripCaster.Caster.Crc24Q(m.Take(length + 3)) != (uint) (m[length + 3] << 16 | m[length + 4] << 8 | m[length + 5]))
                     continue;
                 long type = Bits(m, 24, 12, false);
                 if ((type == 1005 || type == 1006) && length >= 19)
@@ -246,20 +246,12 @@ namespace ReceiverService
             rtcm.RemoveRange(0, i);
         }
 
-        /// <summary>The station of a 1005/1006 message: its WGS84 ECEF position as latitude, longitude (degrees) and
-        /// height, its id and (1006) antenna height.</summary>
+        /// <summary>The station of a 1005/1006 message: its ECEF position as latitude, longitude (degrees) and height,
+        /// its id and (1006) antenna height.</summary>
         static double[] Station(byte[] m, bool withAntennaHeight)
         {
-            const double a = 6378137.0, f = 1 / 298.257223563, e2 = f * (2 - f);
-            double x = Bits(m, 58, 38, true) * 1e-4, y = Bits(m, 98, 38, true) * 1e-4, z = Bits(m, 138, 38, true) * 1e-4;
-            double p = Math.Sqrt(x * x + y * y), lat = Math.Atan2(z, p * (1 - e2)), h = 0;
-            for (int i = 0; i < 10; i++)
-            {
-                double n = a / Math.Sqrt(1 - e2 * Math.Sin(lat) * Math.Sin(lat));
-                h = p / Math.Cos(lat) - n;
-                lat = Math.Atan2(z, p * (1 - e2 * n / (n + h)));
-            }
-            return new[] { lat * 180 / Math.PI, Math.Atan2(y, x) * 180 / Math.PI, h, Bits(m, 36, 12, false), withAntennaHeight ? Bits(m, 176, 16, false) * 1e-4 : 0 };
+            Brimeto.ITRF.ITRFTransformer.XyzToGeo(Bits(m, 58, 38, true) * 1e-4, Bits(m, 98, 38, true) * 1e-4, Bits(m, 138, 38, true) * 1e-4, out double lat, out double lng, out double h);
+            return new[] { lat, lng, h, Bits(m, 36, 12, false), withAntennaHeight ? Bits(m, 176, 16, false) * 1e-4 : 0 };
         }
 
         static long Bits(byte[] m, int position, int length, bool signed)
@@ -268,18 +260,6 @@ namespace ReceiverService
             for (int i = position; i < position + length; i++)
                 v = v << 1 | (long) (m[i / 8] >> (7 - i % 8) & 1);
             return signed && v >= 1L << (length - 1) ? v - (1L << length) : v;
-        }
-
-        static int Crc24Q(byte[] data, int count)
-        {
-            int crc = 0;
-            for (int i = 0; i < count; i++)
-            {
-                crc ^= data[i] << 16;
-                for (int k = 0; k < 8; k++)
-                    crc = (crc & 0x800000) != 0 ? crc << 1 ^ 0x1864CFB : crc << 1;
-            }
-            return crc & 0xFFFFFF;
         }
 
         void StopCorrections()

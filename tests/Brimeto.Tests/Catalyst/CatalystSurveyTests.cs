@@ -35,7 +35,7 @@ public class CatalystSurveyTests
         return host;
     }
 
-    static T Next<T>(BlockingCollection<T> items, Func<T, bool> wanted)
+    internal static T Next<T>(BlockingCollection<T> items, Func<T, bool> wanted)
     {
         var until = DateTime.UtcNow.AddSeconds(8);
         while (items.TryTake(out var item, until - DateTime.UtcNow))

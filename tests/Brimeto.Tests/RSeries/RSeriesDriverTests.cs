@@ -138,11 +138,11 @@ public class RSeriesDriverTests
         Assert.Equal(new[] { 5, 12, 3, 11 }, all.Select(s => s.Number));
         satellites.SetSatelliteEnabled(all[0], false);
         // Updates come on the thread pool: one made before the change may still arrive.
-        Until(updates, u => !u.Satellites.First().Enabled);
+        Catalyst.CatalystSurveyTests.Next(updates, u => !u.Satellites.First().Enabled);
         var mask = satellites.GetSatelliteMask();
         mask.Parameters.OfType<ISatelliteMaskParameterMinElevation>().Single().MinElevation = 40;
         satellites.SetSatelliteMask(mask);
-        Until(updates, u => u.Satellites.Select(s => s.Number).SequenceEqual(new[] { 5, 3 }));
+        Catalyst.CatalystSurveyTests.Next(updates, u => u.Satellites.Select(s => s.Number).SequenceEqual(new[] { 5, 3 }));
         satellites.StopSatelliteStreaming();
     }
 
@@ -177,13 +177,6 @@ public class RSeriesDriverTests
         for (var i = 0; i <= skip; i++)
             Assert.True(items.TryTake(out item, TimeSpan.FromSeconds(5)), "no update within 5 s");
         return item;
-    }
-
-    static void Until<T>(BlockingCollection<T> items, Func<T, bool> match)
-    {
-        var end = DateTime.UtcNow.AddSeconds(5);
-        while (!match(Next(items)))
-            Assert.True(DateTime.UtcNow < end, "no matching update within 5 s");
     }
 
     // The test's own licence: it lists the RSeries driver alone.
