@@ -893,6 +893,7 @@ namespace map
         		            {
         		                if (localIndex > 1) // only draw polys with two points or more
         		                {
+                                    Array.Resize(ref pArray, localIndex);
                                     if (!bSurlessPoly)
         		                    {
         					            CanvasFillPolly(g, pArray, svBrush.Color, true, 1);
