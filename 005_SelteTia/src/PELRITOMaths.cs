@@ -506,8 +506,8 @@ namespace SelteTia
                 }
                 dChainage += dFirstChn;
             }
-            // In the fallback, the returned offset is an unsigned distance. Node 0 is never
-            // considered, and false means no node lies within 9999.9.
+            // In the fallback, the returned offset is an unsigned distance, and false means no
+            // node lies within 9999.9.
             if (dMinOff > 9999) //get distance to the closest node?
             {
                 double dClosest = dMinOff;
@@ -515,7 +515,7 @@ namespace SelteTia
                 int iClosestIndex = -1;
                 dChainage = 0;
                 //try and find closest node
-                for (i = 1; i <= pts.Count - 1; i++)
+                for (i = 0; i <= pts.Count - 1; i++)
                 {
                     double dx, dy;
                     dx = pt.x - pts[i].x;

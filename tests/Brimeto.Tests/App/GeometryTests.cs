@@ -38,6 +38,8 @@ namespace Brimeto.Tests.App
             double c = 0, o = 0;
             Assert.True(PELRITOMaths.CalcChainageDownLine(Pts(0, 0, 10, 0, 10, 10), new PT3D(10, 15, 0), ref c, ref o));
             Assert.Equal((20.0, 5.0), (c, o));
+            Assert.True(PELRITOMaths.CalcChainageDownLine(Pts(0, 0, 10, 0, 10, 10), new PT3D(-3, -4, 0), ref c, ref o)); // before the start
+            Assert.Equal((0.0, 5.0), (c, o));
         }
 
         [Fact]
