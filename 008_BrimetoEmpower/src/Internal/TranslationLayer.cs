@@ -150,9 +150,6 @@ namespace Brimeto.Empower.Internal
                 moduleManager.Dispose();
                 moduleManager = null;
 
-                // Called only when a manager was connected; if none ever connected, the acquired
-                // instance is not released here.
-                ModuleManager.ReleaseInstance(_moduleManagerListener);
             }
 
             // Disposing the event makes later waits throw ObjectDisposedException instead of
@@ -161,6 +158,8 @@ namespace Brimeto.Empower.Internal
             _instanceReady = null;
             if (instanceReady != null)
             {
+                // Released whether or not a manager ever connected, and only on the first Dispose.
+                ModuleManager.ReleaseInstance(_moduleManagerListener);
                 instanceReady.Dispose();
                 instanceReady = null;
             }
@@ -372,7 +371,8 @@ namespace Brimeto.Empower.Internal
             {
                 // A connect that arrives after Dispose is rejected rather than reviving a released
                 // layer.
-                throw new ObjectDisposedException(GetType().Name);
+                moduleManager.Dispose();
+                return;
             }
 
             outdatedMgr = moduleManager;
