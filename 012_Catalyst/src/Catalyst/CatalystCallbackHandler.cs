@@ -92,8 +92,8 @@ namespace Catalyst
                             OnLocationReceived locationReceived = callbackMessage.OnLocationReceived;
                             // Index 0 holds the standalone position and index 1 the RTK position.
                             // The count check only rules out an empty list, so a list holding a
-                            // single entry would throw here.
-                            OnBlueBottleLocationChange(locationReceived.BluebottlePosition[0], locationReceived.BluebottlePosition[1]);
+                            // single entry passes null as the RTK position.
+                            OnBlueBottleLocationChange(locationReceived.BluebottlePosition[0], locationReceived.BluebottlePosition.Count > 1 ? locationReceived.BluebottlePosition[1] : null);
                         }
                         else return null;
                         break;
