@@ -355,6 +355,8 @@ namespace Catalyst
         {
             _engine.EnsureConnected();
 
+            lock (this.lockObject)
+            {
             try
             {
                 double height = antennaHeightOverride.AntennaHeight;
@@ -368,6 +370,7 @@ namespace Catalyst
             catch
             {
                 throw;
+            }
             }
         }
 
