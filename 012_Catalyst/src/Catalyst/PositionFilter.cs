@@ -169,7 +169,7 @@ namespace Catalyst
                 }
                 if (latitude < -1.5707963267948966)
                 {
-                    latitude += Math.PI;
+                    latitude = -Math.PI - latitude;
                 }
             }
             num4 *= num;
