@@ -65,7 +65,7 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 					throw new BrasatecException("Failed to open receiver file", -1);
 				}
 				uint size = srcFileInfo.Size;
-				using FileStream fileStream = File.OpenWrite(text);
+				using FileStream fileStream = new FileStream(text, FileMode.Create, FileAccess.Write, FileShare.None);
 				uint num2 = 0u;
 				// Stops when the cancel flag is set between chunks; a chunk already asked for is
 				// still written before the loop ends.

@@ -213,6 +213,8 @@ public class CatalystSurveyTests
         Assert.Equal(9000u, list[1].Size);
         var progress = new List<int>();
         files.FileImportProgress += (s, e) => progress.Add(e.Progress);
+        Directory.CreateDirectory(Path.Combine(data, "import"));
+        File.WriteAllBytes(Path.Combine(data, "import", "2300b.t04"), new byte[10000]); // a longer, older copy is replaced whole
         files.ImportFile(list[1], "import");
         Assert.Equal(File.ReadAllBytes(Path.Combine(host.Receiver.FilesFolder, "2300b.t04")), File.ReadAllBytes(Path.Combine(data, "import", "2300b.t04")));
         Assert.Equal(new[] { 45, 91, 100 }, progress); // read in chunks of 4096 bytes
