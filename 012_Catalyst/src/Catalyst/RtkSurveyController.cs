@@ -744,6 +744,7 @@ namespace Catalyst
 
         private void OnTimedEvent(object sender, ElapsedEventArgs e)
         {
+            lock (m_SyncEndSurvey)
             lock (m_SyncSurveyState)
             {
                 // Event is not triggered by state machine
