@@ -192,9 +192,10 @@ namespace Brimeto.Brasatec.DriverCommon.Connection
                 _tcpClient = new TcpClient();
 
                 // There is a 10-second bound on the TCP handshake. A timeout returns false and
-                // leaves the state at Connecting.
+                // sets the state to InternalError.
                 if (!_tcpClient.ConnectAsync(IpAddress, Port).Wait(10000))
                 {
+                    ConnectionState = ConnectionState.InternalError;
                     return false;
                 }
 
@@ -248,9 +249,11 @@ namespace Brimeto.Brasatec.DriverCommon.Connection
             catch (Exception e)
             {
                 DebugLog("TCPCommunicator", "Exception:{0}", e.Message ?? "");
+                ConnectionState = ConnectionState.InternalError;
                 return false;
             }
 
+            ConnectionState = ConnectionState.InternalError;
             return false;
         }
 

@@ -39,7 +39,7 @@ public class TcpCommunicatorTests
     }
 
     [Fact]
-    public void RefusedConnectionStaysConnecting()
+    public void RefusedConnectionReportsInternalError()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -47,6 +47,6 @@ public class TcpCommunicatorTests
         listener.Stop();
         var communicator = new TCPCommunicator(null, "127.0.0.1", port);
         Assert.False(communicator.Connect());
-        Assert.Equal(ConnectionState.Connecting, communicator.ConnectionState);
+        Assert.Equal(ConnectionState.InternalError, communicator.ConnectionState);
     }
 }
