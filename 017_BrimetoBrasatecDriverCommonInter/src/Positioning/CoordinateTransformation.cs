@@ -34,10 +34,19 @@ namespace Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Positioning
 			if (surveySettings.DatumTransformation is DatumTransformationTimeDependent datumTransformation)
 			{
 				// Clearing the geoid grid path turns off the height correction when no vertical
-				// adjustment is configured. This changes the shared settings object, not a copy.
+				// adjustment is configured. The shared settings object is changed only for this
+				// call and its path is restored afterwards.
+				var geoidGridFileFullPath = datumTransformation.GeoidGridFileFullPath;
 				if (surveySettings.VerticalAdjustment == null)
 					datumTransformation.GeoidGridFileFullPath = string.Empty;
-				transformedObservations = datumTransformation.TransformObservations(sensor, observationContainer);
+				try
+				{
+					transformedObservations = datumTransformation.TransformObservations(sensor, observationContainer);
+				}
+				finally
+				{
+					datumTransformation.GeoidGridFileFullPath = geoidGridFileFullPath;
+				}
 			}
 			else
 			{
