@@ -123,10 +123,10 @@ namespace NtripCaster
                     }
                     if (!Authorized(headers, "GET"))
                     {
-                        var nonce = Convert.ToHexString(RandomNumberGenerator.GetBytes(12)).ToLowerInvariant();
+                        var nonce = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
                         lock (_nonces) _nonces.Add(nonce);
                         Write(stream, "HTTP/1.1 401 Unauthorized\r\nServer: NTRIP Stand-in Caster\r\n"
-                            + $"WWW-Authenticate: Digest realm=\"{mount}\", qop=\"auth\", algorithm=MD5, nonce=\"{nonce}\"\r\n"
+                            + $"WWW-Authenticate: Digest realm=\"{mount}\", qop=\"auth\", algorithm=MD5, nonce=\"{nonce}\", opaque=\"{mount}\"\r\n"
                             + $"WWW-Authenticate: Basic realm=\"{mount}\"\r\nContent-Length: 0\r\n\r\n");
                         if (close) break;
                         continue;

@@ -393,13 +393,10 @@ public class SurveyMonitor : IDisposable
                         break;
                     case 401:
                         retType = ParseHttpHeaderCode.PHC_HTTP_ERROR_401_Unauthorized;
-                        Match regResult401 = Regex.Match(response, "nonce=\"(?<nonce>.+)\"");
+                        Match regResult401 = Regex.Match(response, "nonce=\"(?<nonce>[^\"]+)\"");
                         if (regResult401.Success)
                         {
                             _serverNonce = regResult401.Groups["nonce"].Value;
-                            // The stored nonce is kept to at most 31 characters.
-                            if (_serverNonce.Length > 31)
-                                _serverNonce = _serverNonce.Substring(0, 31);
                         }
                         break;
                     case 404:
