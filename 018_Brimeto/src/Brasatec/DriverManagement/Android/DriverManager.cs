@@ -181,7 +181,8 @@ namespace Brimeto.Brasatec.DriverManagement.Android  // Required for drivers use
         {
             // Clearing the cache forces new driver instances for the new user when the assemblies
             // are queued again.
-            m_cachedDrivers.Clear();
+            lock (m_qDrivers)
+                m_cachedDrivers.Clear();
 
             var appData = _isvDetails as AndroidIsvDetails;
             if (appData != null)
