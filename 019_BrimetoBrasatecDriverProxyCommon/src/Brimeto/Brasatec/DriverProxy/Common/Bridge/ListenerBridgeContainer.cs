@@ -53,10 +53,10 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
             BlockingCollection<TEventArgs> eventArgsQueue;
             try
             {
-                EventArgsQueue.Add(item);
-                // The queue is captured after the Add so the worker keeps taking from this
+                // The queue is captured before the Add so the item and the worker use the same
                 // instance even if a Remove swaps the field to null meanwhile.
                 eventArgsQueue = EventArgsQueue;
+                eventArgsQueue.Add(item);
 
                 ThreadPool.QueueUserWorkItem(state =>
                 {
