@@ -57,10 +57,10 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
             BlockingCollection<TEventArgs1> eventArgsQueue1;
             try
             {
-                EventArgsQueue1.Add(item);
                 // The instance is captured because RemoveListener may null the field before this
                 // work item runs.
                 eventArgsQueue1 = EventArgsQueue1;
+                eventArgsQueue1.Add(item);
 
                 ThreadPool.QueueUserWorkItem(state =>
                 {
@@ -121,10 +121,10 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge
             BlockingCollection<TEventArgs2> eventArgsQueue2;
             try
             {
-                EventArgsQueue2.Add(item);
                 // The second queue is captured for the same reason as the first: a later release
                 // may replace the field.
                 eventArgsQueue2 = EventArgsQueue2;
+                eventArgsQueue2.Add(item);
 
                 ThreadPool.QueueUserWorkItem(state =>
                 {
