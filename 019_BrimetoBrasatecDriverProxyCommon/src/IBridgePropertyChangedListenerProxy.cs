@@ -25,10 +25,12 @@ public partial class IBridgePropertyChangedListenerProxy : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
+          lock(swigGCHandleMap) {
           BrimetoBrasatecCommonPINVOKE.delete_IBridgePropertyChangedListenerProxy(swigCPtr);
           // The map entry is removed after the native delete, so a callback arriving meanwhile can
           // still find its target.
           SwigDirectorDisconnect();
+          }
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -86,12 +88,13 @@ public partial class IBridgePropertyChangedListenerProxy : IDisposable {
     // A weak handle lets the listener be collected; the map alone does not keep it alive.
     swigGCHandle = System.Runtime.InteropServices.GCHandle.Alloc(this, System.Runtime.InteropServices.GCHandleType.Weak);
     // The listener is registered only if a derived class overrides onBridgePropertyChanged.
-    if (SwigDerivedClassHasMethod("onBridgePropertyChanged", swigMethodTypes)) {
+    bool swigHasOverride = SwigDerivedClassHasMethod("onBridgePropertyChanged", swigMethodTypes);
+    if (swigHasOverride) {
       lock(swigGCHandleMap) {
         swigGCHandleMap.Add(swigCPtr.Handle, swigGCHandle);
       }
     }
-    BrimetoBrasatecCommonPINVOKE.IBridgePropertyChangedListenerProxy_director_connect(swigCPtr, SwigDirectorConnect_onBridgePropertyChanged_event);
+    BrimetoBrasatecCommonPINVOKE.IBridgePropertyChangedListenerProxy_director_connect(swigCPtr, swigHasOverride ? SwigDirectorConnect_onBridgePropertyChanged_event : null);
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
