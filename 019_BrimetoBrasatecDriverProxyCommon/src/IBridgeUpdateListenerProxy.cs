@@ -13,8 +13,8 @@ public partial class IBridgeUpdateListenerProxy : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   /// <summary>
-  /// Keeps this instance reachable from the static callback maps while native code may call back
-  /// into it.
+  /// Lets the static callback maps find this instance, without keeping it alive, while native code
+  /// may call back into it.
   /// </summary>
   private GCHandle gch;
 
@@ -97,21 +97,23 @@ public partial class IBridgeUpdateListenerProxy : IDisposable {
   }
 
   private void swigDirectorConnect() {
-    gch = GCHandle.Alloc(this);
+    gch = GCHandle.Alloc(this, GCHandleType.Weak);
     // A map entry is added only when a derived class overrides the method, so only those overrides
     // are reachable from native code.
-    if (SwigDerivedClassHasMethod("onBridgeReady", swigMethodTypes0))
+    bool hasDerivedMethod0 = SwigDerivedClassHasMethod("onBridgeReady", swigMethodTypes0);
+    if (hasDerivedMethod0)
       lock (swigInstanceMapIBridgeUpdateListenerProxy_0) {
         // Dictionary.Add throws if the same native pointer is already registered.
         swigInstanceMapIBridgeUpdateListenerProxy_0.Add(swigCPtr.Handle, gch);
       }
-    if (SwigDerivedClassHasMethod("onInstrumentReady", swigMethodTypes1))
+    bool hasDerivedMethod1 = SwigDerivedClassHasMethod("onInstrumentReady", swigMethodTypes1);
+    if (hasDerivedMethod1)
       lock (swigInstanceMapIBridgeUpdateListenerProxy_1) {
         swigInstanceMapIBridgeUpdateListenerProxy_1.Add(swigCPtr.Handle, gch);
       }
     // The delegates are static fields, so they outlive any instance and are never collected while
     // native code holds them.
-    BrimetoBrasatecCommonPINVOKE.IBridgeUpdateListenerProxy_director_connect(swigCPtr, swigDelegate0_1, swigDelegate1_1);
+    BrimetoBrasatecCommonPINVOKE.IBridgeUpdateListenerProxy_director_connect(swigCPtr, hasDerivedMethod0 ? swigDelegate0_1 : null, hasDerivedMethod1 ? swigDelegate1_1 : null);
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
@@ -126,6 +128,9 @@ public partial class IBridgeUpdateListenerProxy : IDisposable {
     }
     lock (swigInstanceMapIBridgeUpdateListenerProxy_1) {
       swigInstanceMapIBridgeUpdateListenerProxy_1.Remove(swigCPtr.Handle);
+    }
+    if (gch.IsAllocated) {
+      gch.Free();
     }
   }
 
