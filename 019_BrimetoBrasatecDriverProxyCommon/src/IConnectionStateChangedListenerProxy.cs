@@ -71,13 +71,14 @@ public class IConnectionStateChangedListenerProxy : IDisposable {
     // A weak handle lets the map point at this wrapper without keeping it alive, so the finalizer
     // can still run.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
-    // The map entry is added when the reflection check passes; the native hookup below is made
-    // either way.
-    if (SwigDerivedClassHasMethod("onConnectionStateChanged", swigMethodTypes0))
+    // The map entry is added when the reflection check passes; only then does the native hookup
+    // below get the callback.
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onConnectionStateChanged", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock(directorMap0) {
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
-    BrimetoBrasatecCommonPINVOKE.IConnectionStateChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecCommonPINVOKE.IConnectionStateChangedListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -106,8 +107,8 @@ public class IConnectionStateChangedListenerProxy : IDisposable {
       }
     }
     // True when the runtime type has a method with this name and exactly these parameter types,
-    // declared on this class or a subclass.
-    bool hasDerivedMethod = methodInfo != null && typeof(IConnectionStateChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    // declared on a subclass.
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IConnectionStateChangedListenerProxy));
     return hasDerivedMethod;
   }
 
