@@ -71,11 +71,12 @@ public class ICurrentPowerSourceChangedListenerProxy : IDisposable {
     // A weak handle keeps the map from holding the wrapper alive.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
     // Matching needs exactly one parameter of type PowerSourceEventProxy.
-    if (SwigDerivedClassHasMethod("onCurrentPowerSourceChanged", swigMethodTypes0))
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onCurrentPowerSourceChanged", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock(directorMap0) {
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
-    BrimetoBrasatecCommonPINVOKE.ICurrentPowerSourceChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecCommonPINVOKE.ICurrentPowerSourceChangedListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -103,7 +104,7 @@ public class ICurrentPowerSourceChangedListenerProxy : IDisposable {
         break;
       }
     }
-    bool hasDerivedMethod = methodInfo != null && typeof(ICurrentPowerSourceChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ICurrentPowerSourceChangedListenerProxy));
     return hasDerivedMethod;
   }
 
