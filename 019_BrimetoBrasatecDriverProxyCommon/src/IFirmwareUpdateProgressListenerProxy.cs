@@ -78,7 +78,8 @@ public class IFirmwareUpdateProgressListenerProxy : IDisposable {
     // The handle is weak, so the map does not keep the listener alive. The caller must hold a
     // reference for as long as progress may arrive.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
-    if (SwigDerivedClassHasMethod("onFirmwareUpdateProgress", swigMethodTypes0)) {
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onFirmwareUpdateProgress", swigMethodTypes0);
+    if (hasDerivedMethod) {
       lock(directorMap0) {
         // Keyed by the native pointer, which is what the native side passes back as jarg0.
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
@@ -86,7 +87,7 @@ public class IFirmwareUpdateProgressListenerProxy : IDisposable {
     }
     // swigDelegate0 is static, so the function pointer handed to native code stays valid for the
     // process lifetime.
-    BrimetoBrasatecCommonPINVOKE.IFirmwareUpdateProgressListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecCommonPINVOKE.IFirmwareUpdateProgressListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Interoperability", "CA1404:CallGetLastErrorImmediatelyAfterPInvoke")]
@@ -115,7 +116,7 @@ public class IFirmwareUpdateProgressListenerProxy : IDisposable {
         break;
       }
     }
-    bool hasDerivedMethod = methodInfo != null && typeof(IFirmwareUpdateProgressListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IFirmwareUpdateProgressListenerProxy));
     return hasDerivedMethod;
   }
 
