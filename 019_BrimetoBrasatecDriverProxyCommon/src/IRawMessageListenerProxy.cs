@@ -77,11 +77,12 @@ public class IRawMessageListenerProxy : IDisposable {
     // The handle is weak, so the map never keeps the listener alive. The app must hold its own
     // reference while it expects messages.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
-    if (SwigDerivedClassHasMethod("onRawMessageUpdate", swigMethodTypes0))
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onRawMessageUpdate", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock(directorMap0) {
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
-    BrimetoBrasatecCommonPINVOKE.IRawMessageListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecCommonPINVOKE.IRawMessageListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -109,7 +110,7 @@ System.Reflection.BindingFlags.Instance);
         break;
       }
     }
-    return methodInfo != null && typeof(IRawMessageListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IRawMessageListenerProxy));
   }
 
   [ObjCRuntime.MonoNativeFunctionWrapper]
