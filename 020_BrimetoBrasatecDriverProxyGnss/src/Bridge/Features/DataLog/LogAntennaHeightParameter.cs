@@ -58,11 +58,9 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
         public void UpdateFromProxy()
         {
             var antennaHeightProxy = AsLogAntennaHeightParameterProxy.getHeightConfiguration();
-            // A fresh plain configuration is built here, so edits to the returned object after a
-            // reload are not passed to the driver.
-            base.HeightConfiguration = new AntennaHeightConfiguration(
-                antennaHeightProxy.getAntennaHeight(),
-                MeasurementMethodMap.Map.MapValueToKey(antennaHeightProxy.getMeasurementMethod()));
+            // The driver's configuration object is wrapped here, so edits to the returned object
+            // after a reload are passed to the driver.
+            base.HeightConfiguration = new AntennaHeightProxyBridge(antennaHeightProxy);
         }
 
         /// <summary>
@@ -81,6 +79,16 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.DataLog
                 // Each wrapper owns its own driver configuration object, built from the source
                 // values with the measurement method mapped to its driver value.
                 ProxyObject = new AntennaHeightConfigurationProxy(antennaHeight.AntennaHeight, MeasurementMethodMap.Map.MapKeyToValue(antennaHeight.MeasurementMethod));
+            }
+
+            /// <summary>
+            /// Create a new instance of AntennaHeightProxyBridge around an existing driver object.
+            /// </summary>
+            /// <param name="proxyObject">the driver configuration object to wrap</param>
+            public AntennaHeightProxyBridge(AntennaHeightConfigurationProxy proxyObject)
+                : base(proxyObject.getAntennaHeight(), MeasurementMethodMap.Map.MapValueToKey(proxyObject.getMeasurementMethod()))
+            {
+                ProxyObject = proxyObject;
             }
 
             public override double AntennaHeight
