@@ -15,9 +15,10 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
 		public CorrectionDataSourceExternalCorrectionDataSettings(ICorrectionDataSourceProxy proxyObject) : base(
 				CorrectionDataFormatMap.GetCorrectionDataFormats(ICorrectionDataSourceProxy.getCorrectionDataSourceAdvanced(proxyObject)))
 		{
-			// Unlike the other bridges, the constructor does not call UpdateFromProxy, so
-			// DataFormat keeps the base default until it is called.
+			// Like the other bridges, the constructor calls UpdateFromProxy, so
+			// DataFormat reflects the driver's current format.
 			ProxyObject = proxyObject;
+			UpdateFromProxy();
 		}
 
 		public ICorrectionDataSourceProxy ProxyObject { get; private set; }
