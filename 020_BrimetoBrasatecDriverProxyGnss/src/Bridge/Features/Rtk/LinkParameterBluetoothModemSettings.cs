@@ -45,6 +45,8 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
         public void UpdateToProxy(string blueToothAddress, string bluetoothPIN, string modemPIN)
         {
             AsLinkParameterBlueToothModemSettingsProxy.setBluetoothAddress(blueToothAddress ?? string.Empty);
+            AsLinkParameterBlueToothModemSettingsProxy.setBluetoothPin(bluetoothPIN ?? string.Empty);
+            AsLinkParameterBlueToothModemSettingsProxy.setModemPin(modemPIN ?? string.Empty);
         }
 
         public override string BluetoothAddress
