@@ -432,14 +432,15 @@ public class ISurveyStateListenerProxy : global::System.IDisposable {
     _gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(this, System.Runtime.InteropServices.GCHandleType.Weak);
     // The map entry is added only when this check passes. Callbacks are routed only to instances
     // that are in the map.
-    if(SwigDerivedClassHasMethod("onSurveyStateChanged", SwigMethodTypes0)) {
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onSurveyStateChanged", SwigMethodTypes0);
+    if (hasDerivedMethod) {
        lock (directorMap0) {
            directorMap0.Add(swigCPtr.Handle, _gcHandle);
        }
     }
     // Runs last, after the map entry exists, so a callback that arrives right after connecting can
     // find this instance.
-    BrimetoBrasatecGnssPINVOKE.ISurveyStateListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.ISurveyStateListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -470,7 +471,7 @@ public class ISurveyStateListenerProxy : global::System.IDisposable {
       }
     }
     if (methodInfo != null)
-      return typeof(ISurveyStateListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+      return methodInfo.DeclaringType.IsSubclassOf(typeof(ISurveyStateListenerProxy));
     else
       return false;
   }
