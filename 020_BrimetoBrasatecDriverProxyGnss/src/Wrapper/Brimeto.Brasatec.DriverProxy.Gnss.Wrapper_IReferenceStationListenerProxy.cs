@@ -75,14 +75,15 @@ public class IReferenceStationListenerProxy : IDisposable {
       // code may still call back into it.
       _gcHandle = GCHandle.Alloc(this);
       // Registration needs a method with this exact name and parameter list on the runtime type,
-      // declared on this class or a subclass.
-      if (SwigDerivedClassHasMethod("onReferenceStationUpdate", swigMethodTypes0))
+      // declared on a subclass.
+      bool hasDerivedMethod = SwigDerivedClassHasMethod("onReferenceStationUpdate", swigMethodTypes0);
+      if (hasDerivedMethod)
         lock (directorMap0) {
           directorMap0.Add(swigCPtr.Handle, _gcHandle);
         }
       // swigDelegate0 is held in a static field, so the delegate given to native code is never
       // collected while native code can still call it.
-      BrimetoBrasatecGnssPINVOKE.IReferenceStationListenerProxy_director_connect(swigCPtr, swigDelegate0);
+      BrimetoBrasatecGnssPINVOKE.IReferenceStationListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
     }
 
   private void SwigDirectorDisconnect() {
@@ -116,7 +117,7 @@ public class IReferenceStationListenerProxy : IDisposable {
         }
       }
     }
-    return methodInfo != null && typeof(IReferenceStationListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IReferenceStationListenerProxy));
   }
 
   [ObjCRuntime.MonoPInvokeCallbackAttribute(typeof(SwigDelegateIReferenceStationListenerProxy_0))]
