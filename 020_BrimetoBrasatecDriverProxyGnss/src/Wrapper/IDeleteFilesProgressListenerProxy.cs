@@ -69,7 +69,8 @@ public class IDeleteFilesProgressListenerProxy : IDisposable {
 
   private void SwigDirectorConnect() {
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
-    if  (SwigDerivedClassHasMethod("onDeleteProgressUpdate", swigMethodTypes0))
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onDeleteProgressUpdate", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock(directorMap0) {
         // The key is the native address the callback receives. Dictionary.Add throws if that
         // address is already registered.
@@ -77,7 +78,7 @@ public class IDeleteFilesProgressListenerProxy : IDisposable {
       }
     // The delegate is a static field, so the function pointer held by native code stays valid for
     // the life of the process.
-    BrimetoBrasatecGnssPINVOKE.IDeleteFilesProgressListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.IDeleteFilesProgressListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -107,7 +108,7 @@ public class IDeleteFilesProgressListenerProxy : IDisposable {
         }
       }
     }
-    return methodInfo != null && typeof(IDeleteFilesProgressListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IDeleteFilesProgressListenerProxy));
   }
   [ObjCRuntime.MonoPInvokeCallback (typeof(SwigDelegateIDeleteFilesProgressListenerProxy_0))]
   private static void SwigDirectoronDeleteProgressUpdate(IntPtr intPtr, IntPtr deleteProgress) {
@@ -115,6 +116,7 @@ public class IDeleteFilesProgressListenerProxy : IDisposable {
       // The lock is held while user code runs, so progress callbacks for every instance of this
       // class run one at a time.
       IDeleteFilesProgressListenerProxy obj = (IDeleteFilesProgressListenerProxy)directorMap0[intPtr].Target;
+      if (obj == null) return;
       // The wrapper is created with ownership false, so disposing it never frees the native
       // progress object.
       obj.onDeleteProgressUpdate(new DeleteFilesProgressProxy(deleteProgress, false));
