@@ -107,14 +107,17 @@ public class IDialInStatusListenerProxy : IDisposable {
         }
       }
     }
-    return methodInfo != null && typeof(IDialInStatusListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IDialInStatusListenerProxy));
   }
   [ObjCRuntime.MonoPInvokeCallback (typeof(SwigDelegateIDialInStatusListenerProxy_0))]
   private static void SwigDirectoronDialInStatusChanged(IntPtr intPtr, IntPtr dialInStatusUpdate) {
     lock(directorMap0) {
       // Callbacks for all instances are serialized by this lock, including the time spent inside
       // the override.
-      IDialInStatusListenerProxy obj = (IDialInStatusListenerProxy)directorMap0[intPtr].Target;
+      GCHandle handle;
+      if (!directorMap0.TryGetValue(intPtr, out handle)) return;
+      IDialInStatusListenerProxy obj = handle.Target as IDialInStatusListenerProxy;
+      if (obj == null) return;
       // The update wrapper does not own the native object, so its lifetime stays with the native
       // side.
       obj.onDialInStatusChanged(new DialInStatusUpdateProxy(dialInStatusUpdate, false));
