@@ -97,6 +97,9 @@ public class IElectronicBubbleStateListenerProxy : IDisposable {
     lock(directorMap0) {
       directorMap0.Remove(swigCPtr.Handle);
     }
+    if (_gcHandle.IsAllocated) {
+      _gcHandle.Free();
+    }
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
