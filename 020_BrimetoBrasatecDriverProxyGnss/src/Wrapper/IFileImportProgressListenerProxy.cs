@@ -76,8 +76,8 @@ public class IFileImportProgressListenerProxy : IDisposable {
   }
 
   private void SwigDirectorConnect() {
-    // The handle keeps this wrapper reachable for callbacks arriving from native code.
-    _gcHandle = GCHandle.Alloc(this);
+    // The handle lets callbacks arriving from native code find this wrapper without keeping it alive.
+    _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
     // The map entry exists only if a method with this name and exact parameter types is declared
     // on this type or a subclass.
     if (SwigDerivedClassHasMethod("onFileImportProgressUpdate", swigMethodTypes0)) {
@@ -92,6 +92,7 @@ public class IFileImportProgressListenerProxy : IDisposable {
   private void SwigDirectorDisconnect() {
     lock(directorMap0) {
       directorMap0.Remove(swigCPtr.Handle);
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
   }
 
@@ -103,7 +104,7 @@ public class IFileImportProgressListenerProxy : IDisposable {
             return (parameters != null && (parameters.Length == methodTypes.Length) && parameters.Select(x => x.ParameterType).SequenceEqual(methodTypes));
         })
         .FirstOrDefault();
-    return methodInfo != null && typeof(IFileImportProgressListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IFileImportProgressListenerProxy));
   }
 
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIFileImportProgressListenerProxy_0))]
@@ -111,10 +112,11 @@ public class IFileImportProgressListenerProxy : IDisposable {
   {
     lock (directorMap0)
     {
-        // This throws when no entry exists, either because it was never registered or because it
-        // was disposed.
-        GCHandle gCHandle = directorMap0[intPtr];
+        // No entry exists when the method is not overridden or the listener was disposed.
+        GCHandle gCHandle;
+        if (!directorMap0.TryGetValue(intPtr, out gCHandle)) return;
         IFileImportProgressListenerProxy imp = (IFileImportProgressListenerProxy)gCHandle.Target;
+        if (imp == null) return;
         // The progress wrapper does not own its pointer, so disposing it leaves the native object
         // alone. The map stays locked while user code runs.
         imp.onFileImportProgressUpdate(new FileImportProgressProxy(fileImportProgress, false));
