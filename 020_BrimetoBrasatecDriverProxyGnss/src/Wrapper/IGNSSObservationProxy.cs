@@ -92,11 +92,11 @@ public class IGNSSObservationProxy : global::System.IDisposable {
   }
 
   /// <summary>
-  /// The copy is wrapped with cMemoryOwn false, so disposing it never deletes the native copy. It
+  /// The copy is wrapped with cMemoryOwn true, so disposing it deletes the native copy. It
   /// is typed as the base proxy whatever the native kind.
   /// </summary>
   public virtual IGNSSObservationProxy clone() {
-    IGNSSObservationProxy ret = new IGNSSObservationProxy(BrimetoBrasatecGnssPINVOKE.IGNSSObservationProxy_clone(swigCPtr), false);
+    IGNSSObservationProxy ret = new IGNSSObservationProxy(BrimetoBrasatecGnssPINVOKE.IGNSSObservationProxy_clone(swigCPtr), true);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
