@@ -86,12 +86,13 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
 
           // Registration requires a parameterless method named onConnectionLost on the runtime
           // type.
-          if (SwigDerivedClassHasMethod("onConnectionLost", swigMethodTypes0))
+          bool hasDerivedMethod = SwigDerivedClassHasMethod("onConnectionLost", swigMethodTypes0);
+          if (hasDerivedMethod)
             lock (directorMap0) { directorMap0.Add(swigCPtr.Handle, _gcHandle); }
 
           // Native code stores the static delegate, which swigDelegate0 keeps from being
           // collected.
-          BrimetoBrasatecGnssPINVOKE.ILinkErrorListenerProxy_director_connect(swigCPtr, swigDelegate0);
+          BrimetoBrasatecGnssPINVOKE.ILinkErrorListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
         }
 
         private void SwigDirectorDisconnect() {
@@ -103,17 +104,19 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
           System.Reflection.MethodInfo methodInfo = methodInfos.Find(mi => mi.Name.Equals(methodName) &&
                                                                      mi.GetParameters().Length == methodTypes.Length &&
                                                                      mi.GetParameters().Zip(methodTypes, (pi, type) => pi.ParameterType == type).All(x => x == true));
-          return methodInfo != null && typeof(ILinkErrorListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+          return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ILinkErrorListenerProxy));
         }
 
         [ObjCRuntime.MonoPInvokeCallbackAttribute(typeof(SwigDelegateILinkErrorListenerProxy_0))]
         private static void SwigDirectoronConnectionLost(IntPtr intPtr) {
             // This indexer requires an entry for this address, which SwigDirectorConnect added.
-            // The call runs while the shared map is locked, so other callbacks wait until it
-            // returns.
+            // Only the lookup runs while the shared map is locked; the call runs after the lock
+            // is released.
+            ILinkErrorListenerProxy target;
             lock (directorMap0) {
-              ((ILinkErrorListenerProxy)directorMap0[intPtr].Target).onConnectionLost();
+              target = (ILinkErrorListenerProxy)directorMap0[intPtr].Target;
             }
+            target.onConnectionLost();
         }
     
             /// <summary>
