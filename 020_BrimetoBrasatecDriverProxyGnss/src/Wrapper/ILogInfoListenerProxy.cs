@@ -77,11 +77,12 @@ public class ILogInfoListenerProxy : IDisposable {
 
   private void SwigDirectorConnect() {
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
-    if (SwigDerivedClassHasMethod("onLogInfoUpdate", swigMethodTypes0))
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onLogInfoUpdate", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock (directorMap0) {
         directorMap0.Add(swigCPtr.Handle, _gcHandle); 
       }
-    BrimetoBrasatecGnssPINVOKE.ILogInfoListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.ILogInfoListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -109,7 +110,7 @@ public class ILogInfoListenerProxy : IDisposable {
         break;
       }
     }
-    return (methodInfo != null) && (typeof(ILogInfoListenerProxy).IsAssignableFrom(methodInfo.DeclaringType));
+    return (methodInfo != null) && methodInfo.DeclaringType.IsSubclassOf(typeof(ILogInfoListenerProxy));
   }
 
 #if !COREIOS && !COREMACOS
