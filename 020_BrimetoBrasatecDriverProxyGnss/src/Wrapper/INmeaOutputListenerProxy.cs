@@ -95,10 +95,11 @@ public class ObjCRuntime
     // callbacks to reach it.
     _gcHandle = GCHandle.Alloc (this, GCHandleType.Weak);
     // Registration requires a method with this name and exactly one NmeaOutputProxy parameter,
-    // declared in this type or a subclass.
-    if (SwigDerivedClassHasMethod("onNmeaOutput", swigMethodTypes0))
+    // declared in a subclass.
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onNmeaOutput", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock (directorMap0) directorMap0.Add(swigCPtr.Handle, _gcHandle);
-    BrimetoBrasatecGnssPINVOKE.INmeaOutputListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.INmeaOutputListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
   private void SwigDirectorDisconnect() {
     lock (directorMap0) directorMap0.Remove(swigCPtr.Handle);
@@ -116,7 +117,7 @@ public class ObjCRuntime
                        where Enumerable.Range(0, methodParams.Length).All(i => methodTypes[i] == methodParams[i].ParameterType)
                        select method ).FirstOrDefault();
 
-    return methodInfo != null && typeof(INmeaOutputListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(INmeaOutputListenerProxy));
   }
 
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateINmeaOutputListenerProxy_0))]
