@@ -70,13 +70,14 @@ public class IPositionListenerProxy : global::System.IDisposable {
   private void SwigDirectorConnect() {
     // The handle is weak, so the map entry does not keep the listener alive.
     gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(this, GCHandleType.Weak);
-    if (SwigDerivedClassHasMethod("onPositionUpdate", swigMethodTypes0)) {
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onPositionUpdate", swigMethodTypes0);
+    if (hasDerivedMethod) {
       lock (directorMap0) {
         directorMap0.Add(swigCPtr.Handle, gcHandle);
       }
     }
-    // The delegate is handed to native code whether or not a map entry was added.
-    BrimetoBrasatecGnssPINVOKE.IPositionListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    // The delegate is handed to native code only when a map entry was added.
+    BrimetoBrasatecGnssPINVOKE.IPositionListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -115,7 +116,7 @@ public class IPositionListenerProxy : global::System.IDisposable {
         break;
       }
     }
-    return (methodInfo != null) && typeof(IPositionListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return (methodInfo != null) && methodInfo.DeclaringType.IsSubclassOf(typeof(IPositionListenerProxy));
   }
 
   [ObjCRuntime.MonoNativeFunctionWrapper]
