@@ -99,17 +99,19 @@ public class IRTCMOnlineTransformationListenerProxy : IDisposable {
     // still find it by native address after user code drops its reference.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Normal);
 
-    if (SwigDerivedClassHasMethod("onDatumRtcmParametersUpdate", swigMethodTypes0))
+    bool hasDerivedMethod0 = SwigDerivedClassHasMethod("onDatumRtcmParametersUpdate", swigMethodTypes0);
+    if (hasDerivedMethod0)
       lock(directorMap0) {
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
-    if (SwigDerivedClassHasMethod("onDatumRtcmGridResidualsUpdate", swigMethodTypes1))
+    bool hasDerivedMethod1 = SwigDerivedClassHasMethod("onDatumRtcmGridResidualsUpdate", swigMethodTypes1);
+    if (hasDerivedMethod1)
       lock(directorMap1) {
         directorMap1.Add(swigCPtr.Handle, _gcHandle);
       }
-    // Both static delegates are handed to native code whether or not the checks above registered
-    // anything.
-    BrimetoBrasatecGnssPINVOKE.IRTCMOnlineTransformationListenerProxy_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
+    // Each static delegate is handed to native code only when the check above registered its
+    // method.
+    BrimetoBrasatecGnssPINVOKE.IRTCMOnlineTransformationListenerProxy_director_connect(swigCPtr, hasDerivedMethod0 ? swigDelegate0 : null, hasDerivedMethod1 ? swigDelegate1 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -123,7 +125,7 @@ public class IRTCMOnlineTransformationListenerProxy : IDisposable {
 
   /// <summary>
   /// Returns true when the runtime type exposes an instance method with this name and exactly these
-  /// parameter types. That method must be declared on this class or a subclass.
+  /// parameter types. That method must be declared on a subclass of this class.
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo[] methods = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -146,7 +148,7 @@ public class IRTCMOnlineTransformationListenerProxy : IDisposable {
         break;
       }
     }
-    return methodInfo != null && typeof(IRTCMOnlineTransformationListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IRTCMOnlineTransformationListenerProxy));
   }
 
 
