@@ -88,23 +88,26 @@ public class IRTKConnectionStatusListenerProxy : IDisposable {
     // A normal handle keeps this instance reachable from the static map for callbacks.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Normal);
 
-    if (SwigDerivedClassHasMethod("onConnectionStateChanged", swigMethodTypes0)) {
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onConnectionStateChanged", swigMethodTypes0);
+    if (hasDerivedMethod) {
       lock (directorMap0) {
       directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
     }
-    BrimetoBrasatecGnssPINVOKE.IRTKConnectionStatusListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.IRTKConnectionStatusListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
     lock (directorMap0) {
       directorMap0.Remove(swigCPtr.Handle);
     }
+    if (_gcHandle.IsAllocated)
+      _gcHandle.Free();
   }
 
   /// <summary>
   /// Returns true when the runtime type has an instance method with this name and exactly these
-  /// parameter types, declared on this class or a subclass.
+  /// parameter types, declared on a subclass of this class.
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo[] methods = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -127,7 +130,7 @@ public class IRTKConnectionStatusListenerProxy : IDisposable {
         break;
       }
     }
-    return methodInfo != null && typeof(IRTKConnectionStatusListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IRTKConnectionStatusListenerProxy));
   }
 
 
