@@ -134,10 +134,11 @@ public class IRTXInitializationStateListenerProxy : global::System.IDisposable {
     // references it.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
     // An entry is added only when the lookup finds a matching method.
-    if (SwigDerivedClassHasMethod("onRTXInitializationStateUpdate", swigMethodTypes0))
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onRTXInitializationStateUpdate", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock(directorMap0)
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
-    BrimetoBrasatecGnssPINVOKE.IRTXInitializationStateListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.IRTXInitializationStateListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -150,8 +151,8 @@ public class IRTXInitializationStateListenerProxy : global::System.IDisposable {
     // types in this order.
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(mi => (mi.Name == methodName)).Select(mi => new { MethodInfo = mi, Params = mi.GetParameters() }).Where(x => x.Params != null && x.Params.Length == methodTypes.Length).Where(x => Enumerable.SequenceEqual(x.Params.Select(p => p.ParameterType), methodTypes)).Select(x => x.MethodInfo).FirstOrDefault();
 
-    // The match must be declared on this class or a type derived from it.
-    return methodInfo != null && typeof(IRTXInitializationStateListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    // The match must be declared on a type derived from this class.
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IRTXInitializationStateListenerProxy));
   }
 }
 
