@@ -75,7 +75,7 @@ public class ISurveyMonitorProxy : IDisposable {
     // Finds an instance method with this name and exact parameter types. Only methods on the
     // ISurveyMonitorProxy hierarchy count, so overloads with other signatures are ignored.
     System.Reflection.MethodInfo method = GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(m => (m.Name == methodName)).Where(m => (m.GetParameters() != null)).Where(m => (m.GetParameters().Length == methodTypes.Length)).Where(m => {bool methodsMatching = true;for (int argNr=0; argNr < m.GetParameters().Length; argNr++) {if (m.GetParameters()[argNr].ParameterType != methodTypes[argNr]) {methodsMatching = false;break;}}return methodsMatching;}).FirstOrDefault();
-    return (method != null && typeof(ISurveyMonitorProxy).IsAssignableFrom(method.DeclaringType));
+    return (method != null && method.DeclaringType.IsSubclassOf(typeof(ISurveyMonitorProxy)));
   }
 
   private global::System.Runtime.InteropServices.GCHandle swigDirectorEmitHandle;
@@ -90,14 +90,16 @@ public class ISurveyMonitorProxy : IDisposable {
     // One handle serves both callback tables and keeps this instance reachable from the static
     // dictionaries.
     global::System.Runtime.InteropServices.GCHandle swigAllocEmitDelegate = global::System.Runtime.InteropServices.GCHandle.Alloc(this);
-    if (IsMethodRedefined("setLastPosition", swigMethodTypes0)) {
+    bool hasDerivedMethod0 = IsMethodRedefined("setLastPosition", swigMethodTypes0);
+    if (hasDerivedMethod0) {
       lock (swigRegisteredEmitInstances) {
         // Registered only when a subclass overrides the method. Dictionary.Add throws if this
         // native pointer is already registered.
         swigRegisteredEmitInstances.Add(swigCPtr.Handle, swigAllocEmitDelegate);
       }
     }
-    if (IsMethodRedefined("checkEnvironment", swigMethodTypes1)) {
+    bool hasDerivedMethod1 = IsMethodRedefined("checkEnvironment", swigMethodTypes1);
+    if (hasDerivedMethod1) {
       lock (swigRegisteredCheckEnvironmentInstances) {
         swigRegisteredCheckEnvironmentInstances.Add(swigCPtr.Handle, swigAllocEmitDelegate);
       }
@@ -105,7 +107,7 @@ public class ISurveyMonitorProxy : IDisposable {
     swigDirectorEmitHandle = swigAllocEmitDelegate;
     // Done after registration because native code may call back as soon as the delegates are
     // connected.
-    GnssProxyPINVOKE.ISurveyMonitorProxy_director_connect(swigCPtr, swigDelegate0, swigDelegate1); 
+    GnssProxyPINVOKE.ISurveyMonitorProxy_director_connect(swigCPtr, hasDerivedMethod0 ? swigDelegate0 : null, hasDerivedMethod1 ? swigDelegate1 : null); 
   }
 
   private void SwigDirectorEmitDisconnect() {
@@ -114,6 +116,9 @@ public class ISurveyMonitorProxy : IDisposable {
     }
     lock (swigRegisteredCheckEnvironmentInstances) {
       swigRegisteredCheckEnvironmentInstances.Remove(swigCPtr.Handle);
+    }
+    if (swigDirectorEmitHandle.IsAllocated) {
+      swigDirectorEmitHandle.Free();
     }
   }
 
