@@ -84,7 +84,7 @@ public class IXFillRTXStateListenerProxy : global::System.IDisposable {
     // as callbacks are expected.
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
 
-    // A map entry is added only when the runtime type declares a method with this exact name and
+    // A map entry is added only when the runtime type overrides a method with this exact name and
     // parameter list.
     if (SwigDerivedClassHasMethod("onXFillRTXStateChanged", swigMethodTypes0))
       lock (directorMap0) {
@@ -101,13 +101,13 @@ public class IXFillRTXStateListenerProxy : global::System.IDisposable {
   }
 
   /// <summary>
-  /// Matches parameter types exactly and in order. True only when the declaring type is this class
-  /// or derives from it.
+  /// Matches parameter types exactly and in order. True only when the declaring type derives from
+  /// this class.
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(method => method.Name == methodName).Select(method => new {Method = method, Parameters = method.GetParameters().Select(par => par.ParameterType).ToArray() }).Where(methodParam => methodParam.Parameters.Length == methodTypes.Length).Where(methodParam => { for (int i=0; i<methodParam.Parameters.Length; i++) if (methodParam.Parameters[i] != methodTypes[i]) return false; return true; }).FirstOrDefault()?.Method;
 
-    return methodInfo != null && typeof(IXFillRTXStateListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IXFillRTXStateListenerProxy));
   }
 
   /// <summary>
@@ -119,7 +119,9 @@ public class IXFillRTXStateListenerProxy : global::System.IDisposable {
     // The lock is held while the callback runs, so Dispose of any listener of this type on another
     // thread waits until it returns.
     lock (directorMap0) {
-      ((IXFillRTXStateListenerProxy)directorMap0[intPtr].Target).onXFillRTXStateChanged(new XFillRTXStateUpdateProxy(xfillStateUpdate, false));
+      GCHandle handle;
+      if (directorMap0.TryGetValue(intPtr, out handle))
+        ((IXFillRTXStateListenerProxy)handle.Target).onXFillRTXStateChanged(new XFillRTXStateUpdateProxy(xfillStateUpdate, false));
     }
   }
   /// <summary>
