@@ -90,6 +90,9 @@ public class IReferenceStationListenerProxy : IDisposable {
     lock (directorMap0) {
       directorMap0.Remove(swigCPtr.Handle);
     }
+    if (_gcHandle.IsAllocated) {
+      _gcHandle.Free();
+    }
   }
 
   /// <summary>

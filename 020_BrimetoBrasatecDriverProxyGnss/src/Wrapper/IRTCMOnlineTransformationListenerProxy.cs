@@ -121,6 +121,9 @@ public class IRTCMOnlineTransformationListenerProxy : IDisposable {
     lock(directorMap1) {
       directorMap1.Remove(swigCPtr.Handle);
     }
+    if (_gcHandle.IsAllocated) {
+      _gcHandle.Free();
+    }
   }
 
   /// <summary>
