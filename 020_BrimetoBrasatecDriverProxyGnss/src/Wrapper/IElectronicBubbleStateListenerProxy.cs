@@ -83,14 +83,15 @@ public class IElectronicBubbleStateListenerProxy : IDisposable {
     // The handle keeps this object reachable while native code may still call into it.
     _gcHandle = GCHandle.Alloc(this);
     // The wrapper is registered only when a method with this exact name and parameter types is
-    // declared on this class or a subclass.
-    if (SwigDerivedClassHasMethod("onElectronicBubbleStateUpdate", swigMethodTypes0)) {
+    // declared on a subclass.
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onElectronicBubbleStateUpdate", swigMethodTypes0);
+    if (hasDerivedMethod) {
       lock(directorMap0) {
         // Add throws if this native address is already in the map.
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
     }
-    BrimetoBrasatecGnssPINVOKE.IElectronicBubbleStateListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.IElectronicBubbleStateListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -110,7 +111,7 @@ public class IElectronicBubbleStateListenerProxy : IDisposable {
             return (parameters != null && (parameters.Length == methodTypes.Length) && parameters.Select(x => x.ParameterType).SequenceEqual(methodTypes));
         })
         .FirstOrDefault();
-    return methodInfo != null && typeof(IElectronicBubbleStateListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IElectronicBubbleStateListenerProxy));
   }
 
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIElectronicBubbleStateListenerProxy_0))]

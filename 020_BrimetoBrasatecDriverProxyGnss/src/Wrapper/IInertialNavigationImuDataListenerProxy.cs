@@ -86,12 +86,13 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
 
           // The entry is added only when a method with this name and exactly these parameter types
           // is found on the runtime type.
-          if (SwigDerivedClassHasMethod("onImuDataUpdate", swigMethodTypes0))
+          bool hasDerivedMethod = SwigDerivedClassHasMethod("onImuDataUpdate", swigMethodTypes0);
+          if (hasDerivedMethod)
             lock (directorMap0) { directorMap0.Add(swigCPtr.Handle, _gcHandle); }
 
           // The native side keeps the static delegate, and swigDelegate0 keeps that delegate
           // reachable.
-          BrimetoBrasatecGnssPINVOKE.IInertialNavigationImuDataListenerProxy_director_connect(swigCPtr, swigDelegate0);
+          BrimetoBrasatecGnssPINVOKE.IInertialNavigationImuDataListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
         }
 
         private void SwigDirectorDisconnect() {
@@ -103,7 +104,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
           System.Reflection.MethodInfo methodInfo = methodInfos.Find(mi => mi.Name.Equals(methodName) &&
                                                                      mi.GetParameters().Length == methodTypes.Length &&
                                                                      mi.GetParameters().Zip(methodTypes, (pi, type) => pi.ParameterType == type).All(x => x == true));
-          return methodInfo != null && typeof(IInertialNavigationImuDataListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+          return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IInertialNavigationImuDataListenerProxy));
         }
 
         [ObjCRuntime.MonoPInvokeCallbackAttribute(typeof(SwigDelegateIInertialNavigationImuDataListenerProxy_0))]

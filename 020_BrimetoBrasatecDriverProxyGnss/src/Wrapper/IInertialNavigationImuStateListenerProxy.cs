@@ -85,12 +85,13 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
 
           // Registration requires a method named onImuStateUpdate that takes exactly one
           // InertialNavigationImuStateUpdateProxy.
-          if (SwigDerivedClassHasMethod("onImuStateUpdate", swigMethodTypes0))
+          bool hasDerivedMethod = SwigDerivedClassHasMethod("onImuStateUpdate", swigMethodTypes0);
+          if (hasDerivedMethod)
             lock (directorMap0) { directorMap0.Add(swigCPtr.Handle, _gcHandle); }
 
           // The native side receives the static delegate, which swigDelegate0 holds for as long as
           // the type is loaded.
-          BrimetoBrasatecGnssPINVOKE.IInertialNavigationImuStateListenerProxy_director_connect(swigCPtr, swigDelegate0);
+          BrimetoBrasatecGnssPINVOKE.IInertialNavigationImuStateListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
         }
 
         private void SwigDirectorDisconnect() {
@@ -102,7 +103,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
           System.Reflection.MethodInfo methodInfo = methodInfos.Find(mi => mi.Name.Equals(methodName) &&
                                                                      mi.GetParameters().Length == methodTypes.Length &&
                                                                      mi.GetParameters().Zip(methodTypes, (pi, type) => pi.ParameterType == type).All(x => x == true));
-          return methodInfo != null && typeof(IInertialNavigationImuStateListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+          return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IInertialNavigationImuStateListenerProxy));
         }
 
         [ObjCRuntime.MonoPInvokeCallbackAttribute(typeof(SwigDelegateIInertialNavigationImuStateListenerProxy_0))]

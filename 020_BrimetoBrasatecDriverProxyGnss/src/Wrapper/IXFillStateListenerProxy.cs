@@ -81,12 +81,13 @@ public class IXFillStateListenerProxy : global::System.IDisposable {
 
     // The map gets an entry only if the runtime type has a method with this name and exactly these
     // parameter types.
-    if (SwigDerivedClassHasMethod("onXFillStateChanged", swigMethodTypes0))
+    bool hasDerivedMethod = SwigDerivedClassHasMethod("onXFillStateChanged", swigMethodTypes0);
+    if (hasDerivedMethod)
       lock (directorMap0) {
         // Registering the same native address twice makes Dictionary.Add throw.
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
-    BrimetoBrasatecGnssPINVOKE.IXFillStateListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoBrasatecGnssPINVOKE.IXFillStateListenerProxy_director_connect(swigCPtr, hasDerivedMethod ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -98,7 +99,7 @@ public class IXFillStateListenerProxy : global::System.IDisposable {
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(method => method.Name == methodName).Select(method => new {Method = method, Parameters = method.GetParameters().Select(par => par.ParameterType).ToArray() }).Where(methodParam => methodParam.Parameters.Length == methodTypes.Length).Where(methodParam => { for (int i=0; i<methodParam.Parameters.Length; i++) if (methodParam.Parameters[i] != methodTypes[i]) return false; return true; }).FirstOrDefault()?.Method;
 
-    return methodInfo != null && typeof(IXFillStateListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IXFillStateListenerProxy));
   }
 
   /// <summary>
