@@ -73,9 +73,9 @@ public class BluetoothDeviceProxy : IDisposable {
   }
 
   public BluetoothDeviceProxy clone() {
-    // The clone is wrapped as not owned, so disposing or finalizing the returned wrapper never
-    // deletes its native object.
-    BluetoothDeviceProxy ret = new BluetoothDeviceProxy(BrimetoBrasatecGnssPINVOKE.BluetoothDeviceProxy_clone(swigCPtr), false);
+    // The clone is wrapped as owned, so disposing or finalizing the returned wrapper deletes its
+    // native object.
+    BluetoothDeviceProxy ret = new BluetoothDeviceProxy(BrimetoBrasatecGnssPINVOKE.BluetoothDeviceProxy_clone(swigCPtr), true);
     if (BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Pending) throw BrimetoBrasatecGnssPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
