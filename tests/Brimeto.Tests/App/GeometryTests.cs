@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Brimeto.Tests.App
 {
-    // J5: geometry helpers of SelteTia.PELRITOMaths.
+    // Geometry helpers of SelteTia.PELRITOMaths.
     public class GeometryTests
     {
         private static List<PT3D> Pts(params double[] xy) => Enumerable.Range(0, xy.Length / 2).Select(i => new PT3D(xy[2 * i], xy[2 * i + 1], 0)).ToList();

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Brimeto.Tests.App
 {
-    // J4: lat/lng/alt <-> E/N/Z through pelrito.UKCoordSys.
+    // Lat/lng/alt <-> E/N/Z through pelrito.UKCoordSys.
     public class GridTests
     {
         private static (double, double, double) Forward(UKCoordSys g, double lat, double lng, double alt)

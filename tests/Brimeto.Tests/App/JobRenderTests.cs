@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Brimeto.Tests.App
 {
-    // J1: a job file drawn onto a bitmap, labels, selection, sketch nodes and snapping through map.JobRender.
+    // A job file drawn onto a bitmap, labels, selection, sketch nodes and snapping through map.JobRender.
     public class JobRenderTests
     {
         // Job lines end in CR LF: LoadJob counts two bytes per line ending for each feature's source position.

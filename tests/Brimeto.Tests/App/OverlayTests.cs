@@ -6,7 +6,7 @@ using static Brimeto.Tests.App.JobRenderTests;
 
 namespace Brimeto.Tests.App
 {
-    // J2 and J3: vector (.GRP/.BAG/.PMM/.COL/.LAY) and raster (.INX) overlays through map.MapRender.clsVectorRender.
+    // Vector (.GRP/.BAG/.PMM/.COL/.LAY) and raster (.INX) overlays through map.MapRender.clsVectorRender.
     public class OverlayTests
     {
         private readonly string _dir = Dir();

@@ -24,7 +24,7 @@ using SatelliteType = Brimeto.Brasatec.Interfaces.Gnss.Satellites.SatelliteType;
 
 namespace Brimeto.Tests.Catalyst;
 
-// J15-J18 through CatalystSensor.GetInterface<T>() and the receiver service stand-in, behind the licence.
+// Through CatalystSensor.GetInterface<T>() and the receiver service stand-in, behind the licence.
 [Collection("Catalyst receiver")]
 public class CatalystSurveyTests
 {
@@ -102,7 +102,7 @@ public class CatalystSurveyTests
             return ntrip;
         }
         var internet = rtk.CreateLinkParameter(LinkParameterType.ControllerInternet);
-        // RTK positions from ITRF2014 to ETRF2000 at 2020.0 (J20: 017's CoordinateTransformation in the positioning).
+        // RTK positions from ITRF2014 to ETRF2000 at 2020.0 (017's CoordinateTransformation in the positioning).
         CatalystHost.CopyGeoData();
         var datum = (DatumTransformationTimeDependent) rtk.CreateDatumTransformation(false);
         (datum.SourceFrame.ReferenceFrameId, datum.SourceFrame.ReferenceFrameEpoch, datum.SourceFrame.Epoch) = (19, ReferenceFrameEpoch.Value, 2020.0);

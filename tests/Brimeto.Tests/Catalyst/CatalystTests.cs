@@ -21,7 +21,7 @@ using com.brimeto.bluebottle.remoteapi.protocolbuffers;
 
 namespace Brimeto.Tests.Catalyst;
 
-// J13, J14, J19, J20 through CatalystDriver/CatalystSensor and the receiver service stand-in (stubs/ReceiverService).
+// Through CatalystDriver/CatalystSensor and the receiver service stand-in (stubs/ReceiverService).
 [Collection("Catalyst receiver")]
 public class CatalystTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Empower
 {
-    // J7: the 007 binding's own calls: a claim with a power extension, over-current status and listener, SCIO pins.
+    // The 007 binding's own calls: a claim with a power extension, over-current status and listener, SCIO pins.
     [Collection("Empower")]
     public class BindingTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Empower
 {
-    // J6: the module manager (008) over the 007 binding and the module power service stand-in.
+    // The module manager (008) over the 007 binding and the module power service stand-in.
     [Collection("Empower")]
     public class ModuleManagerTests
     {

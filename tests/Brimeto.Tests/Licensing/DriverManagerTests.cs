@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Licensing;
 
-// J8 and J11 through 018: the driver manager behind the licence, the OBVIBEX service connector.
+// Through 018: the driver manager behind the licence, the OBVIBEX service connector.
 [Collection("V1 licence file")]
 public class DriverManagerTests
 {

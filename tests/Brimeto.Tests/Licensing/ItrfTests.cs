@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Licensing;
 
-// J12: ITRF frame transform and geoid undulation through 009 and the native ITRF stand-in.
+// ITRF frame transform and geoid undulation through 009 and the native ITRF stand-in.
 public class ItrfTests
 {
     [Fact]

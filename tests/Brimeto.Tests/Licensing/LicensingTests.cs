@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Licensing;
 
-// J9-J11 through 010: the V1 licence file, V2 licensing over the native library, the TIM service.
+// Through 010: the V1 licence file, V2 licensing over the native library, the TIM service.
 [Collection("V1 licence file")]
 public class LicensingTests
 {

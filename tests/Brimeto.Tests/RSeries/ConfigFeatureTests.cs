@@ -16,7 +16,7 @@ using static Brimeto.Tests.RSeries.RSeriesDriverTests;
 
 namespace Brimeto.Tests.RSeries;
 
-// Issue 10 (J28): NMEA output, radio configuration, option codes, subscriptions, RTX quick start, RTK
+// NMEA output, radio configuration, option codes, subscriptions, RTX quick start, RTK
 // initialization and correction values of the RSeries driver, behind the licence, over the native
 // stand-in's configuration features (stubs/native/*/config.c) and the scenario's own lines.
 public class ConfigFeatureTests

@@ -10,7 +10,7 @@ using Common = Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.DataLog;
 
 namespace Brimeto.Tests.RSeries;
 
-// Issue 10 (J24): data logging and session info of the RSeries driver, behind the licence, over the
+// Data logging and session info of the RSeries driver, behind the licence, over the
 // native stand-in's logging (stubs/native/BrimetoBrasatecGnss/datalog.c) and the scenario's sessions.
 public class DataLogTests
 {

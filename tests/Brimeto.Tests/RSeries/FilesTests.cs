@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Brimeto.Tests.RSeries;
 
-// Issue 10 (J25): receiver files of the RSeries driver, behind the licence, over the native stand-in's
+// Receiver files of the RSeries driver, behind the licence, over the native stand-in's
 // file store (stubs/native/BrimetoBrasatecGnss/files.c) holding the scenario's storedfile lines.
 public class FilesTests
 {

@@ -24,7 +24,7 @@ using Xunit;
 
 namespace Brimeto.Tests.RSeries;
 
-// Issue 8/9 (J21-J23): the RSeries driver over the native driver stand-in (stubs/native), created
+// The RSeries driver over the native driver stand-in (stubs/native), created
 // behind the licence by the driver manager; the receiver replays rseries.scenario.
 public class RSeriesDriverTests
 {

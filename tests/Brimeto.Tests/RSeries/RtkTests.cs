@@ -13,7 +13,7 @@ using HubSettings = Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk.Correc
 
 namespace Brimeto.Tests.RSeries;
 
-// J26: the RTK survey of the RSeries driver (020's BrasatecRtkSurvey) behind the licence; the receiver stand-in
+// The RTK survey of the RSeries driver (020's BrasatecRtkSurvey) behind the licence; the receiver stand-in
 // (stubs/native/BrimetoBrasatecGnss/rtk.c) reaches the caster stand-in on 127.0.0.1 itself. The RTX caster the driver
 // names is where the stand-in's setting rtxcaster.settings points: the caster stand-in on 127.0.0.1.
 public class RtkTests

@@ -16,7 +16,7 @@ using static Brimeto.Tests.RSeries.RSeriesDriverTests;
 
 namespace Brimeto.Tests.RSeries;
 
-// Issue 10 (J27): antenna, electronic bubble, inertial navigation and calibration of the RSeries driver,
+// Antenna, electronic bubble, inertial navigation and calibration of the RSeries driver,
 // behind the licence, over the native stand-in (antenna.c, bubble.c, inertial.c, calibration.c).
 public class SensorFeatureTests
 {

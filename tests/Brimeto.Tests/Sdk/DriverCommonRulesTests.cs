@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Sdk;
 
-// J31 (016's FrameArea) and the driver common rules the jobs rest on.
+// 016's FrameArea and the driver common rules the jobs rest on.
 public class DriverCommonRulesTests
 {
     [Fact]

@@ -8,7 +8,7 @@ using static Brimeto.Brasatec.DriverCommon.Interfaces.Gnss.Rtk.SurveyMonitor;
 
 namespace Brimeto.Tests.Sdk;
 
-// J30: 017's SurveyMonitor checks the NTRIP environment against the caster stand-in on 127.0.0.1; the
+// 017's SurveyMonitor checks the NTRIP environment against the caster stand-in on 127.0.0.1; the
 // factory the monitor takes points its connection there instead of the caster host named in the code.
 public class SurveyMonitorTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Brimeto.Tests.Sdk;
 
-// J29: 015's TCPCommunicator against a listener on 127.0.0.1.
+// 015's TCPCommunicator against a listener on 127.0.0.1.
 public class TcpCommunicatorTests
 {
     [Fact]
