@@ -49,8 +49,8 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 				{
 					throw new BrasatecException("File not found", -1);
 				}
-				string text = Path.Combine(sensor.FirmwareVersion, Path.Combine(destFolderPath, srcFileInfo.FileName));
-				FileInfo fileInfo = new FileInfo(text);
+				string destFilePath = Path.Combine(sensor.FirmwareVersion, Path.Combine(destFolderPath, srcFileInfo.FileName));
+				FileInfo fileInfo = new FileInfo(destFilePath);
 				if (fileInfo.Directory != null && !fileInfo.Directory.Exists)
 				{
 					fileInfo.Directory.Create();
@@ -59,36 +59,36 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 						throw new BrasatecException("Unable to create directory", -1);
 					}
 				}
-				int num = sensor.OpenFile(srcFileInfo.FileName);
-				if (num == -1)
+				int fileHandle = sensor.OpenFile(srcFileInfo.FileName);
+				if (fileHandle == -1)
 				{
 					throw new BrasatecException("Failed to open receiver file", -1);
 				}
 				uint size = srcFileInfo.Size;
-				using FileStream fileStream = new FileStream(text, FileMode.Create, FileAccess.Write, FileShare.None);
-				uint num2 = 0u;
+				using FileStream fileStream = new FileStream(destFilePath, FileMode.Create, FileAccess.Write, FileShare.None);
+				uint bytesRead = 0u;
 				// Stops when the cancel flag is set between chunks; a chunk already asked for is
 				// still written before the loop ends.
-				while (num2 != size && !importCancelled)
+				while (bytesRead != size && !importCancelled)
 				{
 					// Reads at most 4096 bytes per call, e.g. a 10000-byte file takes 4096, 4096
 					// and 1808.
-					uint num3 = Math.Min(size - num2, 4096u);
-					byte[] data = sensor.ReadFile(num, num2, num3);
+					uint chunkSize = Math.Min(size - bytesRead, 4096u);
+					byte[] data = sensor.ReadFile(fileHandle, bytesRead, chunkSize);
 					fileStream.Write(data, 0, data.Length);
-					num2 += (uint)data.Length;
+					bytesRead += (uint)data.Length;
 					// The byte count is widened to ulong before multiplying by 100, so a large
 					// file cannot overflow uint here.
-					OnFileImportProgress((int)((ulong)num2 * 100 / size));
+					OnFileImportProgress((int)((ulong)bytesRead * 100 / size));
 				}
 				fileStream.Flush(flushToDisk: true);
 				fileStream.Close();
-				sensor.CloseFile(num);
+				sensor.CloseFile(fileHandle);
 				// A cancelled import leaves only part of the file, so it is removed once the
 				// stream and the receiver handle are closed.
 				if (importCancelled)
 				{
-					File.Delete(text);
+					File.Delete(destFilePath);
 				}
 			}
 			catch (Exception ex)

@@ -91,12 +91,12 @@ namespace Catalyst
 			if (satelliteMask == null) {
 				throw new ArgumentNullException ("satelliteMask");
 			}
-			// flag records that a GLONASS or BeiDou parameter was seen. flag3 holds the GLONASS
-			// value and flag2 the BeiDou value. Both go to one ApplyTracking call after the loop,
-			// so a mask that names only one of them passes false for the other.
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
+			// glonassOrBeiDouGiven records that a GLONASS or BeiDou parameter was seen. Both values go to
+			// one ApplyTracking call after the loop, so a mask that names only one of them passes false
+			// for the other.
+			bool glonassOrBeiDouGiven = false;
+			bool trackBeiDou = false;
+			bool trackGlonass = false;
 			// Parameters are applied in the order given. Minimum elevation and the other
 			// constellations are set immediately, so they stay applied even if the GLONASS/BeiDou
 			// step throws.
@@ -108,15 +108,15 @@ namespace Catalyst
 							break;
 						}
 					case SatelliteMaskParameterType.TrackGlonass:
-						flag3 = ((ISatelliteMaskParameterTrackGlonass)current).TrackGlonass;
-						flag = true;
+						trackGlonass = ((ISatelliteMaskParameterTrackGlonass)current).TrackGlonass;
+						glonassOrBeiDouGiven = true;
 						break;
 					case SatelliteMaskParameterType.TrackGalileo:
 						sensor.SetGalileoEnabled (((ISatelliteMaskParameterTrackGalileo)current).TrackGalileo);
 						break;
 					case SatelliteMaskParameterType.TrackBeiDou:
-						flag2 = ((ISatelliteMaskParameterTrackBeiDou)current).TrackBeiDou;
-						flag = true;
+						trackBeiDou = ((ISatelliteMaskParameterTrackBeiDou)current).TrackBeiDou;
+						glonassOrBeiDouGiven = true;
 						break;
 					case SatelliteMaskParameterType.TrackQZSS:
 						sensor.SetQzssEnabled (((ISatelliteMaskParameterTrackQZSS)current).TrackQZSS);
@@ -129,15 +129,15 @@ namespace Catalyst
 						break;
 				}
 			}
-			if (flag) {
-				bool flag4 = false;
+			if (glonassOrBeiDouGiven) {
+				bool restart = false;
 				// A failed ApplyTracking throws only when GLONASS or BeiDou was requested on. A
 				// failed request to turn both off returns silently.
-				if (!sensor.ApplyTracking (false, flag3, flag2, ref flag4)) {
-					if (flag3) {
+				if (!sensor.ApplyTracking (false, trackGlonass, trackBeiDou, ref restart)) {
+					if (trackGlonass) {
 						throw new OperationNotSupportedException ("Enabling Glonass not supported in this mode.");
 					}
-					if (flag2) {
+					if (trackBeiDou) {
 						throw new OperationNotSupportedException ("Enabling Beidou not supported in this mode.");
 					}
 				}
