@@ -375,10 +375,8 @@ namespace Brimeto.Empower.Internal
                 return;
             }
 
-            outdatedMgr = moduleManager;
-
             // Count and Listen to each module bay
-            int moduleCount = outdatedMgr.ModuleBayCount;
+            int moduleCount = moduleManager.ModuleBayCount;
 
             // One listener serves every bay and tells them apart by the index in each callback.
             _moduleListener = new ModuleListener();
@@ -389,12 +387,12 @@ namespace Brimeto.Empower.Internal
             {
                 // A new Handler binds delivery to the looper of the current thread, so callbacks
                 // run on the thread that received the connect.
-                outdatedMgr.AddModuleListener(i, _moduleListener, new Handler());
+                moduleManager.AddModuleListener(i, _moduleListener, new Handler());
             }
 
             // Publish the manager before signalling, so waiters woken by Set always find _wrapped
             // non-null.
-            _wrapped = outdatedMgr;
+            _wrapped = moduleManager;
             instanceReady.Set();
 
             if (ModuleManagerConnected != null)

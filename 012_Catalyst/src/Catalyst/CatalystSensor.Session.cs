@@ -29,7 +29,7 @@ namespace Catalyst
 			}
 
 			// Connection failure unbinds at once, so the service reference, callback and
-			// interfaces are dropped before returning; later calls then fail in EnsureConnected2.
+			// interfaces are dropped before returning; later calls then fail in EnsureServiceBound.
 			if (!connector.TryConnect())
 			{
 				ConnectionState = ConnectionState.Disconnected;
@@ -47,7 +47,7 @@ namespace Catalyst
 
 		private ServiceMethodReturnVal InvokeServiceMethod(ServiceMethod bbServiceMethod, ServiceMethodID bbMethodID)
 		{
-			EnsureConnected2();
+			EnsureServiceBound();
 			bbServiceMethod.MethodID = bbMethodID;
 			try
 			{
@@ -115,7 +115,7 @@ namespace Catalyst
 			blueBottleService.RegisterBlueBottleCallback(callback, bbAppId);
 		}
 
-		private void EnsureConnected2()
+		private void EnsureServiceBound()
 		{
 			if (blueBottleService == null)
 			{
