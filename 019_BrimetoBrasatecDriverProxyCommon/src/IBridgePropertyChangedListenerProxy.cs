@@ -67,10 +67,13 @@ public partial class IBridgePropertyChangedListenerProxy : IDisposable {
   /// listener. An unknown pointer throws KeyNotFoundException.
   /// </summary>
   private static void SwigDirectorOnBridgePropertyChanged(nint intPtr, nint bridgePropertyEvent) {
+    IBridgePropertyChangedListenerProxy target;
     lock(swigGCHandleMap) {
       System.Runtime.InteropServices.GCHandle __swiggchandle = swigGCHandleMap[intPtr];
-      ((IBridgePropertyChangedListenerProxy)__swiggchandle.Target).onBridgePropertyChanged(new BridgePropertyEventProxy(bridgePropertyEvent, false));
+      target = (IBridgePropertyChangedListenerProxy)__swiggchandle.Target;
     }
+    if (target == null) return;
+    target.onBridgePropertyChanged(new BridgePropertyEventProxy(bridgePropertyEvent, false));
   }
 
   private static System.Type[] swigMethodTypes = new Type[] { typeof(BridgePropertyEventProxy) };

@@ -142,19 +142,25 @@ public partial class IBridgeUpdateListenerProxy : IDisposable {
   private static System.Collections.Generic.Dictionary<IntPtr, GCHandle> swigInstanceMapIBridgeUpdateListenerProxy_1 = new System.Collections.Generic.Dictionary<IntPtr, GCHandle>();
 
   private static void DirectorMethodCallback0_1(IntPtr intPtr, string ssid) {
+    IBridgeUpdateListenerProxy target;
     lock(swigInstanceMapIBridgeUpdateListenerProxy_0) {
       // The indexer throws KeyNotFoundException for a pointer with no entry, for example after the
       // wrapper was disposed.
       GCHandle gch = swigInstanceMapIBridgeUpdateListenerProxy_0[intPtr];
-      ((IBridgeUpdateListenerProxy)gch.Target).onBridgeReady(ssid);
+      target = (IBridgeUpdateListenerProxy)gch.Target;
     }
+    if (target == null) return;
+    target.onBridgeReady(ssid);
   }
 
   private static void DirectorMethodCallback1_1(IntPtr intPtr, string ssid) {
+    IBridgeUpdateListenerProxy target;
     lock(swigInstanceMapIBridgeUpdateListenerProxy_1) {
       GCHandle gch = swigInstanceMapIBridgeUpdateListenerProxy_1[intPtr];
-      ((IBridgeUpdateListenerProxy)gch.Target).onInstrumentReady(ssid);
+      target = (IBridgeUpdateListenerProxy)gch.Target;
     }
+    if (target == null) return;
+    target.onInstrumentReady(ssid);
   }
 }
 }

@@ -131,10 +131,13 @@ public class IConnectionStateChangedListenerProxy : IDisposable {
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIConnectionStateChangedListenerProxy_0))]
   private static void SwigDirectoronConnectionStateChanged(IntPtr intPtr, int state) {
     // The lookup runs under the same lock as Add and Remove, so a concurrent Dispose cannot change
-    // the map mid-call.
+    // the map mid-lookup. The listener is called after the lock is released.
+    IConnectionStateChangedListenerProxy target;
     lock (directorMap0) {
-      ((IConnectionStateChangedListenerProxy)(directorMap0[intPtr].Target)).onConnectionStateChanged((Brimeto.Brasatec.DriverProxy.Common.Wrapper.ConnectionStateProxy)state);
+      target = (IConnectionStateChangedListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onConnectionStateChanged((Brimeto.Brasatec.DriverProxy.Common.Wrapper.ConnectionStateProxy)state);
   }
 
   /// <summary>

@@ -128,9 +128,12 @@ public class ICurrentPowerSourceChangedListenerProxy : IDisposable {
   private static void SwigDirectoronCurrentPowerSourceChanged(IntPtr intPtr, IntPtr powerSourceEvent) {
     // The event arrives as a raw pointer and is wrapped as non-owning, so disposing that wrapper
     // never frees the native event.
+    ICurrentPowerSourceChangedListenerProxy target;
     lock (directorMap0) {
-      ((ICurrentPowerSourceChangedListenerProxy)(directorMap0[intPtr].Target)).onCurrentPowerSourceChanged(new Brimeto.Brasatec.DriverProxy.Common.Wrapper.PowerSourceEventProxy(powerSourceEvent, false));
+      target = (ICurrentPowerSourceChangedListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onCurrentPowerSourceChanged(new Brimeto.Brasatec.DriverProxy.Common.Wrapper.PowerSourceEventProxy(powerSourceEvent, false));
   }
 
   /// <summary>

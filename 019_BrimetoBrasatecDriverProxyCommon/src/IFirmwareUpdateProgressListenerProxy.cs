@@ -123,10 +123,13 @@ public class IFirmwareUpdateProgressListenerProxy : IDisposable {
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIFirmwareUpdateProgressListenerProxy_0))]
   private static void SwigDirectoronFirmwareUpdateProgress(System.IntPtr jarg0, int jarg1) {
     // Lookup throws KeyNotFoundException for a pointer that was never registered or has already
-    // been disconnected. The lock is held while the override runs.
+    // been disconnected. The override runs after the lock is released.
+    IFirmwareUpdateProgressListenerProxy target;
     lock(directorMap0) {
-      ((IFirmwareUpdateProgressListenerProxy)directorMap0[jarg0].Target).onFirmwareUpdateProgress(jarg1);
+      target = (IFirmwareUpdateProgressListenerProxy)directorMap0[jarg0].Target;
     }
+    if (target == null) return;
+    target.onFirmwareUpdateProgress(jarg1);
   }
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2209:AssembliesShouldDeclareMinimumSecurity")]

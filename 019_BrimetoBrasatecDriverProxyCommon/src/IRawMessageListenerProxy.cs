@@ -124,15 +124,17 @@ System.Reflection.BindingFlags.Instance);
 
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIRawMessageListenerProxy_0))]
   private static void SwigDirectoronRawMessageUpdate(IntPtr intPtr, int type, BrimetoBrasatecCommonPINVOKE.ArrayAndSizeBundle data) {
-    // The handler runs under this lock, so a slow handler delays other callbacks and any Dispose
-    // on other threads. intPtr must be in the map, and its target must still be alive.
+    // The handler runs after this lock is released. intPtr must be in the map.
+    IRawMessageListenerProxy target;
     lock (directorMap0) {
-      // The native buffer is copied, so the handler may keep the array after it returns. A size
-      // above int.MaxValue turns negative here, and the allocation throws.
-      var tmpdata = new byte[(int)data._size];
-      System.Runtime.InteropServices.Marshal.Copy(data._array, tmpdata, 0, (int)data._size);
-      ((IRawMessageListenerProxy)directorMap0[intPtr].Target).onRawMessageUpdate(type, tmpdata);
+      target = (IRawMessageListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    // The native buffer is copied, so the handler may keep the array after it returns. A size
+    // above int.MaxValue turns negative here, and the allocation throws.
+    var tmpdata = new byte[(int)data._size];
+    System.Runtime.InteropServices.Marshal.Copy(data._array, tmpdata, 0, (int)data._size);
+    target.onRawMessageUpdate(type, tmpdata);
   }
 
   /// <summary>

@@ -81,9 +81,12 @@ public class IStreamingStateChangedListenerProxy : global::System.IDisposable {
   public delegate void SwigDelegateIStreamingStateChangedListenerProxy_0(IntPtr intPtr, int state);
 
   private static void SwigDirectoronStreamingStateChanged(IntPtr intPtr, int state) {
+    IStreamingStateChangedListenerProxy target;
     lock (directorMap) {
-      ((IStreamingStateChangedListenerProxy)(directorMap[intPtr].Target)).onStreamingStateChanged((StreamingStateProxy)state);
+      target = (IStreamingStateChangedListenerProxy)directorMap[intPtr].Target;
     }
+    if (target == null) return;
+    target.onStreamingStateChanged((StreamingStateProxy)state);
   }
 
   private static SwigDelegateIStreamingStateChangedListenerProxy_0 swigDelegate0 = new SwigDelegateIStreamingStateChangedListenerProxy_0(SwigDirectoronStreamingStateChanged);

@@ -478,12 +478,14 @@ public class ISurveyStateListenerProxy : global::System.IDisposable {
 
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateISurveyStateListenerProxy_0))]
   private static void SwigDirectoronSurveyStateChanged(global::System.IntPtr intPtr, global::System.IntPtr surveyStateUpdate) {
-    // The lock is held while user code in onSurveyStateChanged runs. Connecting or disposing any
-    // listener on another thread waits until the callback returns.
+    // User code in onSurveyStateChanged runs after the lock is released.
+    ISurveyStateListenerProxy target;
     lock (directorMap0) {
-      ((ISurveyStateListenerProxy)directorMap0[intPtr].Target).onSurveyStateChanged(
-      new SurveyStateUpdateProxy(surveyStateUpdate, false));
+      target = (ISurveyStateListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onSurveyStateChanged(
+    new SurveyStateUpdateProxy(surveyStateUpdate, false));
   }
 
   /// <summary>

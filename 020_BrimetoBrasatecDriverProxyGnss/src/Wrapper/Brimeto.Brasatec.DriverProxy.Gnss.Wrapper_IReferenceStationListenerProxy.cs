@@ -127,10 +127,12 @@ public class IReferenceStationListenerProxy : IDisposable {
   private static void SwigDirectoronReferenceStationUpdate(IntPtr intPtr, IntPtr referenceStationUpdate) {
     // Finds the listener by its native pointer, under the same lock used by connect and
     // disconnect. The update wrapper does not own the native update, so the managed side never
-    // frees it.
+    // frees it. The listener is called after the lock is released.
+    IReferenceStationListenerProxy target;
     lock (directorMap0) {
-        ((IReferenceStationListenerProxy)directorMap0[intPtr].Target).onReferenceStationUpdate(new ReferenceStationUpdateProxy(referenceStationUpdate, false));
+        target = (IReferenceStationListenerProxy)directorMap0[intPtr].Target;
     }
+    target.onReferenceStationUpdate(new ReferenceStationUpdateProxy(referenceStationUpdate, false));
   }
 
   [ObjCRuntime.MonoNativeFunctionWrapperAttribute]

@@ -81,9 +81,12 @@ public class ICalibrationStepChangedListenerProxy : global::System.IDisposable {
   public delegate void SwigDelegateICalibrationStepChangedListenerProxy_0(IntPtr intPtr, IntPtr step);
 
   private static void SwigDirectoronCalibrationStepChanged(IntPtr intPtr, IntPtr step) {
+    ICalibrationStepChangedListenerProxy target;
     lock (directorMap) {
-      ((ICalibrationStepChangedListenerProxy)(directorMap[intPtr].Target)).onCalibrationStepChanged(((step == IntPtr.Zero) ? null : new ICalibrationStepProxy(step, false)));
+      target = (ICalibrationStepChangedListenerProxy)directorMap[intPtr].Target;
     }
+    if (target == null) return;
+    target.onCalibrationStepChanged(((step == IntPtr.Zero) ? null : new ICalibrationStepProxy(step, false)));
   }
 
   private static SwigDelegateICalibrationStepChangedListenerProxy_0 swigDelegate0 = new SwigDelegateICalibrationStepChangedListenerProxy_0(SwigDirectoronCalibrationStepChanged);

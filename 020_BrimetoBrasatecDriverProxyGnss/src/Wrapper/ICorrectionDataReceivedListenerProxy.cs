@@ -81,9 +81,12 @@ public class ICorrectionDataReceivedListenerProxy : global::System.IDisposable {
   public delegate void SwigDelegateICorrectionDataReceivedListenerProxy_0(IntPtr intPtr, IntPtr correctionDataReceivedUpdate);
 
   private static void SwigDirectoronCorrectionDataReceivedUpdate(IntPtr intPtr, IntPtr correctionDataReceivedUpdate) {
+    ICorrectionDataReceivedListenerProxy target;
     lock (directorMap) {
-      ((ICorrectionDataReceivedListenerProxy)(directorMap[intPtr].Target)).onCorrectionDataReceivedUpdate(((correctionDataReceivedUpdate == IntPtr.Zero) ? null : new CorrectionDataReceivedUpdateProxy(correctionDataReceivedUpdate, false)));
+      target = (ICorrectionDataReceivedListenerProxy)directorMap[intPtr].Target;
     }
+    if (target == null) return;
+    target.onCorrectionDataReceivedUpdate(((correctionDataReceivedUpdate == IntPtr.Zero) ? null : new CorrectionDataReceivedUpdateProxy(correctionDataReceivedUpdate, false)));
   }
 
   private static SwigDelegateICorrectionDataReceivedListenerProxy_0 swigDelegate0 = new SwigDelegateICorrectionDataReceivedListenerProxy_0(SwigDirectoronCorrectionDataReceivedUpdate);

@@ -112,15 +112,15 @@ public class IDeleteFilesProgressListenerProxy : IDisposable {
   }
   [ObjCRuntime.MonoPInvokeCallback (typeof(SwigDelegateIDeleteFilesProgressListenerProxy_0))]
   private static void SwigDirectoronDeleteProgressUpdate(IntPtr intPtr, IntPtr deleteProgress) {
+    IDeleteFilesProgressListenerProxy obj;
     lock(directorMap0) {
-      // The lock is held while user code runs, so progress callbacks for every instance of this
-      // class run one at a time.
-      IDeleteFilesProgressListenerProxy obj = (IDeleteFilesProgressListenerProxy)directorMap0[intPtr].Target;
-      if (obj == null) return;
-      // The wrapper is created with ownership false, so disposing it never frees the native
-      // progress object.
-      obj.onDeleteProgressUpdate(new DeleteFilesProgressProxy(deleteProgress, false));
+      // User code runs after the lock is released.
+      obj = (IDeleteFilesProgressListenerProxy)directorMap0[intPtr].Target;
     }
+    if (obj == null) return;
+    // The wrapper is created with ownership false, so disposing it never frees the native
+    // progress object.
+    obj.onDeleteProgressUpdate(new DeleteFilesProgressProxy(deleteProgress, false));
   }
 
   static SwigDelegateIDeleteFilesProgressListenerProxy_0 swigDelegate0 = new SwigDelegateIDeleteFilesProgressListenerProxy_0(SwigDirectoronDeleteProgressUpdate);

@@ -111,17 +111,17 @@ public class IDialInStatusListenerProxy : IDisposable {
   }
   [ObjCRuntime.MonoPInvokeCallback (typeof(SwigDelegateIDialInStatusListenerProxy_0))]
   private static void SwigDirectoronDialInStatusChanged(IntPtr intPtr, IntPtr dialInStatusUpdate) {
+    IDialInStatusListenerProxy obj;
     lock(directorMap0) {
-      // Callbacks for all instances are serialized by this lock, including the time spent inside
-      // the override.
+      // Only the lookup runs under this lock; the override runs after it is released.
       GCHandle handle;
       if (!directorMap0.TryGetValue(intPtr, out handle)) return;
-      IDialInStatusListenerProxy obj = handle.Target as IDialInStatusListenerProxy;
-      if (obj == null) return;
-      // The update wrapper does not own the native object, so its lifetime stays with the native
-      // side.
-      obj.onDialInStatusChanged(new DialInStatusUpdateProxy(dialInStatusUpdate, false));
+      obj = handle.Target as IDialInStatusListenerProxy;
     }
+    if (obj == null) return;
+    // The update wrapper does not own the native object, so its lifetime stays with the native
+    // side.
+    obj.onDialInStatusChanged(new DialInStatusUpdateProxy(dialInStatusUpdate, false));
   }
 
   static SwigDelegateIDialInStatusListenerProxy_0 swigDelegate0 = new SwigDelegateIDialInStatusListenerProxy_0(SwigDirectoronDialInStatusChanged);

@@ -117,16 +117,16 @@ public class IElectronicBubbleStateListenerProxy : IDisposable {
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIElectronicBubbleStateListenerProxy_0))]
   private static void SwigDirectoronElectronicBubbleStateUpdate(IntPtr intPtr, IntPtr electronicBubbleStateUpdate)
   {
+    IElectronicBubbleStateListenerProxy imp;
     lock (directorMap0)
     {
         // The indexer throws if the address was never registered or was removed by Dispose.
         GCHandle gCHandle = directorMap0[intPtr];
-        IElectronicBubbleStateListenerProxy imp = (IElectronicBubbleStateListenerProxy)gCHandle.Target;
-        // false means the wrapper never deletes the native argument. User code runs while
-        // directorMap0 is locked, so other threads connecting or disposing listeners of this type
-        // wait until it returns.
-        imp.onElectronicBubbleStateUpdate(new ElectronicBubbleStateUpdateProxy(electronicBubbleStateUpdate, false));
+        imp = (IElectronicBubbleStateListenerProxy)gCHandle.Target;
     }
+    // false means the wrapper never deletes the native argument. User code runs after directorMap0
+    // is unlocked.
+    imp.onElectronicBubbleStateUpdate(new ElectronicBubbleStateUpdateProxy(electronicBubbleStateUpdate, false));
   }
 
   /// <summary>

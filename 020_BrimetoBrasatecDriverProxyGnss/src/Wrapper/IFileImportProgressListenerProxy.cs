@@ -110,17 +110,18 @@ public class IFileImportProgressListenerProxy : IDisposable {
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIFileImportProgressListenerProxy_0))]
   private static void SwigDirectoronFileImportProgressUpdate(IntPtr intPtr, IntPtr fileImportProgress)
   {
+    IFileImportProgressListenerProxy imp;
     lock (directorMap0)
     {
         // No entry exists when the method is not overridden or the listener was disposed.
         GCHandle gCHandle;
         if (!directorMap0.TryGetValue(intPtr, out gCHandle)) return;
-        IFileImportProgressListenerProxy imp = (IFileImportProgressListenerProxy)gCHandle.Target;
-        if (imp == null) return;
-        // The progress wrapper does not own its pointer, so disposing it leaves the native object
-        // alone. The map stays locked while user code runs.
-        imp.onFileImportProgressUpdate(new FileImportProgressProxy(fileImportProgress, false));
+        imp = (IFileImportProgressListenerProxy)gCHandle.Target;
     }
+    if (imp == null) return;
+    // The progress wrapper does not own its pointer, so disposing it leaves the native object
+    // alone. User code runs after the map lock is released.
+    imp.onFileImportProgressUpdate(new FileImportProgressProxy(fileImportProgress, false));
   }
 
   /// <summary>

@@ -112,9 +112,12 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
             // The lookup needs an entry that SwigDirectorConnect added for this address. The
             // update is wrapped as non-owning, so collecting the wrapper never frees the native
             // update.
+            IInertialNavigationImuDataListenerProxy target;
             lock (directorMap0) {
-              ((IInertialNavigationImuDataListenerProxy)directorMap0[intPtr].Target).onImuDataUpdate(new InertialNavigationImuDataUpdateProxy(imuDataUpdate, false));
+              target = (IInertialNavigationImuDataListenerProxy)directorMap0[intPtr].Target;
             }
+            if (target == null) return;
+            target.onImuDataUpdate(new InertialNavigationImuDataUpdateProxy(imuDataUpdate, false));
         }
     
             /// <summary>

@@ -110,9 +110,12 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
         private static void SwigDirectoronImuStateUpdate(IntPtr intPtr, IntPtr imuStateUpdate) {
             // The address must have been registered for this lookup to succeed. The state update
             // is wrapped without ownership, so the native object outlives this wrapper.
+            IInertialNavigationImuStateListenerProxy target;
             lock (directorMap0) {
-              ((IInertialNavigationImuStateListenerProxy)directorMap0[intPtr].Target).onImuStateUpdate(new InertialNavigationImuStateUpdateProxy(imuStateUpdate, false));
+              target = (IInertialNavigationImuStateListenerProxy)directorMap0[intPtr].Target;
             }
+            if (target == null) return;
+            target.onImuStateUpdate(new InertialNavigationImuStateUpdateProxy(imuStateUpdate, false));
         }
     
             /// <summary>

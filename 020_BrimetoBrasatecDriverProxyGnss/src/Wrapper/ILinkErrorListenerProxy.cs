@@ -116,6 +116,7 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Wrapper
             lock (directorMap0) {
               target = (ILinkErrorListenerProxy)directorMap0[intPtr].Target;
             }
+            if (target == null) return;
             target.onConnectionLost();
         }
     

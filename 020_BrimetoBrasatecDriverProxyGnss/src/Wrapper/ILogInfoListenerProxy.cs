@@ -133,9 +133,12 @@ public class MonoNativeFunctionWrapperAttribute : System.Attribute {
   [MonoPInvokeCallback(typeof(SwigDelegateILogInfoListenerProxy_0))]
 #endif
   private static void SwigDirectoronLogInfoUpdate(global::System.IntPtr intPtr, global::System.IntPtr logInfoUpdate) {
+    ILogInfoListenerProxy target;
     lock (directorMap0) {
-      ((ILogInfoListenerProxy)directorMap0[intPtr].Target).onLogInfoUpdate(new LogInfoUpdateProxy(logInfoUpdate, false));
+      target = (ILogInfoListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onLogInfoUpdate(new LogInfoUpdateProxy(logInfoUpdate, false));
   }
 
 #if !COREIOS && !COREMACOS

@@ -125,9 +125,12 @@ public class ObjCRuntime
     // The lookup runs under the same lock as add and remove. An address with no entry throws
     // KeyNotFoundException. The message wrapper is non-owning, so it never deletes the native
     // message.
+    INmeaOutputListenerProxy target;
     lock (directorMap0) {
-      ((INmeaOutputListenerProxy)directorMap0[intPtr].Target).onNmeaOutput(new NmeaOutputProxy(nmeaOuput, false));
+      target = (INmeaOutputListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onNmeaOutput(new NmeaOutputProxy(nmeaOuput, false));
   }
 
   /// <summary>

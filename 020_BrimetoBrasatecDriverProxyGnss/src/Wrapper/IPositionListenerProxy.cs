@@ -124,11 +124,13 @@ public class IPositionListenerProxy : global::System.IDisposable {
 
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIPositionListenerProxy_0))]
   private static void SwigDirectoronPositionUpdate(IntPtr intPtr, IntPtr positioningObservationUpdate) {
-    // The handler runs while the map lock is held. Other threads creating or disposing listeners
-    // wait until it returns.
+    // The handler runs after the map lock is released.
+    IPositionListenerProxy target;
     lock (directorMap0) {
-      ((IPositionListenerProxy)directorMap0[intPtr].Target).onPositionUpdate(new PositioningObservationUpdateProxy(positioningObservationUpdate, false));
+      target = (IPositionListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onPositionUpdate(new PositioningObservationUpdateProxy(positioningObservationUpdate, false));
   }
 
   /// <summary>

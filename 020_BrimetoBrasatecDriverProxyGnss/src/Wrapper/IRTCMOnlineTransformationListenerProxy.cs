@@ -157,19 +157,22 @@ public class IRTCMOnlineTransformationListenerProxy : IDisposable {
 
     [ObjCRuntime.MonoPInvokeCallbackAttribute (typeof(SwigDelegateIRTCMOnlineTransformationListenerProxy_0))]
     private static void SwigDirectoronDatumRtcmParametersUpdate(IntPtr intPtr, IntPtr parameters) {
-            // The map lock is held for the whole override call, so a Dispose on another thread
-            // waits until it returns. The argument wrapper is built without ownership, so
-            // disposing it never deletes the native update.
+            // The override runs after the map lock is released. The argument wrapper is built
+            // without ownership, so disposing it never deletes the native update.
+            IRTCMOnlineTransformationListenerProxy target;
             lock (directorMap0) {
-                ((IRTCMOnlineTransformationListenerProxy)directorMap0[intPtr].Target).onDatumRtcmParametersUpdate(new DatumRtcmParametersUpdateProxy(parameters, false));
+                target = (IRTCMOnlineTransformationListenerProxy)directorMap0[intPtr].Target;
             }
+            target.onDatumRtcmParametersUpdate(new DatumRtcmParametersUpdateProxy(parameters, false));
     }
 
     [ObjCRuntime.MonoPInvokeCallbackAttribute (typeof(SwigDelegateIRTCMOnlineTransformationListenerProxy_1))]
     private static void SwigDirectoronDatumRtcmGridResidualsUpdate(IntPtr intPtr, IntPtr residuals) {
+            IRTCMOnlineTransformationListenerProxy target;
             lock (directorMap1) {
-                ((IRTCMOnlineTransformationListenerProxy)directorMap1[intPtr].Target).onDatumRtcmGridResidualsUpdate(new DatumRtcmGridResidualsUpdateProxy(residuals, false));
+                target = (IRTCMOnlineTransformationListenerProxy)directorMap1[intPtr].Target;
             }
+            target.onDatumRtcmGridResidualsUpdate(new DatumRtcmGridResidualsUpdateProxy(residuals, false));
     }
 
   /// <summary>

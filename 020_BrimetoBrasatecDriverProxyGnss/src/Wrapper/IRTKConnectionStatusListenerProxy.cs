@@ -136,11 +136,13 @@ public class IRTKConnectionStatusListenerProxy : IDisposable {
 
     [ObjCRuntime.MonoPInvokeCallbackAttribute (typeof(SwigDelegateIRTKConnectionStatusListenerProxy_0))]
     private static void SwigDirectoronConnectionStateChanged(IntPtr intPtr, IntPtr ntripConnectionStatusUpdate) {
-            // The lock is held across the override call, so a concurrent Dispose blocks until it
-            // returns. The update wrapper does not own its native object.
+            // The override runs after the lock is released. The update wrapper does not own its
+            // native object.
+            IRTKConnectionStatusListenerProxy target;
             lock (directorMap0) {
-                ((IRTKConnectionStatusListenerProxy)directorMap0[intPtr].Target).onConnectionStateChanged(new RTKConnectionStatusUpdateProxy(ntripConnectionStatusUpdate, false));
+                target = (IRTKConnectionStatusListenerProxy)directorMap0[intPtr].Target;
             }
+            target.onConnectionStateChanged(new RTKConnectionStatusUpdateProxy(ntripConnectionStatusUpdate, false));
     }
 
   /// <summary>

@@ -17,9 +17,12 @@ public class IRTXInitializationStateListenerProxy : global::System.IDisposable {
   private static void SwigDirectoronRTXInitializationStateUpdate(IntPtr intPtr, IntPtr rtxInitializationStateUpdate) {
     // The same lock guards connect and disconnect, so a callback never reads the map while an
     // entry is added or removed.
+    IRTXInitializationStateListenerProxy target;
     lock (directorMap0) {
-      ((IRTXInitializationStateListenerProxy)directorMap0[intPtr].Target).onRTXInitializationStateUpdate(new RTXInitializationStateUpdateProxy(rtxInitializationStateUpdate, false));
+      target = (IRTXInitializationStateListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onRTXInitializationStateUpdate(new RTXInitializationStateUpdateProxy(rtxInitializationStateUpdate, false));
   }
   /// <summary>
   /// Held in a static field so the delegate handed to native code is not collected while native

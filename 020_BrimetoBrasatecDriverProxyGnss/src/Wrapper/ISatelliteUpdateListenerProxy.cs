@@ -81,9 +81,12 @@ public class ISatelliteUpdateListenerProxy : global::System.IDisposable {
   public delegate void SwigDelegateISatelliteUpdateListenerProxy_0(IntPtr intPtr, IntPtr satelliteUpdate);
 
   private static void SwigDirectoronSatelliteUpdate(IntPtr intPtr, IntPtr satelliteUpdate) {
+    ISatelliteUpdateListenerProxy target;
     lock (directorMap) {
-      ((ISatelliteUpdateListenerProxy)(directorMap[intPtr].Target)).onSatelliteUpdate(((satelliteUpdate == IntPtr.Zero) ? null : new SatelliteUpdateProxy(satelliteUpdate, false)));
+      target = (ISatelliteUpdateListenerProxy)directorMap[intPtr].Target;
     }
+    if (target == null) return;
+    target.onSatelliteUpdate(((satelliteUpdate == IntPtr.Zero) ? null : new SatelliteUpdateProxy(satelliteUpdate, false)));
   }
 
   private static SwigDelegateISatelliteUpdateListenerProxy_0 swigDelegate0 = new SwigDelegateISatelliteUpdateListenerProxy_0(SwigDirectoronSatelliteUpdate);

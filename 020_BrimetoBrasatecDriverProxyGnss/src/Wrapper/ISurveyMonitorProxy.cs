@@ -131,20 +131,17 @@ public class ISurveyMonitorProxy : IDisposable {
       // Throws KeyNotFoundException for a pointer that was never registered or was already
       // disconnected. The coordinates wrapper does not own its native memory.
       instance = (ISurveyMonitorProxy)swigRegisteredEmitInstances[intPtr].Target;
-      instance.setLastPosition(new CoordinatesProxy(coordinates, false));
     }
+    instance.setLastPosition(new CoordinatesProxy(coordinates, false));
   }
 
   private static int SwigDirectorCheckEnvironment(IntPtr intPtr, string user, string pswd) {
     ISurveyMonitorProxy instance = null;
-    int result;
     lock (swigRegisteredCheckEnvironmentInstances) {
-      // The lock is held across the managed override, so concurrent native callbacks into any
-      // instance run one at a time.
+      // The managed override runs after the lock is released.
       instance = (ISurveyMonitorProxy)swigRegisteredCheckEnvironmentInstances[intPtr].Target;
-      result = (int)instance.checkEnvironment(user, pswd);
     }
-    return result;
+    return (int)instance.checkEnvironment(user, pswd);
   }
 }
 

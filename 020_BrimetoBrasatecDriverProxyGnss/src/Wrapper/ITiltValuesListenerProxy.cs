@@ -81,9 +81,12 @@ public class ITiltValuesListenerProxy : global::System.IDisposable {
   public delegate void SwigDelegateITiltValuesListenerProxy_0(IntPtr intPtr, IntPtr tiltValuesUpdate);
 
   private static void SwigDirectoronTiltValuesUpdate(IntPtr intPtr, IntPtr tiltValuesUpdate) {
+    ITiltValuesListenerProxy target;
     lock (directorMap) {
-      ((ITiltValuesListenerProxy)(directorMap[intPtr].Target)).onTiltValuesUpdate(((tiltValuesUpdate == IntPtr.Zero) ? null : new TiltValuesUpdateProxy(tiltValuesUpdate, false)));
+      target = (ITiltValuesListenerProxy)directorMap[intPtr].Target;
     }
+    if (target == null) return;
+    target.onTiltValuesUpdate(((tiltValuesUpdate == IntPtr.Zero) ? null : new TiltValuesUpdateProxy(tiltValuesUpdate, false)));
   }
 
   private static SwigDelegateITiltValuesListenerProxy_0 swigDelegate0 = new SwigDelegateITiltValuesListenerProxy_0(SwigDirectoronTiltValuesUpdate);

@@ -116,13 +116,15 @@ public class IXFillRTXStateListenerProxy : global::System.IDisposable {
   /// </summary>
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIXFillRTXStateListenerProxy_0))]
   private static void SwigDirectoronXFillRTXStateChanged(IntPtr intPtr, IntPtr xfillStateUpdate) {
-    // The lock is held while the callback runs, so Dispose of any listener of this type on another
-    // thread waits until it returns.
+    // The callback runs after the lock is released.
+    IXFillRTXStateListenerProxy target = null;
     lock (directorMap0) {
       GCHandle handle;
       if (directorMap0.TryGetValue(intPtr, out handle))
-        ((IXFillRTXStateListenerProxy)handle.Target).onXFillRTXStateChanged(new XFillRTXStateUpdateProxy(xfillStateUpdate, false));
+        target = (IXFillRTXStateListenerProxy)handle.Target;
     }
+    if (target == null) return;
+    target.onXFillRTXStateChanged(new XFillRTXStateUpdateProxy(xfillStateUpdate, false));
   }
   /// <summary>
   /// The static field keeps the delegate reachable for as long as the type is loaded, because

@@ -108,11 +108,13 @@ public class IXFillStateListenerProxy : global::System.IDisposable {
   /// </summary>
   [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIXFillStateListenerProxy_0))]
   private static void SwigDirectoronXFillStateChanged(IntPtr intPtr, IntPtr xfillStateUpdate) {
-    // Holding the lock across the callback makes a concurrent Dispose of any listener of this type
-    // wait for it.
+    // The callback runs after the lock is released.
+    IXFillStateListenerProxy target;
     lock (directorMap0) {
-      ((IXFillStateListenerProxy)directorMap0[intPtr].Target).onXFillStateChanged(new XFillStateUpdateProxy(xfillStateUpdate, false));
+      target = (IXFillStateListenerProxy)directorMap0[intPtr].Target;
     }
+    if (target == null) return;
+    target.onXFillStateChanged(new XFillStateUpdateProxy(xfillStateUpdate, false));
   }
   /// <summary>
   /// Kept in a static field so the delegate stays reachable while native code holds its function
