@@ -275,7 +275,7 @@ namespace Catalyst
             get { return configurationStore.DataPath; }
         }
 
-        public string FirmwareVersion
+        public string DataDirectory
         {
             get { return dataDirectory; }
         }

@@ -49,7 +49,7 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 				{
 					throw new BrasatecException("File not found", -1);
 				}
-				string destFilePath = Path.Combine(sensor.FirmwareVersion, Path.Combine(destFolderPath, srcFileInfo.FileName));
+				string destFilePath = Path.Combine(sensor.DataDirectory, Path.Combine(destFolderPath, srcFileInfo.FileName));
 				FileInfo fileInfo = new FileInfo(destFilePath);
 				if (fileInfo.Directory != null && !fileInfo.Directory.Exists)
 				{
@@ -141,7 +141,7 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 			try
 			{
 				sensor.EnsureConnected();
-				if (!Directory.Exists(sensor.FirmwareVersion))
+				if (!Directory.Exists(sensor.DataDirectory))
 				{
 					throw new BrasatecException("Directory not found", -1);
 				}
@@ -158,7 +158,7 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 					};
 					fileList.Add(receiverFileInfo);
 				}
-				Java.IO.File file = new Java.IO.File(sensor.FirmwareVersion);
+				Java.IO.File file = new Java.IO.File(sensor.DataDirectory);
 				// Free space is that of the folder named by the firmware version, the same folder
 				// whose absence fails this call.
 				return new ReceiverFileListContainer(fileList, (ulong)file.FreeSpace);

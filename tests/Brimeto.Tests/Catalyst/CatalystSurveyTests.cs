@@ -207,7 +207,7 @@ public class CatalystSurveyTests
     {
         using var host = Connected();
         var files = (BrasatecReceiverFilesBase) host.Sensor.GetInterface<IBrasatecReceiverFiles>();
-        string data = host.Sensor.GetType().GetProperty("FirmwareVersion").GetValue(host.Sensor).ToString();
+        string data = host.Sensor.GetType().GetProperty("DataDirectory").GetValue(host.Sensor).ToString();
         var list = files.ReadFileList().Files.ToList();
         Assert.Equal(new[] { "2300a.t04", "2300b.t04" }, list.Select(f => f.FileName));
         Assert.Equal(9000u, list[1].Size);

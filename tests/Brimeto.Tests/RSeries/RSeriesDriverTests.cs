@@ -158,6 +158,10 @@ public class RSeriesDriverTests
         var update = Next(updates);
         Assert.Equal(("Bridge-0042", true), (update.SSID, update.IsBridge));
         Assert.True(Assert.IsAssignableFrom<IBridgeConnectedProperty>(Next(changes).BridgeProperty).Value);
+        // A bridge on a second sensor keeps its own properties.
+        var other = Connect(CreateDriver()).GetInterface<IBrasatecBridge>();
+        Assert.False(other.GetProperty<IBridgeConnectedProperty>().Value);
+        Assert.True(bridge.GetProperty<IBridgeConnectedProperty>().Value);
         bridge.DisableBridge();
         Assert.False(Assert.IsAssignableFrom<IBridgeConnectedProperty>(Next(changes).BridgeProperty).Value);
     }

@@ -34,9 +34,8 @@ namespace Brimeto.Brasatec.DriverProxy.Gnss.Bridge.Features.Rtk
                     return channelList;
                 })
         {
-            // Unlike the other adapters, the constructor does not call UpdateFromProxy, so
-            // ChannelId keeps the base default until it is called.
             this.ProxyObject = proxyObject;
+            this.UpdateFromProxy();
         }
 
 		public override int ChannelId

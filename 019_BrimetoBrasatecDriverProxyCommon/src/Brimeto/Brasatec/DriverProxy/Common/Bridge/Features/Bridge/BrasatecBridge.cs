@@ -17,18 +17,18 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
         #region Members
         private readonly ProxySensor _proxySensor;
         /// <summary>
-        /// These property caches are static, so every BrasatecBridge instance shares them. They are
-        /// written by BridgeProperty both during construction and from change callbacks, so
-        /// Properties returns whatever value was written last by any instance.
+        /// These property caches belong to this bridge. They are written by BridgeProperty both
+        /// during construction and from change callbacks, so Properties returns the value last
+        /// reported by this bridge's device.
         /// </summary>
-        private static IBridgeConnectedProperty _bridgeConnectedProperty;
-        private static IBridgePowerSourceProperty _bridgeSourceProperty;
-        private static IBridgePowerLevelProperty _bridgeLevelProperty;
-        private static IBridgePowerStateProperty _bridgeStateProperty;
-        private static IBridgeConnectionTypeProperty _bridgeConnectionTypeProperty;
-        private static IBridgeFirmwareProperty _bridgeFirmwareProperty;
-        private static IBridgeSerialNumberProperty _bridgeSerialNumberProperty;
-        private static IBridgeVersionProperty _bridgeVersionProperty;
+        private IBridgeConnectedProperty _bridgeConnectedProperty;
+        private IBridgePowerSourceProperty _bridgeSourceProperty;
+        private IBridgePowerLevelProperty _bridgeLevelProperty;
+        private IBridgePowerStateProperty _bridgeStateProperty;
+        private IBridgeConnectionTypeProperty _bridgeConnectionTypeProperty;
+        private IBridgeFirmwareProperty _bridgeFirmwareProperty;
+        private IBridgeSerialNumberProperty _bridgeSerialNumberProperty;
+        private IBridgeVersionProperty _bridgeVersionProperty;
         private IBrasatecBridgeProxy _bridge;
         private ListenerBridgeContainer<BridgePropertyEventArgs, BridgePropertyChangedListenerImpl> _bridgePropertyChangedListeners;
         private ListenerBridgeContainer<BridgeUpdateEventArgs, BridgeUpdateListenerImpl> _bridgeUpdateListeners;
@@ -52,7 +52,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
             }
 
             _bridge = IBrasatecBridgeProxy.getBrasatecBridge(interfaceProxy);
-            // Each supported property is read once to fill the static caches; the return value is
+            // Each supported property is read once to fill the caches; the return value is
             // not needed here. If the device reports a type that BridgeProperty does not handle,
             // or a typed getter returns null, the constructor fails with
             // ArgumentOutOfRangeException.
@@ -66,7 +66,7 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
             // listener registration.
             _bridgePropertyChangedListeners =
                 new ListenerBridgeContainer<BridgePropertyEventArgs, BridgePropertyChangedListenerImpl>(proxySensor,
-                    _bridge.addBridgePropertyChangedListener, _bridge.removeBridgePropertyChangedListener);
+                    listener => { listener.Bridge = this; _bridge.addBridgePropertyChangedListener(listener); }, _bridge.removeBridgePropertyChangedListener);
 
             // This works the same way as the property-changed container, but for the ready
             // notifications raised through BridgeUpdate.
@@ -131,11 +131,11 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
         }
 
         /// <summary>
-        /// Builds the public property for one proxy property, stores it in the matching static
-        /// cache and returns it. It returns only when the typed getter yields a value; every other
+        /// Builds the public property for one proxy property, stores it in the matching cache of
+        /// this bridge and returns it. It returns only when the typed getter yields a value; every other
         /// path ends in the exception below.
         /// </summary>
-        private static IBridgeProperty BridgeProperty(IBridgePropertyProxy bridgePropertyProxy)
+        private IBridgeProperty BridgeProperty(IBridgePropertyProxy bridgePropertyProxy)
         {
             var type = bridgePropertyProxy.getBridgePropertyType();
             // Each case asks for the typed getter that matches the reported type. A null result
@@ -325,15 +325,20 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
             public EventHandler<BridgePropertyEventArgs> EventHandler { get; set; }
 
             /// <summary>
+            /// The bridge whose property caches this listener refreshes.
+            /// </summary>
+            public BrasatecBridge Bridge { get; set; }
+
+            /// <summary>
             /// Will fire when a bridge property is changed
             /// <paramref name="bridgePropertyEvent"/>
             /// </summary>
             public override void onBridgePropertyChanged(BridgePropertyEventProxy bridgePropertyEvent)
             {
-                // The property is converted and cached before the queue is checked, so the static
+                // The property is converted and cached before the queue is checked, so the bridge's
                 // cache is refreshed even when no subscriber is attached. An exception from
                 // BridgeProperty propagates out of this callback.
-                var properetyEvent = BridgeProperty(bridgePropertyEvent.getBridgeProperty());
+                var properetyEvent = Bridge.BridgeProperty(bridgePropertyEvent.getBridgeProperty());
                 // The queue is copied to a local so that the null check and the Enqueue call act
                 // on the same instance.
                 var subscriber = EventInvokeQueue;
