@@ -159,8 +159,8 @@ internal class ReceiverFileManager : BrasatecReceiverFilesBase
 					fileList.Add(receiverFileInfo);
 				}
 				Java.IO.File file = new Java.IO.File(sensor.DataDirectory);
-				// Free space is that of the folder named by the firmware version, the same folder
-				// whose absence fails this call.
+				// Free space is that of the data folder, the same folder whose absence fails this
+				// call.
 				return new ReceiverFileListContainer(fileList, (ulong)file.FreeSpace);
 			}
 			catch (Exception ex)

@@ -132,8 +132,8 @@ namespace Brimeto.Brasatec.DriverProxy.Common.Bridge.Features.Bridge
 
         /// <summary>
         /// Builds the public property for one proxy property, stores it in the matching cache of
-        /// this bridge and returns it. It returns only when the typed getter yields a value; every other
-        /// path ends in the exception below.
+        /// this bridge and returns it. It returns only when the typed getter yields a value; every
+        /// other path ends in the exception below.
         /// </summary>
         private IBridgeProperty BridgeProperty(IBridgePropertyProxy bridgePropertyProxy)
         {
